@@ -757,7 +757,7 @@ namespace Obretec.PDFOne.Controls.Web
                 default: break;
             }
 
-            createDiv.Attributes.Add("style", scroll);
+            createDiv.Attributes.Add("style", scroll + ";");
             createDiv.Attributes.Add("runat", "server");
             createDiv.Style.Add(HtmlTextWriterStyle.Height, Height.ToString());
             createDiv.Style.Add(HtmlTextWriterStyle.Width, Width.ToString());
@@ -912,7 +912,7 @@ namespace Obretec.PDFOne.Controls.Web
                 }
             }
 
-            writer.Write("<div style='width:" + Width + "px;height:" + Height + ";position:relative;'>");
+            writer.Write("<div style='width:" + Width + ";height:" + Height + ";position:relative;'>");
 
             string top_margin_for_first_position = "4px";
             string bottom_margin_for_second_position = "20px";
@@ -1116,7 +1116,7 @@ namespace Obretec.PDFOne.Controls.Web
                         {
                             ((CstPDFDoc)doc).Save(context.Response.OutputStream);
                             context.Response.ContentType = "Application/pdf";
-                            context.Response.AddHeader("Content-Disposition", "attachment; filename=\"" + context.Request["uid"].ToString() + "\".pdf");
+                            context.Response.AddHeader("Content-Disposition", "attachment; filename=\"" + context.Request["uid"].ToString() + ".pdf\"");
                             context.Response.End();
                         }
                     }

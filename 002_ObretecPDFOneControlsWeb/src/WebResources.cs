@@ -1,0 +1,21 @@
+using System.Web.UI;
+
+// The resources the viewer serves through WebResource.axd and ScriptResource.axd.
+[assembly: WebResource("Obretec.PDFOne.Controls.Web.Images.Save.png", "image/png")]
+[assembly: WebResource("Obretec.PDFOne.Controls.Web.Images.print.png", "image/png")]
+[assembly: WebResource("Obretec.PDFOne.Controls.Web.Images.first.png", "image/png")]
+[assembly: WebResource("Obretec.PDFOne.Controls.Web.Images.prev.png", "image/png")]
+[assembly: WebResource("Obretec.PDFOne.Controls.Web.Images.next.png", "image/png")]
+[assembly: WebResource("Obretec.PDFOne.Controls.Web.Images.last.png", "image/png")]
+[assembly: WebResource("Obretec.PDFOne.Controls.Web.Images.zoomin.png", "image/png")]
+[assembly: WebResource("Obretec.PDFOne.Controls.Web.Images.zoomout.png", "image/png")]
+[assembly: WebResource("Obretec.PDFOne.Controls.Web.Images.Load.gif", "image/gif")]
+[assembly: WebResource("Obretec.PDFOne.Controls.Web.Images.progress.gif", "image/gif")]
+[assembly: WebResource("Obretec.PDFOne.Controls.Web.Images.PDFViewer.png", "image/png")]
+[assembly: WebResource("Obretec.PDFOne.Controls.Web.JScript.jquery.min.js", "text/javascript")]
+[assembly: WebResource("Obretec.PDFOne.Controls.Web.JScript.jquery.smooth-scroll.min.js", "text/javascript")]
+[assembly: WebResource("Obretec.PDFOne.Controls.Web.JScript.jquery-ui-1.10.4.js", "text/javascript")]
+[assembly: WebResource("Obretec.PDFOne.Controls.Web.JScript.PDFViewer.js", "text/javascript")]
+[assembly: WebResource("Obretec.PDFOne.Controls.Web.JScript.IframePrint.js", "text/javascript")]
+[assembly: WebResource("Obretec.PDFOne.Controls.Web.StyleSheet.Style.css", "text/css")]
+[assembly: WebResource("Obretec.PDFOne.Controls.Web.StyleSheet.Print.css", "text/css")]
