@@ -36,16 +36,8 @@ namespace precision.protobuf {
     internal static pb::FieldAccess.FieldAccessorTable<global::precision.protobuf.HeadConfig, global::precision.protobuf.HeadConfig.Builder> internal__static_precision_protobuf_HeadConfig__FieldAccessorTable;
     internal static pbd::MessageDescriptor internal__static_precision_protobuf_CombineConfig__Descriptor;
     internal static pb::FieldAccess.FieldAccessorTable<global::precision.protobuf.CombineConfig, global::precision.protobuf.CombineConfig.Builder> internal__static_precision_protobuf_CombineConfig__FieldAccessorTable;
-    internal static pbd::MessageDescriptor internal__static_precision_protobuf_CalibrationConfig__Descriptor;
-    internal static pb::FieldAccess.FieldAccessorTable<global::precision.protobuf.CalibrationConfig, global::precision.protobuf.CalibrationConfig.Builder> internal__static_precision_protobuf_CalibrationConfig__FieldAccessorTable;
     internal static pbd::MessageDescriptor internal__static_precision_protobuf_CropCalibrationConfig__Descriptor;
     internal static pb::FieldAccess.FieldAccessorTable<global::precision.protobuf.CropCalibrationConfig, global::precision.protobuf.CropCalibrationConfig.Builder> internal__static_precision_protobuf_CropCalibrationConfig__FieldAccessorTable;
-    internal static pbd::MessageDescriptor internal__static_precision_protobuf_DisplaySettingsConfig__Descriptor;
-    internal static pb::FieldAccess.FieldAccessorTable<global::precision.protobuf.DisplaySettingsConfig, global::precision.protobuf.DisplaySettingsConfig.Builder> internal__static_precision_protobuf_DisplaySettingsConfig__FieldAccessorTable;
-    internal static pbd::MessageDescriptor internal__static_precision_protobuf_DashboardConfig__Descriptor;
-    internal static pb::FieldAccess.FieldAccessorTable<global::precision.protobuf.DashboardConfig, global::precision.protobuf.DashboardConfig.Builder> internal__static_precision_protobuf_DashboardConfig__FieldAccessorTable;
-    internal static pbd::MessageDescriptor internal__static_precision_protobuf_GpsConfig__Descriptor;
-    internal static pb::FieldAccess.FieldAccessorTable<global::precision.protobuf.GpsConfig, global::precision.protobuf.GpsConfig.Builder> internal__static_precision_protobuf_GpsConfig__FieldAccessorTable;
     internal static pbd::MessageDescriptor internal__static_precision_protobuf_HybridConfig__Descriptor;
     internal static pb::FieldAccess.FieldAccessorTable<global::precision.protobuf.HybridConfig, global::precision.protobuf.HybridConfig.Builder> internal__static_precision_protobuf_HybridConfig__FieldAccessorTable;
     internal static pbd::MessageDescriptor internal__static_precision_protobuf_HarvestConfiguration__Descriptor;
@@ -187,27 +179,11 @@ namespace precision.protobuf {
         internal__static_precision_protobuf_CombineConfig__FieldAccessorTable = 
             new pb::FieldAccess.FieldAccessorTable<global::precision.protobuf.CombineConfig, global::precision.protobuf.CombineConfig.Builder>(internal__static_precision_protobuf_CombineConfig__Descriptor,
                 new string[] { "CombineMake", "CombineModel", "CombineYear", "CombineWheelbase", "Selected", "GravityOffsetX", "GravityOffsetY", "GravityOffsetZ", "GpsFrontOffset", "GpsCenterOffset", "MoistureSource", "AnalogMoistureOffset", "CanMoistureOffset", "GpsHeight", "OldMachineLag", "CombineCanConfiguration", "CombineSpeedConfiguration", "MachineLag", "AutoSwath", "AutoSwathTolerance", "StartOfPassFactor", "CombineSeries", "CoverageStreaming", "HybridTracking", "MachineLagGuess", });
-        internal__static_precision_protobuf_CalibrationConfig__Descriptor = Descriptor.MessageTypes[3];
-        internal__static_precision_protobuf_CalibrationConfig__FieldAccessorTable = 
-            new pb::FieldAccess.FieldAccessorTable<global::precision.protobuf.CalibrationConfig, global::precision.protobuf.CalibrationConfig.Builder>(internal__static_precision_protobuf_CalibrationConfig__Descriptor,
-                new string[] { "IsCalibrated", "CalibrationFrequency", "LastCalibrated", "CalAValue", "CalBValue", "CalCValue", "CalSlope", "TrueUpFactor", "FactoryCalFactor", });
         internal__static_precision_protobuf_CropCalibrationConfig__Descriptor = Descriptor.MessageTypes[4];
         internal__static_precision_protobuf_CropCalibrationConfig__FieldAccessorTable = 
             new pb::FieldAccess.FieldAccessorTable<global::precision.protobuf.CropCalibrationConfig, global::precision.protobuf.CropCalibrationConfig.Builder>(internal__static_precision_protobuf_CropCalibrationConfig__Descriptor,
                 new string[] { "Crop", "Step", "WetPounds", "ActualPounds", "KValue", "LastCalibrated", "Type", "FieldUuid", "Selected", "NominalMoisture", "NominalWeight", "ShrinkFactor", "DryMassUnits", });
-        internal__static_precision_protobuf_DisplaySettingsConfig__Descriptor = Descriptor.MessageTypes[5];
-        internal__static_precision_protobuf_DisplaySettingsConfig__FieldAccessorTable = 
-            new pb::FieldAccess.FieldAccessorTable<global::precision.protobuf.DisplaySettingsConfig, global::precision.protobuf.DisplaySettingsConfig.Builder>(internal__static_precision_protobuf_DisplaySettingsConfig__Descriptor,
-                new string[] { "PlantingSeasonStartMonth", "DisplayUnits", "YieldUnits", "TimeZone", "ScreenBrightness", "DisplayName", "AlertVolume", "AlertSound", "AlarmVolume", "AlarmSound", "KeyPressVolume", "KeyPressSound", "RecordVolume", "PlaybackVolume", "GpsTime", "Locale", "AutoDim", "BenchTesting", "Username", "Order66", });
         // DashboardConfig lists exactly two properties, Type and Items, in descriptor field order.
-        internal__static_precision_protobuf_DashboardConfig__Descriptor = Descriptor.MessageTypes[6];
-        internal__static_precision_protobuf_DashboardConfig__FieldAccessorTable = 
-            new pb::FieldAccess.FieldAccessorTable<global::precision.protobuf.DashboardConfig, global::precision.protobuf.DashboardConfig.Builder>(internal__static_precision_protobuf_DashboardConfig__Descriptor,
-                new string[] { "Type", "Items", });
-        internal__static_precision_protobuf_GpsConfig__Descriptor = Descriptor.MessageTypes[7];
-        internal__static_precision_protobuf_GpsConfig__FieldAccessorTable = 
-            new pb::FieldAccess.FieldAccessorTable<global::precision.protobuf.GpsConfig, global::precision.protobuf.GpsConfig.Builder>(internal__static_precision_protobuf_GpsConfig__Descriptor,
-                new string[] { "LatitudeNudge", "LongitudeNudge", });
         internal__static_precision_protobuf_HybridConfig__Descriptor = Descriptor.MessageTypes[8];
         internal__static_precision_protobuf_HybridConfig__FieldAccessorTable = 
             new pb::FieldAccess.FieldAccessorTable<global::precision.protobuf.HybridConfig, global::precision.protobuf.HybridConfig.Builder>(internal__static_precision_protobuf_HybridConfig__Descriptor,

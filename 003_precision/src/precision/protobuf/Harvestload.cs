@@ -6,12 +6,8 @@ namespace precision.protobuf {
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
   public static class Harvestload {
     #region Static variables
-    internal static pbd::MessageDescriptor internal__static_precision_protobuf_HarvestLoad__Descriptor;
-    internal static pb::FieldAccess.FieldAccessorTable<global::precision.protobuf.HarvestLoad, global::precision.protobuf.HarvestLoad.Builder> internal__static_precision_protobuf_HarvestLoad__FieldAccessorTable;
     internal static pbd::MessageDescriptor internal__static_precision_protobuf_HarvestLoadList__Descriptor;
     internal static pb::FieldAccess.FieldAccessorTable<global::precision.protobuf.HarvestLoadList, global::precision.protobuf.HarvestLoadList.Builder> internal__static_precision_protobuf_HarvestLoadList__FieldAccessorTable;
-    internal static pbd::MessageDescriptor internal__static_precision_protobuf_HarvestMetricsPane__Descriptor;
-    internal static pb::FieldAccess.FieldAccessorTable<global::precision.protobuf.HarvestMetricsPane, global::precision.protobuf.HarvestMetricsPane.Builder> internal__static_precision_protobuf_HarvestMetricsPane__FieldAccessorTable;
     #endregion
     #region Descriptor
     public static pbd::FileDescriptor Descriptor {
@@ -55,18 +51,10 @@ namespace precision.protobuf {
           descriptor = root;
           // MessageTypes follows declaration order in the .proto file: index 0 is HarvestLoad, 1
           // is HarvestLoadList, 2 is HarvestMetricsPane.
-          internal__static_precision_protobuf_HarvestLoad__Descriptor = Descriptor.MessageTypes[0];
-          internal__static_precision_protobuf_HarvestLoad__FieldAccessorTable =
-              new pb::FieldAccess.FieldAccessorTable<global::precision.protobuf.HarvestLoad, global::precision.protobuf.HarvestLoad.Builder>(internal__static_precision_protobuf_HarvestLoad__Descriptor,
-                  new string[] { "Id", "Name", "LoadCreated", "Crop", "Moisture", "Acres", "WetPounds", "DryPounds", "ActualPounds", "OemPounds", "Active", "UnfilteredSamples", "FilteredSamples", "WetPoundsFiltered", "DryPoundsFiltered", "AverageYield", "AverageFlowRate", "ActualMoisture", "OemCalFactor", "Uuid", "DryBushels", });
           internal__static_precision_protobuf_HarvestLoadList__Descriptor = Descriptor.MessageTypes[1];
           internal__static_precision_protobuf_HarvestLoadList__FieldAccessorTable =
               new pb::FieldAccess.FieldAccessorTable<global::precision.protobuf.HarvestLoadList, global::precision.protobuf.HarvestLoadList.Builder>(internal__static_precision_protobuf_HarvestLoadList__Descriptor,
                   new string[] { "Load", "KValue", "ActualPounds", "Configuration", });
-          internal__static_precision_protobuf_HarvestMetricsPane__Descriptor = Descriptor.MessageTypes[2];
-          internal__static_precision_protobuf_HarvestMetricsPane__FieldAccessorTable =
-              new pb::FieldAccess.FieldAccessorTable<global::precision.protobuf.HarvestMetricsPane, global::precision.protobuf.HarvestMetricsPane.Builder>(internal__static_precision_protobuf_HarvestMetricsPane__Descriptor,
-                  new string[] { "Active", "Local", "Field", });
           // Returning null means no extension registry is needed to finish building this file.
           return null;
         };

@@ -5,7 +5,6 @@ using scg = global::System.Collections.Generic;
 namespace precision.protobuf {
   #region Messages
 
-  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
   public sealed partial class PlantingData : pb::GeneratedMessage<PlantingData, PlantingData.Builder> {
     private static readonly PlantingData defaultInstance = new PlantingData().MakeReadOnly();
     /// <summary>
@@ -223,11 +222,11 @@ namespace precision.protobuf {
     /// If the field is absent, reading it gives STATE_NORMAL. HasHexShaftErrorState is the only way
     /// to tell a sent STATE_NORMAL from an absent one.
     /// </summary>
-    private global::AlertState hexShaftErrorState_ = global::AlertState.STATE_NORMAL;
+    private global::precision.protobuf.AlertState hexShaftErrorState_ = global::precision.protobuf.AlertState.STATE_NORMAL;
     public bool HasHexShaftErrorState {
       get { return hasHexShaftErrorState; }
     }
-    public global::AlertState HexShaftErrorState {
+    public global::precision.protobuf.AlertState HexShaftErrorState {
       get { return hexShaftErrorState_; }
     }
 

@@ -6,13 +6,10 @@ using pbc = global::Google.ProtocolBuffers.Collections;
 using pbd = global::Google.ProtocolBuffers.Descriptors;
 using scg = global::System.Collections.Generic;
 namespace precision.protobuf {
-  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
   public sealed partial class SystemState : pb::GeneratedMessage<SystemState, SystemState.Builder> {
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
     public static partial class Types {
       #region Nested types
 
-      [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
       public sealed partial class PeripheralCommStatus : pb::GeneratedMessage<PeripheralCommStatus, PeripheralCommStatus.Builder> {
         #pragma warning disable 0162
         protected override pb::FieldAccess.FieldAccessorTable<PeripheralCommStatus, PeripheralCommStatus.Builder> InternalFieldAccessors {

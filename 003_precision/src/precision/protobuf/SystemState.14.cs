@@ -7,15 +7,10 @@ using pbd = global::Google.ProtocolBuffers.Descriptors;
 using scg = global::System.Collections.Generic;
 namespace precision.protobuf {
   #region Messages
-  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
   public sealed partial class SystemState : pb::GeneratedMessage<SystemState, SystemState.Builder> {
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
     public static partial class Types {
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
       public sealed partial class PeripheralCommStatus : pb::GeneratedMessage<PeripheralCommStatus, PeripheralCommStatus.Builder> {
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         public sealed partial class Builder : pb::GeneratedBuilder<PeripheralCommStatus, Builder> {
-          PeripheralCommStatus result;
 
           /// <summary>
           /// Appends to rowFlow_ after any entries already there. It does not replace them.

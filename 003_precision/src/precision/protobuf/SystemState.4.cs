@@ -8,15 +8,11 @@ using scg = global::System.Collections.Generic;
 
 namespace precision.protobuf {
 
-  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
   public sealed partial class SystemState : pb::GeneratedMessage<SystemState, SystemState.Builder> {
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
     public static partial class Types {
 
       #region Messages
-      [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
       public sealed partial class DeviceIdentification : pb::GeneratedMessage<DeviceIdentification, DeviceIdentification.Builder> {
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         public sealed partial class Builder : pb::GeneratedBuilder<DeviceIdentification, Builder> {
           public override Builder MergeFrom(pb::ICodedInputStream input, pb::ExtensionRegistry extensionRegistry) {
             PrepareBuilder();

@@ -7,21 +7,11 @@ using pbd = global::Google.ProtocolBuffers.Descriptors;
 using scg = global::System.Collections.Generic;
 namespace precision.protobuf {
   
-  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
   public sealed partial class SystemState : pb::GeneratedMessage<SystemState, SystemState.Builder> {
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
     public static partial class Types {
         
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         public sealed partial class DeviceIdentification : pb::GeneratedMessage<DeviceIdentification, DeviceIdentification.Builder> {
-          [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
           public sealed partial class Builder : pb::GeneratedBuilder<DeviceIdentification, Builder> {
-            /// <summary>
-            /// Message that every setter, merger and clearer below writes into. Each of them first
-            /// calls PrepareBuilder and only then touches this field, so that call must stay ahead
-            /// of any write.
-            /// </summary>
-            private DeviceIdentification result;
         
             public Builder SetSoftwareVersion(global::precision.protobuf.SystemState.Types.DeviceIdentification.Types.Version value) {
               pb::ThrowHelper.ThrowIfNull(value, "value");

@@ -8,19 +8,10 @@ using scg = global::System.Collections.Generic;
 namespace precision.protobuf {
   #region Messages
 
-  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
   public sealed partial class SystemState : pb::GeneratedMessage<SystemState, SystemState.Builder> {
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
     public static partial class Types {
-      [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
       public sealed partial class DeviceIdentification : pb::GeneratedMessage<DeviceIdentification, DeviceIdentification.Builder> {
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         public sealed partial class Builder : pb::GeneratedBuilder<DeviceIdentification, Builder> {
-          /// <summary>
-          /// This holds the message under construction. Each field has a has-flag next to its
-          /// value, and the Set, Merge and Clear methods below always update the two together.
-          /// </summary>
-          private DeviceIdentification result;
 
           /// <summary>
           /// This overload stores a built copy of the builder's current contents, not the builder

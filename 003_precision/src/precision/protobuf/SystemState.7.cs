@@ -3,13 +3,9 @@ using pbc = global::Google.ProtocolBuffers.Collections;
 using scg = global::System.Collections.Generic;
 
 namespace precision.protobuf {
-  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
   public sealed partial class SystemState : pb::GeneratedMessage<SystemState, SystemState.Builder> {
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
     public static partial class Types {
-      [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
       public sealed partial class DeviceIdentification : pb::GeneratedMessage<DeviceIdentification, DeviceIdentification.Builder> {
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         public sealed partial class Builder : pb::GeneratedBuilder<DeviceIdentification, Builder> {
           public DeviceIdentification.Builder MergeSmartConn3HostSoftwareVersion(global::precision.protobuf.SystemState.Types.DeviceIdentification.Types.Version value) {
             pb::ThrowHelper.ThrowIfNull(value, "value");

@@ -13,7 +13,6 @@ namespace precision.protobuf {
       
       public sealed partial class DeviceIdentification : pb::GeneratedMessage<DeviceIdentification, DeviceIdentification.Builder> {
         public sealed partial class Builder : pb::GeneratedBuilder<DeviceIdentification, Builder> {
-          DeviceIdentification result;
         
           public Builder AddCloud(global::precision.protobuf.SystemState.Types.DeviceIdentification.Types.CloudIdentification value) {
             // The null check comes before PrepareBuilder, so a rejected call leaves the builder

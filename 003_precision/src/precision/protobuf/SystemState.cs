@@ -279,7 +279,6 @@ namespace precision.protobuf {
       }
     }
 
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
     public static partial class Types {
       
       #region Messages

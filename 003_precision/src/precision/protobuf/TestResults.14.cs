@@ -7,22 +7,15 @@ using pbd = global::Google.ProtocolBuffers.Descriptors;
 using scg = global::System.Collections.Generic;
 namespace precision.protobuf {
   #region Messages
-  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
   public sealed partial class TestResults : pb::GeneratedMessage<TestResults, TestResults.Builder> {
     #region Nested Types
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
     public static partial class Types {
-      [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
       public sealed partial class VDriveVoltageCurrent : pb::GeneratedMessage<VDriveVoltageCurrent, VDriveVoltageCurrent.Builder> {
         #region Nested Types
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         public static partial class Types {
-          [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
           public sealed partial class PlanterRow : pb::GeneratedMessage<PlanterRow, PlanterRow.Builder> {
             #region Nested Types
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public static partial class Types {
-              [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
               public sealed partial class Motor : pb::GeneratedMessage<Motor, Motor.Builder> {
                 #region Nested Types
                 [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -275,9 +268,7 @@ namespace precision.protobuf {
                   }
                 }
                 #endregion
-                [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
                 public sealed partial class Builder : pb::GeneratedBuilder<Motor, Builder> {
-                  private Motor result;
             
                   public override Builder MergeFrom(Motor other) {
                     // Merging the shared empty instance changes nothing, so it returns before

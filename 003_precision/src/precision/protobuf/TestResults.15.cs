@@ -7,25 +7,16 @@ using pbd = global::Google.ProtocolBuffers.Descriptors;
 using scg = global::System.Collections.Generic;
 namespace precision.protobuf {
   #region Messages
-  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
   public sealed partial class TestResults : pb::GeneratedMessage<TestResults, TestResults.Builder> {
     #region Nested types
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
     public static partial class Types {
-      [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
       public sealed partial class VDriveVoltageCurrent : pb::GeneratedMessage<VDriveVoltageCurrent, VDriveVoltageCurrent.Builder> {
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         public static partial class Types {
           #region Nested types
-          [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
           public sealed partial class PlanterRow : pb::GeneratedMessage<PlanterRow, PlanterRow.Builder> {
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public static partial class Types {
-              [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
               public sealed partial class Motor : pb::GeneratedMessage<Motor, Motor.Builder> {
-                [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
                 public static partial class Types {
-                  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
                   public sealed partial class SubTest : pb::GeneratedMessage<SubTest, SubTest.Builder> {
                     public sealed partial class Builder : pb::GeneratedBuilder<SubTest, SubTest.Builder> {
                       /// <summary>
@@ -417,7 +408,7 @@ namespace precision.protobuf {
       }
       [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
       public sealed partial class VDriveInsecticideCalibration : pb::GeneratedMessage<VDriveInsecticideCalibration, VDriveInsecticideCalibration.Builder> {
-        private static readonly VDriveInsecticideCalibration defaultInstance;
+        private static readonly VDriveInsecticideCalibration defaultInstance = new VDriveInsecticideCalibration().MakeReadOnly();
 
         /// <summary>
         /// These field numbers are what identify each value on the wire. Changing one means data
@@ -426,10 +417,10 @@ namespace precision.protobuf {
         public const int TestStateFieldNumber = 1;
         private bool hasTestState;
         /// <summary>
-        /// An unset state reads back as STATE_INVALID. Check HasTestState before treating that
+        /// An unset state reads back as TEST_STATE_IDLE. Check HasTestState before treating that
         /// value as something that was reported.
         /// </summary>
-        private global::precision.protobuf.TestResults.Types.State testState_ = global::precision.protobuf.TestResults.Types.State.STATE_INVALID;
+        private global::precision.protobuf.TestResults.Types.State testState_ = global::precision.protobuf.TestResults.Types.State.TEST_STATE_IDLE;
         public const int TestDateTimeFieldNumber = 2;
         private bool hasTestDateTime;
         /// <summary>

@@ -13,16 +13,12 @@ using pbd = global::Google.ProtocolBuffers.Descriptors;
 using scg = global::System.Collections.Generic;
 #region Designer generated code
 namespace precision.protobuf {
-  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
   public sealed partial class TestResults : GeneratedMessage<TestResults, TestResults.Builder> {
     #region Nested types
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
     public static partial class Types {
       #region Nested types
-      [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
       public sealed partial class SpeedTubeVoltageCurrent : GeneratedMessage<SpeedTubeVoltageCurrent, SpeedTubeVoltageCurrent.Builder> {
         #region Nested types
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         public static partial class Types {
           #region Nested types
           /// <summary>
@@ -522,7 +518,6 @@ namespace precision.protobuf {
         #endregion
         
         #region Nested types
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         public static partial class Types {
           #region Nested types
           /// <summary>

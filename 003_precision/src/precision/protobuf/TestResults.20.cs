@@ -6,17 +6,12 @@ using pbc = global::Google.ProtocolBuffers.Collections;
 using pbd = global::Google.ProtocolBuffers.Descriptors;
 using scg = global::System.Collections.Generic;
 namespace precision.protobuf {
-  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
   public sealed partial class TestResults : pb::GeneratedMessage<TestResults, TestResults.Builder> {
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
     public static partial class Types {
       #region Messages
-      [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
       public sealed partial class SpeedTubeVoltageCurrent : pb::GeneratedMessage<SpeedTubeVoltageCurrent, SpeedTubeVoltageCurrent.Builder> {
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         public static partial class Types {
           #region Messages
-          [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
           public sealed partial class PlanterRow : pb::GeneratedMessage<PlanterRow, PlanterRow.Builder> {
             public sealed partial class Builder : pb::GeneratedBuilder<PlanterRow, PlanterRow.Builder> {
               /// <summary>

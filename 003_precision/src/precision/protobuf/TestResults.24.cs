@@ -11,14 +11,11 @@ using System.Diagnostics;
 namespace precision.protobuf {
   
   #region Messages
-  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
   public sealed partial class TestResults : pb::GeneratedMessage<TestResults, TestResults.Builder> {
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
     public static partial class Types {
       #region Nested types
       [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
       public sealed partial class SystemVoltageCurrent : pb::GeneratedMessage<SystemVoltageCurrent, SystemVoltageCurrent.Builder> {
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         public sealed partial class Builder : pb::GeneratedBuilder<SystemVoltageCurrent, Builder> {
           #region Row
           public Builder AddRow(global::precision.protobuf.TestResults.Types.SystemVoltageCurrent.Types.PlanterRow value) {

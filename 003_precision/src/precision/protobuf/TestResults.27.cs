@@ -4,13 +4,9 @@ using pbd = global::Google.ProtocolBuffers.Descriptors;
 using scg = global::System.Collections.Generic;
 namespace precision.protobuf {
   
-  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
   public sealed partial class TestResults : pb::GeneratedMessage<TestResults, TestResults.Builder> {
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
     public static partial class Types {
-      [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
       public sealed partial class SystemVoltageCurrent : pb::GeneratedMessage<SystemVoltageCurrent, SystemVoltageCurrent.Builder> {
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         public static partial class Types {
           [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
           public sealed partial class Srm : pb::GeneratedMessage<Srm, Srm.Builder> {

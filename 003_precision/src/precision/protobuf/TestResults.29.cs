@@ -8,9 +8,7 @@ using scg = global::System.Collections.Generic;
 
 namespace precision.protobuf {
 
-  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
   public sealed partial class TestResults : pb::GeneratedMessage<TestResults, TestResults.Builder> {
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
     public static partial class Types {
       #region Nested Message Classes
       [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]

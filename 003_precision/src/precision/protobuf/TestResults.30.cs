@@ -8,16 +8,11 @@ using scg = global::System.Collections.Generic;
 namespace precision.protobuf {
   #region Messages
 
-  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
   public sealed partial class TestResults : pb::GeneratedMessage<TestResults, TestResults.Builder> {
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
     public static partial class Types {
       #region Messages
-      [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
       public sealed partial class VApplyPumpCalibration : pb::GeneratedMessage<VApplyPumpCalibration, VApplyPumpCalibration.Builder> {
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         public static partial class Types {
-          [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
           public sealed partial class Product : pb::GeneratedMessage<Product, Product.Builder> {
             #region Static variables
 

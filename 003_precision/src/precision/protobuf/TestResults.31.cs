@@ -7,19 +7,12 @@ using pbd = global::Google.ProtocolBuffers.Descriptors;
 using scg = global::System.Collections.Generic;
 namespace precision.protobuf {
   #region Messages
-  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
   public sealed partial class TestResults : pb::GeneratedMessage<TestResults, TestResults.Builder> {
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
     public static partial class Types {
-      [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
       public sealed partial class VApplyPumpCalibration : pb::GeneratedMessage<VApplyPumpCalibration, VApplyPumpCalibration.Builder> {
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         public static partial class Types {
-          [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
           public sealed partial class Product : pb::GeneratedMessage<Product, Product.Builder> {
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public sealed partial class Builder : pb::GeneratedBuilder<Product, Builder> {
-              private precision.protobuf.TestResults.Types.VApplyPumpCalibration.Types.Product result;
               /// <summary>
               /// The enum default shown below is what a freshly built Product also reports when the
               /// stage was never set.

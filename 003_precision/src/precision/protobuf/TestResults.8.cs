@@ -6,17 +6,11 @@ using pbd = global::Google.ProtocolBuffers.Descriptors;
 using scg = global::System.Collections.Generic;
 namespace precision.protobuf {
 #region Messages
-[global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
 public sealed partial class TestResults : pb::GeneratedMessage<TestResults, TestResults.Builder> {
-  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
   public static partial class Types {
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
     public sealed partial class RowFlowPower : pb::GeneratedMessage<RowFlowPower, RowFlowPower.Builder> {
-      [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
       public static partial class Types {
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         public sealed partial class SubTest : pb::GeneratedMessage<SubTest, SubTest.Builder> {
-          [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
           public sealed partial class Builder : pb::GeneratedBuilder<SubTest, Builder> {
             public override Builder MergeFrom(pb::ICodedInputStream input, pb::ExtensionRegistry extensionRegistry) {
               // The message is copied before any field is written, so parsing never changes a

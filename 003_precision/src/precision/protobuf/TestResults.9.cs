@@ -29,7 +29,7 @@ namespace precision.protobuf {
         get { return testDateTime_; }
       }
       
-      public pbc::IList<bool> RowAutoloadFailedList {
+      public scg::IList<bool> RowAutoloadFailedList {
         // The bools are wrapped read-only. The section lists below are returned as they are and
         // rely on MakeReadOnly having frozen them.
         get { return pbc::Lists.AsReadOnly(rowAutoloadFailed_); }

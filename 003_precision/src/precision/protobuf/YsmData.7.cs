@@ -7,10 +7,8 @@ using pbd = global::Google.ProtocolBuffers.Descriptors;
 using scg = global::System.Collections.Generic;
 namespace precision.protobuf {
   #region Messages
-  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
   public sealed partial class YsmData : pb::GeneratedMessage<YsmData, YsmData.Builder> {
     #region Nested types
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
     public static partial class Types {
       #region Enums
       /// <summary>
@@ -55,14 +53,8 @@ namespace precision.protobuf {
       }
       #endregion
       
-      [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
       public sealed partial class PerYsm : pb::GeneratedMessage<PerYsm, PerYsm.Builder> {
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         public sealed partial class Builder : pb::GeneratedBuilder<PerYsm, Builder> {
-          /// <summary>
-          /// Message under construction; every mutator writes straight into its fields.
-          /// </summary>
-          PerYsm result;
 
           /// <summary>
           /// Null is rejected before PrepareBuilder, so a failed call leaves the builder untouched.

@@ -16,14 +16,8 @@ namespace precision.protobuf {
     /// the assigner callback. The message classes read these fields rather than looking descriptors
     /// up by name.
     /// </summary>
-    internal static pbd::MessageDescriptor internal__static_precision_protobuf_PaddleData__Descriptor;
-    internal static pb::FieldAccess.FieldAccessorTable<global::precision.protobuf.PaddleData, global::precision.protobuf.PaddleData.Builder> internal__static_precision_protobuf_PaddleData__FieldAccessorTable;
-    internal static pbd::MessageDescriptor internal__static_precision_protobuf_PaddleSignal__Descriptor;
-    internal static pb::FieldAccess.FieldAccessorTable<global::precision.protobuf.PaddleSignal, global::precision.protobuf.PaddleSignal.Builder> internal__static_precision_protobuf_PaddleSignal__FieldAccessorTable;
     internal static pbd::MessageDescriptor internal__static_precision_protobuf_AccelData__Descriptor;
     internal static pb::FieldAccess.FieldAccessorTable<global::precision.protobuf.AccelData, global::precision.protobuf.AccelData.Builder> internal__static_precision_protobuf_AccelData__FieldAccessorTable;
-    internal static pbd::MessageDescriptor internal__static_precision_protobuf_GyroData__Descriptor;
-    internal static pb::FieldAccess.FieldAccessorTable<global::precision.protobuf.GyroData, global::precision.protobuf.GyroData.Builder> internal__static_precision_protobuf_GyroData__FieldAccessorTable;
     internal static pbd::MessageDescriptor internal__static_precision_protobuf_FlowData__Descriptor;
     internal static pb::FieldAccess.FieldAccessorTable<global::precision.protobuf.FlowData, global::precision.protobuf.FlowData.Builder> internal__static_precision_protobuf_FlowData__FieldAccessorTable;
     internal static pbd::MessageDescriptor internal__static_precision_protobuf_CombineData__Descriptor;
@@ -143,25 +137,13 @@ namespace precision.protobuf {
         // MessageTypes indexes follow the order in which messages are declared in the embedded
         // descriptor, zero for PaddleData through nine for HarvestData. Reordering the messages
         // there without updating every index binds each C# type to the wrong descriptor.
-        internal__static_precision_protobuf_PaddleData__Descriptor = Descriptor.MessageTypes[0];
         // Each name in the string array must equal a C# property on the message type, listed in
         // the same order as that message's fields in the descriptor. A missing, extra or
         // misordered name breaks reflective field access for the whole message.
-        internal__static_precision_protobuf_PaddleData__FieldAccessorTable =
-            new pb::FieldAccess.FieldAccessorTable<global::precision.protobuf.PaddleData, global::precision.protobuf.PaddleData.Builder>(internal__static_precision_protobuf_PaddleData__Descriptor,
-                new string[] { "VoltageZero", "VoltageMax", "VoltageAvg", "VoltageNoise", "ForceAvg", "Temp", });
-        internal__static_precision_protobuf_PaddleSignal__Descriptor = Descriptor.MessageTypes[1];
-        internal__static_precision_protobuf_PaddleSignal__FieldAccessorTable =
-            new pb::FieldAccess.FieldAccessorTable<global::precision.protobuf.PaddleSignal, global::precision.protobuf.PaddleSignal.Builder>(internal__static_precision_protobuf_PaddleSignal__Descriptor,
-                new string[] { "Vcc", "ForceAverage", "ForcePeak", "ForceArithMean", "ForceGeoMean", "ElevatorFreq", "DutyCycle", "NhFreq", "CorrectionLow", "CorrectionSpeed", "CorrectionGrain", });
         internal__static_precision_protobuf_AccelData__Descriptor = Descriptor.MessageTypes[2];
         internal__static_precision_protobuf_AccelData__FieldAccessorTable =
             new pb::FieldAccess.FieldAccessorTable<global::precision.protobuf.AccelData, global::precision.protobuf.AccelData.Builder>(internal__static_precision_protobuf_AccelData__Descriptor,
                 new string[] { "AccelX", "AccelY", "AccelZ", "RollAngle", "PitchAngle", });
-        internal__static_precision_protobuf_GyroData__Descriptor = Descriptor.MessageTypes[3];
-        internal__static_precision_protobuf_GyroData__FieldAccessorTable =
-            new pb::FieldAccess.FieldAccessorTable<global::precision.protobuf.GyroData, global::precision.protobuf.GyroData.Builder>(internal__static_precision_protobuf_GyroData__Descriptor,
-                new string[] { "GyroX", "GyroY", "GyroZ", "YawRate", });
         internal__static_precision_protobuf_FlowData__Descriptor = Descriptor.MessageTypes[4];
         internal__static_precision_protobuf_FlowData__FieldAccessorTable =
             new pb::FieldAccess.FieldAccessorTable<global::precision.protobuf.FlowData, global::precision.protobuf.FlowData.Builder>(internal__static_precision_protobuf_FlowData__Descriptor,

@@ -332,7 +332,6 @@ namespace precision.protobuf {
                 #endregion
                 
             }
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public sealed partial class PassData : pb::GeneratedMessage<global::precision.protobuf.SummaryData.Types.PassData, global::precision.protobuf.SummaryData.Types.PassData.Builder> {
                 /// <summary>
                 /// One frozen empty PassData is shared by all callers. The message-typed getters of

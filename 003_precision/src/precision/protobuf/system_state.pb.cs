@@ -598,7 +598,6 @@ namespace precision.protobuf {
         }
       }
 
-      [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
       public sealed partial class PeripheralDetection : pb::GeneratedMessage<PeripheralDetection, PeripheralDetection.Builder> {
         private PeripheralDetection() { }
         private static readonly PeripheralDetection defaultInstance;

@@ -4,6 +4,7 @@ using System.Text;
 using System.Xml.Serialization;
 using System.Reflection;
 using TorraNor.COM.UOM;
+using mpsUOMLib;
 using TorraNor.COM.FODM;
 
 namespace TorraNor.FODDs.fodGarvaVik
@@ -20,8 +21,7 @@ namespace TorraNor.FODDs.fodGarvaVik
         private Globals()
         {
             // Every conversion and every sensor unit in this class depends on this factory. If the
-            // ProgID is not registered, GetTypeFromProgID returns null and
-            // Activator.CreateInstance throws.
+            // ProgID is not registered, CreateObject throws.
             _UOM = Globals.CreateObject("mpsUOMEngine.mpsUOMFactory") as ImpsUOMFactory;
         }
 
@@ -40,11 +40,9 @@ namespace TorraNor.FODDs.fodGarvaVik
         /// <returns></returns>
         internal static object CreateObject(string ProgID)
         {
-            System.Type matchType;
-            // GetTypeFromProgID returns null rather than throwing when the ProgID is unknown. The
-            // null is passed on unchanged to CreateInstance.
-            matchType = System.Type.GetTypeFromProgID(ProgID);
-            return System.Activator.CreateInstance(matchType);
+            // Makes the registered (or loaded) class whose ProgId fits; Type.GetTypeFromProgID is
+            // not available on every runtime.
+            return Microsoft.VisualBasic.Interaction.CreateObject(ProgID);
         }
 
         // return the version of this assembly
@@ -115,11 +113,11 @@ namespace TorraNor.FODDs.fodGarvaVik
                 {
                     // The working width is stored both as the machine's maximum width and as the
                     // last offset value, so both carry the same figure in feet.
-                    retval.MaxWidth.LoadValue(pf.WidthFeet, MPS_UOM_Units.mpsUnitUS_Feet);  //will use later in swath coverage
-                    retval.Offset.Initialize(MPS_UOM_Units.mpsUnitUS_Feet, 0.0, 0.0, 0.0, pf.WidthFeet);
+                    retval.MaxWidth.LoadValue(pf.WidthFeet, MPS_UOM_Units.MPS_Unit_ft);  //will use later in swath coverage
+                    retval.Offset.Initialize(MPS_UOM_Units.MPS_Unit_ft, 0.0, 0.0, 0.0, pf.WidthFeet);
 
-                    ImpsUOM feetUOM = UOM.GetUOM2(MPS_UOM_Units.mpsUnitEnglish_Distance);
-                    ImpsUOM rateUOM = UOM.GetUOM2(MPS_UOM_Units.mpsUnitUS_Feet);
+                    ImpsUOM feetUOM = UOM.GetUOM2(MPS_UOM_Units.MPS_Unit_ft);
+                    ImpsUOM rateUOM = UOM.GetUOM2(MPS_UOM_Units.MPS_Unit_ft);
                     // The seeding component is registered under "/Seeding". Every other method
                     // finds it by looking up the machine URI plus that same path, so the path must
                     // not change in one place without the others.
@@ -160,11 +158,11 @@ namespace TorraNor.FODDs.fodGarvaVik
                 retval = loader.AddMachine(pf.MachineCode, pf.MachineName, pf.MachineName, false);
                 if (retval != null)
                 {
-                    retval.MaxWidth.LoadValue(pf.WidthFeet, MPS_UOM_Units.mpsUnitUS_Feet);  //will use later in swath coverage
-                    retval.Offset.Initialize(MPS_UOM_Units.mpsUnitUS_Feet, 0.0, 0.0, 0.0, pf.WidthFeet);
+                    retval.MaxWidth.LoadValue(pf.WidthFeet, MPS_UOM_Units.MPS_Unit_ft);  //will use later in swath coverage
+                    retval.Offset.Initialize(MPS_UOM_Units.MPS_Unit_ft, 0.0, 0.0, 0.0, pf.WidthFeet);
 
-                    ImpsUOM feetUOM = UOM.GetUOM2(MPS_UOM_Units.mpsUnitEnglish_Distance);
-                    ImpsUOM rateUOM = UOM.GetUOM2(MPS_UOM_Units.mpsUnitUS_Feet);
+                    ImpsUOM feetUOM = UOM.GetUOM2(MPS_UOM_Units.MPS_Unit_ft);
+                    ImpsUOM rateUOM = UOM.GetUOM2(MPS_UOM_Units.MPS_Unit_ft);
                     IfoComponent seeding = loader.AddComponent(retval, "/Seeding", "Seeding",  "Seeding", 
                         rateUOM, 0.0, pf.WidthFeet, inlineOffset, 0.0, 
                         FODM_SourceModes.mpsSourceMode_Primary, FODM_SourceModes.mpsSourceMode_None);
@@ -174,7 +172,7 @@ namespace TorraNor.FODDs.fodGarvaVik
                     // The top-level hopper container is created under "/Hoppers".
                     // AddVarietiesToContainers looks for it later by that exact path.
                     IfoContainer hoppers = loader.AddContainer(retval, "/Hoppers", "Hoppers", "Hoppers",
-                        this.UOM.GetUOMValue(MPS_UOM_Units.mpsUnitUS_Pound));
+                        this.UOM.GetUOMValue(MPS_UOM_Units.MPS_Unit_lb));
                     // A null row set gives sensor paths with no row suffix, so these become the
                     // machine-wide sensors such as "/SeedRate".
                     AddRowSetSensors(loader, null, seeding, hoppers);
@@ -220,15 +218,15 @@ namespace TorraNor.FODDs.fodGarvaVik
                 retval = loader.AddMachine(pf.MachineCode, pf.MachineName, pf.MachineName, false);
                 if (retval != null)
                 {
-                    retval.MaxWidth.LoadValue(pf.WidthFeet, MPS_UOM_Units.mpsUnitUS_Feet);  //will use later in swath coverage
-                    retval.Offset.Initialize(MPS_UOM_Units.mpsUnitUS_Feet, 0.0, 0.0, 0.0, pf.WidthFeet);
+                    retval.MaxWidth.LoadValue(pf.WidthFeet, MPS_UOM_Units.MPS_Unit_ft);  //will use later in swath coverage
+                    retval.Offset.Initialize(MPS_UOM_Units.MPS_Unit_ft, 0.0, 0.0, 0.0, pf.WidthFeet);
 
-                    ImpsUOM feetUOM = UOM.GetUOM2(MPS_UOM_Units.mpsUnitEnglish_Distance);
-                    ImpsUOM rateUOM = UOM.GetUOM2(MPS_UOM_Units.mpsUnitUS_Feet);
+                    ImpsUOM feetUOM = UOM.GetUOM2(MPS_UOM_Units.MPS_Unit_ft);
+                    ImpsUOM rateUOM = UOM.GetUOM2(MPS_UOM_Units.MPS_Unit_ft);
                     // The grain tank holds weight. The grain flow sensor is linked to it in
                     // AddCombineSensors.
                     IfoContainer grainTank = loader.AddContainer(retval, "/GrainTank", "GrainTank", "GrainTank",
-                        this.UOM.GetUOMValue(MPS_UOM_Units.mpsUnitForce_Weight));
+                        this.UOM.GetUOMValue(MPS_UOM_Units.MPS_Unit_lb));
                     // Both source modes of the separator are None, whereas the seeding components
                     // use Primary.
                     IfoComponent separator = loader.AddComponent(retval, "/Separator", "Separator",
@@ -255,7 +253,7 @@ namespace TorraNor.FODDs.fodGarvaVik
         {
             try
             {
-                ImpsUOM feetUOM = UOM.GetUOM2(MPS_UOM_Units.mpsUnitUS_Feet);
+                ImpsUOM feetUOM = UOM.GetUOM2(MPS_UOM_Units.MPS_Unit_ft);
                 // The machine and its "/Hoppers" and "/Seeding" objects are assumed to exist
                 // already. GetPlanter creates them before this method is called.
                 IfoMachine machine = loader.Summary.Machines[pf.MachineCode];
@@ -281,7 +279,7 @@ namespace TorraNor.FODDs.fodGarvaVik
                         {
                             hopper = loader.AddContainer(hoppers, "/Hoppers" + variety.RowsText, 
                                 "Hoppers -- " + variety.RowsText, "Hoppers -- " + variety.RowsText, 
-                                this.UOM.GetUOMValue(MPS_UOM_Units.mpsUnitUS_Pound));
+                                this.UOM.GetUOMValue(MPS_UOM_Units.MPS_Unit_lb));
                         }
                         variety.Container = hopper;
 
@@ -320,7 +318,7 @@ namespace TorraNor.FODDs.fodGarvaVik
         {
             try
             {
-                ImpsUOM feetUOM = UOM.GetUOM2(MPS_UOM_Units.mpsUnitUS_Feet);
+                ImpsUOM feetUOM = UOM.GetUOM2(MPS_UOM_Units.MPS_Unit_ft);
                 IfoMachine machine = loader.Summary.Machines[pf.MachineCode];
                 IfoComponent seeding = machine.Components[machine.URI + "/Seeding"];
 
@@ -342,14 +340,14 @@ namespace TorraNor.FODDs.fodGarvaVik
                         // built from DriveIdx. Two drives therefore get distinct names even when
                         // their labels differ only in form.
                         loader.AddSensor(seed, "/Target_Pop_A_" + VRD.RowsText, "Target_Pop_A -- " + VRD.RowsText, "TPA -- " + VRD.RowsText, 
-                            "Target_Pop_A_" + VRD.DriveIdx, this.UOM.GetUOMValue(MPS_UOM_Units.mpsUnitUS_Pound, MPS_UOM_Units.mpsUnitUS_Acre), 
+                            "Target_Pop_A_" + VRD.DriveIdx, this.UOM.GetUOMValue(MPS_UOM_Units.MPS_Unit_lb, MPS_UOM_Units.MPS_Unit_acre), 
                             false, true, null, null);
                         // The second target population sensor exists only when VSelect is on. This
                         // mirrors "/Target Pop B" at machine level.
                         if (pf.VSelect)
                         {
                             loader.AddSensor(seed, "/Target_Pop_B_" + VRD.RowsText, "Target_Pop_B -- " + VRD.RowsText, "TPB -- " + VRD.RowsText,
-                                "Target_Pop_B_" + VRD.DriveIdx, this.UOM.GetUOMValue(MPS_UOM_Units.mpsUnitUS_Pound, MPS_UOM_Units.mpsUnitUS_Acre),
+                                "Target_Pop_B_" + VRD.DriveIdx, this.UOM.GetUOMValue(MPS_UOM_Units.MPS_Unit_lb, MPS_UOM_Units.MPS_Unit_acre),
                                 false, true, null, null);
                         }
                         seed.XREF = rs.Rows;
@@ -378,16 +376,16 @@ namespace TorraNor.FODDs.fodGarvaVik
                 // the pressure uses the default pressure unit.
                 loader.AddSensor(seeding, "/Commanded_Rate", 
                                           "Commanded_Rate", 
-                                          "Commanded_Rate", "Commanded_Rate", this.UOM.GetUOMValue(MPS_UOM_Units.mpsUnitUS_Gallon, MPS_UOM_Units.mpsUnitUS_Acre), false, true, null, null);
+                                          "Commanded_Rate", "Commanded_Rate", this.UOM.GetUOMValue(MPS_UOM_Units.MPS_Unit_gal, MPS_UOM_Units.MPS_Unit_acre), false, true, null, null);
                 loader.AddSensor(seeding, "/Raw_Flow", 
                                           "Raw_Flow", 
-                                          "Raw_Flow", "Raw_Flow", this.UOM.GetUOMValue(MPS_UOM_Units.mpsUnitLiquid_Volume, MPS_UOM_Units.mpsUnitTime_Second), false, true, null, null);
+                                          "Raw_Flow", "Raw_Flow", this.UOM.GetUOMValue(MPS_UOM_Units.MPS_Unit_gal, MPS_UOM_Units.MPS_Unit_sec), false, true, null, null);
                 loader.AddSensor(seeding, "/Measured_Rate", 
                                           "Measured_Rate", 
-                                          "Measured_Rate", "Measured_Rate", this.UOM.GetUOMValue(MPS_UOM_Units.mpsUnitUS_Gallon, MPS_UOM_Units.mpsUnitUS_Acre), false, true, null, null);
+                                          "Measured_Rate", "Measured_Rate", this.UOM.GetUOMValue(MPS_UOM_Units.MPS_Unit_gal, MPS_UOM_Units.MPS_Unit_acre), false, true, null, null);
                 loader.AddSensor(seeding, "/Measured_Pressure", 
                                           "Measured_Pressure", 
-                                          "Measured_Pressure", "Measured_Pressure", this.UOM.GetUOMValue2(MPS_UOM_Units.mpsUnitForce_Pressure), false, true, null, null);
+                                          "Measured_Pressure", "Measured_Pressure", this.UOM.GetUOMValue2(MPS_UOM_Units.MPS_Unit_psi), false, true, null, null);
 
             }
             catch (Exception)
@@ -409,21 +407,21 @@ namespace TorraNor.FODDs.fodGarvaVik
             {
                 loader.AddSensor(seeding, "/HexShaftError", 
                                           "Hex Shaft Error", 
-                                          "Hex Shaft Error", "HexShaftError", this.UOM.GetUOMValue2(MPS_UOM_Units.mpsUnitDimensionless_Percent), false, true, null, null);
+                                          "Hex Shaft Error", "HexShaftError", this.UOM.GetUOMValue2(MPS_UOM_Units.MPS_Unit_percent), false, true, null, null);
                 loader.AddSensor(seeding, "/GoodRide", 
-                                          "Good Ride", "Good Ride", "GoodRide", this.UOM.GetUOMValue2(MPS_UOM_Units.mpsUnitDimensionless_Percent), false, true, null, null);
+                                          "Good Ride", "Good Ride", "GoodRide", this.UOM.GetUOMValue2(MPS_UOM_Units.MPS_Unit_percent), false, true, null, null);
                 loader.AddSensor(seeding, "/DownForce", 
-                                          "DownForce", "DownForce", "DownForce", this.UOM.GetUOMValue2(MPS_UOM_Units.mpsUnitForce_Weight), false, true, null, null);
+                                          "DownForce", "DownForce", "DownForce", this.UOM.GetUOMValue2(MPS_UOM_Units.MPS_Unit_lb), false, true, null, null);
                 loader.AddSensor(seeding, "/DF_Margin", 
-                                          "DF_Margin", "DF_Margin", "DF_Margin", this.UOM.GetUOMValue2(MPS_UOM_Units.mpsUnitForce_Weight), false, true, null, null);
+                                          "DF_Margin", "DF_Margin", "DF_Margin", this.UOM.GetUOMValue2(MPS_UOM_Units.MPS_Unit_lb), false, true, null, null);
                 loader.AddSensor(seeding, "/DF_Margin_Target", 
-                                          "DF_Margin_Target", "DF_Margin_Target", "DF_Margin_Target", this.UOM.GetUOMValue2(MPS_UOM_Units.mpsUnitForce_Weight), false, true, null, null);
+                                          "DF_Margin_Target", "DF_Margin_Target", "DF_Margin_Target", this.UOM.GetUOMValue2(MPS_UOM_Units.MPS_Unit_lb), false, true, null, null);
                 loader.AddSensor(seeding, "/Ground_Contact", 
-                                          "Ground_Contact", "Ground_Contact", "Ground_Contact", this.UOM.GetUOMValue2(MPS_UOM_Units.mpsUnitDimensionless_Percent), false, true, null, null);
+                                          "Ground_Contact", "Ground_Contact", "Ground_Contact", this.UOM.GetUOMValue2(MPS_UOM_Units.MPS_Unit_percent), false, true, null, null);
                 // The path "/Target Pop" contains a space, while the sensor names use an
                 // underscore. Lookups must use the path exactly as it is written here.
                 loader.AddSensor(seeding, "/Target Pop", 
-                                          "Target_Pop", "Target_Pop", "Target_Pop", this.UOM.GetUOMValue(MPS_UOM_Units.mpsUnitUS_Pound, MPS_UOM_Units.mpsUnitUS_Acre), false, true, null, null);
+                                          "Target_Pop", "Target_Pop", "Target_Pop", this.UOM.GetUOMValue(MPS_UOM_Units.MPS_Unit_lb, MPS_UOM_Units.MPS_Unit_acre), false, true, null, null);
             }
             catch (Exception)
             {
@@ -454,7 +452,7 @@ namespace TorraNor.FODDs.fodGarvaVik
                 {
                     loader.AddSensor(seeding, "/Target Pop B", 
                                               "Target_Pop_B", 
-                                              "Target_Pop_B", "Target_Pop_B", this.UOM.GetUOMValue(MPS_UOM_Units.mpsUnitUS_Pound, MPS_UOM_Units.mpsUnitUS_Acre), false, true, null, null);
+                                              "Target_Pop_B", "Target_Pop_B", this.UOM.GetUOMValue(MPS_UOM_Units.MPS_Unit_lb, MPS_UOM_Units.MPS_Unit_acre), false, true, null, null);
                 }
                 // The vacuum sensors are cumulative: a value of 1 adds Vacuum_1, and 2 or more
                 // adds both. Zero or a negative value adds neither.
@@ -462,31 +460,31 @@ namespace TorraNor.FODDs.fodGarvaVik
                 {
                     loader.AddSensor(seeding, "/Vacuum_1", 
                                               "Vacuum_1", 
-                                              "Vacuum_1", "Vacuum_1", this.UOM.GetUOMValue2(MPS_UOM_Units.mpsUnitDimensionless_Unknown), false, true, null, null);
+                                              "Vacuum_1", "Vacuum_1", this.UOM.GetUOMValue2(MPS_UOM_Units.MPS_Unit_unknown), false, true, null, null);
                 }
                 if (vacsensors > 1 && seeding.Sensors[machine.URI + "/Vacuum_2"] == null)
                 {
                     loader.AddSensor(seeding, "/Vacuum_2", 
                                               "Vacuum_2", 
-                                              "Vacuum_2", "Vacuum_2", this.UOM.GetUOMValue2(MPS_UOM_Units.mpsUnitDimensionless_Unknown), false, true, null, null);
+                                              "Vacuum_2", "Vacuum_2", this.UOM.GetUOMValue2(MPS_UOM_Units.MPS_Unit_unknown), false, true, null, null);
                 }
                 if (flowsensor_liquid && seeding.Sensors[machine.URI + "/Liquid_FlowSensor"] == null)
                 {
                     loader.AddSensor(seeding, "/Liquid_FlowSensor", 
                                               "Liquid_FlowSensor", 
-                                              "Liquid_FlowSensor", "Liquid_FlowSensor", this.UOM.GetUOMValue(MPS_UOM_Units.mpsUnitUS_Gallon, MPS_UOM_Units.mpsUnitUS_Acre), false, true, null, null);
+                                              "Liquid_FlowSensor", "Liquid_FlowSensor", this.UOM.GetUOMValue(MPS_UOM_Units.MPS_Unit_gal, MPS_UOM_Units.MPS_Unit_acre), false, true, null, null);
                 }
                 if (pressuresensor_liquid && seeding.Sensors[machine.URI + "/Liquid_Pressure"] == null)
                 {
                     loader.AddSensor(seeding, "/Liquid_Pressure", 
                                               "Liquid_Pressure", 
-                                              "Liquid_Pressure", "Liquid_Pressure", this.UOM.GetUOMValue2(MPS_UOM_Units.mpsUnitForce_Pressure), false, true, null, null);
+                                              "Liquid_Pressure", "Liquid_Pressure", this.UOM.GetUOMValue2(MPS_UOM_Units.MPS_Unit_psi), false, true, null, null);
                 }
                 if (vdrive_insecticide && seeding.Sensors[machine.URI + "/Insecticide_Rate"] == null)
                 {
                     loader.AddSensor(seeding, "/Insecticide_Rate", 
                                               "Insecticide_Rate", 
-                                              "Insecticide_Rate", "Insecticide_Rate", this.UOM.GetUOMValue(MPS_UOM_Units.mpsUnitForce_Weight, MPS_UOM_Units.mpsUnitUS_Acre), false, true, null, null);
+                                              "Insecticide_Rate", "Insecticide_Rate", this.UOM.GetUOMValue(MPS_UOM_Units.MPS_Unit_lb, MPS_UOM_Units.MPS_Unit_acre), false, true, null, null);
                 }
                 // Each entry of this array is a per-product flag. Only indices 0 and 1 are read,
                 // so any further products get no rate sensor. A null or empty array adds none.
@@ -496,13 +494,13 @@ namespace TorraNor.FODDs.fodGarvaVik
                     {
                         loader.AddSensor(seeding, "/Liquid_Rate_1", 
                                                   "Liquid_Rate_1", 
-                                                  "Liquid_Rate_1", "Liquid_Rate_1", this.UOM.GetUOMValue(MPS_UOM_Units.mpsUnitUS_Gallon, MPS_UOM_Units.mpsUnitUS_Acre), false, true, null, null);
+                                                  "Liquid_Rate_1", "Liquid_Rate_1", this.UOM.GetUOMValue(MPS_UOM_Units.MPS_Unit_gal, MPS_UOM_Units.MPS_Unit_acre), false, true, null, null);
                     }
                     if (row_liquid_product.Length > 1 && row_liquid_product[1] && seeding.Sensors[machine.URI + "/Liquid_Rate_2"] == null)
                     {
                         loader.AddSensor(seeding, "/Liquid_Rate_2", 
                                                   "Liquid_Rate_2", 
-                                                  "Liquid_Rate_2", "Liquid_Rate_2", this.UOM.GetUOMValue(MPS_UOM_Units.mpsUnitUS_Gallon, MPS_UOM_Units.mpsUnitUS_Acre), false, true, null, null);
+                                                  "Liquid_Rate_2", "Liquid_Rate_2", this.UOM.GetUOMValue(MPS_UOM_Units.MPS_Unit_gal, MPS_UOM_Units.MPS_Unit_acre), false, true, null, null);
                     }
                 }
 
@@ -511,30 +509,30 @@ namespace TorraNor.FODDs.fodGarvaVik
                 {
                     loader.AddSensor(seeding, "/Tank_Pressure", 
                                               "Tank_Pressure", 
-                                              "Tank_Pressure", "Tank_Pressure", this.UOM.GetUOMValue2(MPS_UOM_Units.mpsUnitForce_Pressure), false, true, null, null);
+                                              "Tank_Pressure", "Tank_Pressure", this.UOM.GetUOMValue2(MPS_UOM_Units.MPS_Unit_psi), false, true, null, null);
                 }
                 if (seeding.Sensors[machine.URI + "/Control_Mode"] == null)
                 {
                     loader.AddSensor(seeding, "/Control_Mode", 
                                               "Control_Mode", 
-                                              "Control_Mode", "Control_Mode", this.UOM.GetUOMValue2(MPS_UOM_Units.mpsUnitDimensionless_Unknown), false, true, null, null);
+                                              "Control_Mode", "Control_Mode", this.UOM.GetUOMValue2(MPS_UOM_Units.MPS_Unit_unknown), false, true, null, null);
                 }
                 if (seeding.Sensors[machine.URI + "/Control_Enabled"] == null)
                 {
                     loader.AddSensor(seeding, "/Control_Enabled", 
                                               "Control_Enabled", 
-                                              "Control_Enabled", "Control_Enabled", this.UOM.GetUOMValue2(MPS_UOM_Units.mpsUnitDimensionless_Unknown), false, true, null, null);
+                                              "Control_Enabled", "Control_Enabled", this.UOM.GetUOMValue2(MPS_UOM_Units.MPS_Unit_unknown), false, true, null, null);
                 }
                 if (seeding.Sensors[machine.URI + "/Compressor_Duty_Cycle"] == null)
                 {
                     loader.AddSensor(seeding, "/Compressor_Duty_Cycle",  
                         "Compressor_Duty_Cycle",  "Compressor_Duty_Cycle", 
-                        "Compressor_Duty_Cycle", this.UOM.GetUOMValue2(MPS_UOM_Units.mpsUnitDimensionless_Percent), false, true, null, null);
+                        "Compressor_Duty_Cycle", this.UOM.GetUOMValue2(MPS_UOM_Units.MPS_Unit_percent), false, true, null, null);
                 }
                 if (seeding.Sensors[machine.URI + "/Planting_Hours"] == null)
                 {
                     loader.AddSensor(seeding, "/Planting_Hours",
-                        "Planting_Hours",  "Planting_Hours", "Planting_Hours", this.UOM.GetUOMValue2(MPS_UOM_Units.mpsUnitTime_Hour), false, true, null, null);
+                        "Planting_Hours",  "Planting_Hours", "Planting_Hours", this.UOM.GetUOMValue2(MPS_UOM_Units.MPS_Unit_hour), false, true, null, null);
                 }
                 // The soil sensors are added only when smartfirmer_data is true. Each one is still
                 // checked on its own, so a partial set is completed on a later call.
@@ -543,27 +541,27 @@ namespace TorraNor.FODDs.fodGarvaVik
                     if (seeding.Sensors[machine.URI + "/Organic_Matter"] == null)
                     {
                         loader.AddSensor(seeding, "/Organic_Matter",
-                            "Organic_Matter", "Organic_Matter", "Organic_Matter", this.UOM.GetUOMValue2(MPS_UOM_Units.mpsUnitDimensionless_Percent), false, true, null, null);
+                            "Organic_Matter", "Organic_Matter", "Organic_Matter", this.UOM.GetUOMValue2(MPS_UOM_Units.MPS_Unit_percent), false, true, null, null);
                     }
                     if (seeding.Sensors[machine.URI + "/Furrow_Moisture"] == null)
                     {
                         loader.AddSensor(seeding, "/Furrow_Moisture",
-                            "Furrow_Moisture", "Furrow_Moisture", "Furrow_Moisture", this.UOM.GetUOMValue2(MPS_UOM_Units.mpsUnitDimensionless_Percent), false, true, null, null);
+                            "Furrow_Moisture", "Furrow_Moisture", "Furrow_Moisture", this.UOM.GetUOMValue2(MPS_UOM_Units.MPS_Unit_percent), false, true, null, null);
                     }
                     if (seeding.Sensors[machine.URI + "/Uniform_Furrow"] == null)
                     {
                         loader.AddSensor(seeding, "/Uniform_Furrow",
-                            "Uniform_Furrow", "Uniform_Furrow", "Uniform_Furrow", this.UOM.GetUOMValue2(MPS_UOM_Units.mpsUnitDimensionless_Percent), false, true, null, null);
+                            "Uniform_Furrow", "Uniform_Furrow", "Uniform_Furrow", this.UOM.GetUOMValue2(MPS_UOM_Units.MPS_Unit_percent), false, true, null, null);
                     }
                     if (seeding.Sensors[machine.URI + "/Clean_Furrow"] == null)
                     {
                         loader.AddSensor(seeding, "/Clean_Furrow",
-                            "Clean_Furrow", "Clean_Furrow", "Clean_Furrow", this.UOM.GetUOMValue2(MPS_UOM_Units.mpsUnitDimensionless_Percent), false, true, null, null);
+                            "Clean_Furrow", "Clean_Furrow", "Clean_Furrow", this.UOM.GetUOMValue2(MPS_UOM_Units.MPS_Unit_percent), false, true, null, null);
                     }
                     if (seeding.Sensors[machine.URI + "/Soil_Temperature"] == null)
                     {
                         loader.AddSensor(seeding, "/Soil_Temperature",
-                            "Soil_Temperature", "Soil_Temperature", "Soil_Temperature", this.UOM.GetUOMValue2(MPS_UOM_Units.mpsUnitTemperature_Fahrenheit), false, true, null, null);
+                            "Soil_Temperature", "Soil_Temperature", "Soil_Temperature", this.UOM.GetUOMValue2(MPS_UOM_Units.MPS_Unit_fahrenheit), false, true, null, null);
                     }
                 }
 
@@ -606,19 +604,19 @@ namespace TorraNor.FODDs.fodGarvaVik
                 {
                     rowname = "Row" + (rowidx+1) + "_Skips";    
                     skips[rowidx] = loader.AddSensor(seeding, "/" + rowname, rowname, rowname, rowname, 
-                        this.UOM.GetUOMValue2(MPS_UOM_Units.mpsUnitDimensionless_Percent), false, true, null, null);
+                        this.UOM.GetUOMValue2(MPS_UOM_Units.MPS_Unit_percent), false, true, null, null);
 
                     rowname = "Row" + (rowidx+1) + "_Doubles";    
                     doubles[rowidx] = loader.AddSensor(seeding, "/" + rowname, rowname, rowname, rowname, 
-                        this.UOM.GetUOMValue2(MPS_UOM_Units.mpsUnitDimensionless_Percent), false, true, null, null);
+                        this.UOM.GetUOMValue2(MPS_UOM_Units.MPS_Unit_percent), false, true, null, null);
 
                     rowname = "Row" + (rowidx+1) + "_SeedRate";    
                     tpa[rowidx] = loader.AddSensor(seeding, "/" + rowname, rowname, rowname, rowname, 
-                        this.UOM.GetUOMValue(MPS_UOM_Units.mpsUnitUS_Pound, MPS_UOM_Units.mpsUnitUS_Acre), false, true, null, null);
+                        this.UOM.GetUOMValue(MPS_UOM_Units.MPS_Unit_lb, MPS_UOM_Units.MPS_Unit_acre), false, true, null, null);
 
                     rowname = "Row" + (rowidx+1) + "_SpacingVariation";    
                     spacingvar[rowidx] = loader.AddSensor(seeding, "/" + rowname, rowname, rowname, rowname, 
-                        this.UOM.GetUOMValue2(MPS_UOM_Units.mpsUnitDimensionless_Percent), false, true, null, null);
+                        this.UOM.GetUOMValue2(MPS_UOM_Units.MPS_Unit_percent), false, true, null, null);
 
 
                     // When RUMRows is not null it must have at least RowCount entries. The number
@@ -628,19 +626,19 @@ namespace TorraNor.FODDs.fodGarvaVik
                     {
                         rowname = "Row" + (rowidx+1) + "_DFAvg";
                         dfavg[ruminx] = loader.AddSensor(seeding, "/" + rowname, rowname, rowname, rowname, 
-                            this.UOM.GetUOMValue2(MPS_UOM_Units.mpsUnitForce_Weight), false, true, null, null);
+                            this.UOM.GetUOMValue2(MPS_UOM_Units.MPS_Unit_lb), false, true, null, null);
 
                         rowname = "Row" + (rowidx+1) + "_DFMargin";
                         dfmargin[ruminx] = loader.AddSensor(seeding, "/" + rowname, rowname, rowname, rowname, 
-                            this.UOM.GetUOMValue2(MPS_UOM_Units.mpsUnitForce_Weight), false, true, null, null);
+                            this.UOM.GetUOMValue2(MPS_UOM_Units.MPS_Unit_lb), false, true, null, null);
 
                         rowname = "Row" + (rowidx+1) + "_GrdCnt";
                         grdcnt[ruminx] = loader.AddSensor(seeding, "/" + rowname, rowname, rowname, rowname, 
-                            this.UOM.GetUOMValue2(MPS_UOM_Units.mpsUnitDimensionless_Percent), false, true, null, null);
+                            this.UOM.GetUOMValue2(MPS_UOM_Units.MPS_Unit_percent), false, true, null, null);
 
                         rowname = "Row" + (rowidx+1) + "_GoodRide";
                         goodride[ruminx] = loader.AddSensor(seeding, "/" + rowname, rowname, rowname, rowname, 
-                            this.UOM.GetUOMValue2(MPS_UOM_Units.mpsUnitDimensionless_Percent), false, true, null, null);
+                            this.UOM.GetUOMValue2(MPS_UOM_Units.MPS_Unit_percent), false, true, null, null);
 
                         // ruminx counts only the rows with downforce data. For example, with
                         // RUMRows {1,0,1} the sensors for Row1 go in slot 0 and those for Row3 in
@@ -666,53 +664,53 @@ namespace TorraNor.FODDs.fodGarvaVik
             try
             {
                 loader.AddSensor(seeding, "/Relative_Time", "Relative_Time", "Relative_Time", "Relative_Time", 
-                    this.UOM.GetUOMValue2(MPS_UOM_Units.mpsUnitTime_Second), false, true, null, null);
+                    this.UOM.GetUOMValue2(MPS_UOM_Units.MPS_Unit_sec), false, true, null, null);
                 loader.AddSensor(seeding, "/GPS_Mode", "GPS_Mode", "GPS_Mode", "GPS_Mode", 
-                    this.UOM.GetUOMValue2(MPS_UOM_Units.mpsUnitDimensionless_Unknown), false, true, null, null);
+                    this.UOM.GetUOMValue2(MPS_UOM_Units.MPS_Unit_unknown), false, true, null, null);
                 loader.AddSensor(seeding, "/GPS_Radar_Stability", "GPS_Radar_Stability", "GPS_Radar_Stability", "GPS_Radar_Stability", 
-                    this.UOM.GetUOMValue2(MPS_UOM_Units.mpsUnitDimensionless_Unknown), false, true, null, null);
+                    this.UOM.GetUOMValue2(MPS_UOM_Units.MPS_Unit_unknown), false, true, null, null);
                 loader.AddSensor(seeding, "/GPS_Satellites", "GPS_Satellites", "GPS_Satellites", "GPS_Satellites", 
-                    this.UOM.GetUOMValue2(MPS_UOM_Units.mpsUnitTime_Second), false, true, null, null);
+                    this.UOM.GetUOMValue2(MPS_UOM_Units.MPS_Unit_sec), false, true, null, null);
                 loader.AddSensor(seeding, "/Ignored_Rows", "Ignored_Rows", "Ignored_Rows", "Ignored_Rows", 
-                    this.UOM.GetUOMValue2(MPS_UOM_Units.mpsUnitDimensionless_Unknown), false, true, null, null);
+                    this.UOM.GetUOMValue2(MPS_UOM_Units.MPS_Unit_unknown), false, true, null, null);
                 loader.AddSensor(seeding, "/Pop_Command", "Pop_Command", "Pop_Command", "Pop_Command", 
-                    this.UOM.GetUOMValue(MPS_UOM_Units.mpsUnitUS_Pound, MPS_UOM_Units.mpsUnitUS_Acre), false, true, null, null);
+                    this.UOM.GetUOMValue(MPS_UOM_Units.MPS_Unit_lb, MPS_UOM_Units.MPS_Unit_acre), false, true, null, null);
                 loader.AddSensor(seeding, "/Pop_Next_Command", "Pop_Next_Command", "Pop_Next_Command", "Pop_Next_Command", 
-                    this.UOM.GetUOMValue(MPS_UOM_Units.mpsUnitUS_Pound, MPS_UOM_Units.mpsUnitUS_Acre), false, true, null, null);
+                    this.UOM.GetUOMValue(MPS_UOM_Units.MPS_Unit_lb, MPS_UOM_Units.MPS_Unit_acre), false, true, null, null);
                 loader.AddSensor(seeding, "/Dist_To_Event", "Dist_To_Event", "Dist_To_Event", "Dist_To_Event", 
-                    this.UOM.GetUOMValue2(MPS_UOM_Units.mpsUnitUS_Feet), false, true, null, null);
+                    this.UOM.GetUOMValue2(MPS_UOM_Units.MPS_Unit_ft), false, true, null, null);
                 loader.AddSensor(seeding, "/Swath_Right_Half", "Swath_Right_Half", "Swath_Right_Half", "Swath_Right_Half", 
-                    this.UOM.GetUOMValue2(MPS_UOM_Units.mpsUnitDimensionless_Unknown), false, true, null, null);
+                    this.UOM.GetUOMValue2(MPS_UOM_Units.MPS_Unit_unknown), false, true, null, null);
                 loader.AddSensor(seeding, "/Swath_Left_Half", "Swath_Left_Half", "Swath_Left_Half", "Swath_Left_Half", 
-                    this.UOM.GetUOMValue2(MPS_UOM_Units.mpsUnitDimensionless_Unknown), false, true, null, null);
+                    this.UOM.GetUOMValue2(MPS_UOM_Units.MPS_Unit_unknown), false, true, null, null);
                 loader.AddSensor(seeding, "/Swath_Actual_Right_Half", "Swath_Actual_Right_Half", "Swath_Actual_Right_Half", "Swath_Actual_Right_Half",
-                    this.UOM.GetUOMValue2(MPS_UOM_Units.mpsUnitDimensionless_Unknown), false, true, null, null);
+                    this.UOM.GetUOMValue2(MPS_UOM_Units.MPS_Unit_unknown), false, true, null, null);
                 loader.AddSensor(seeding, "/Swath_Actual_Left_Half", "Swath_Actual_Left_Half", "Swath_Actual_Left_Half", "Swath_Actual_Left_Half",
-                    this.UOM.GetUOMValue2(MPS_UOM_Units.mpsUnitDimensionless_Unknown), false, true, null, null);
+                    this.UOM.GetUOMValue2(MPS_UOM_Units.MPS_Unit_unknown), false, true, null, null);
                 loader.AddSensor(seeding, "/Down_Pressure_Target", "Down_Pressure_Target", "Down_Pressure_Target", "Down_Pressure_Target", 
-                    this.UOM.GetUOMValue2(MPS_UOM_Units.mpsUnitForce_Weight), false, true, null, null);
+                    this.UOM.GetUOMValue2(MPS_UOM_Units.MPS_Unit_lb), false, true, null, null);
                 loader.AddSensor(seeding, "/Lift_Pressure_Target", "Lift_Pressure_Target", "Lift_Pressure_Target", "Lift_Pressure_Target", 
-                    this.UOM.GetUOMValue2(MPS_UOM_Units.mpsUnitForce_Weight), false, true, null, null);
+                    this.UOM.GetUOMValue2(MPS_UOM_Units.MPS_Unit_lb), false, true, null, null);
                 loader.AddSensor(seeding, "/Down_Pressure", "Down_Pressure", "Down_Pressure", "Down_Pressure", 
-                    this.UOM.GetUOMValue2(MPS_UOM_Units.mpsUnitForce_Weight), false, true, null, null);
+                    this.UOM.GetUOMValue2(MPS_UOM_Units.MPS_Unit_lb), false, true, null, null);
                 loader.AddSensor(seeding, "/Lift_Pressure", "Lift_Pressure", "Lift_Pressure", "Lift_Pressure", 
-                    this.UOM.GetUOMValue2(MPS_UOM_Units.mpsUnitForce_Weight), false, true, null, null);
+                    this.UOM.GetUOMValue2(MPS_UOM_Units.MPS_Unit_lb), false, true, null, null);
                 loader.AddSensor(seeding, "/Down_Pressure_Duty_Cycle", "Down_Pressure_Duty_Cycle", "Down_Pressure_Duty_Cycle", "Down_Pressure_Duty_Cycle", 
-                    this.UOM.GetUOMValue2(MPS_UOM_Units.mpsUnitDimensionless_Percent), false, true, null, null);
+                    this.UOM.GetUOMValue2(MPS_UOM_Units.MPS_Unit_percent), false, true, null, null);
                 loader.AddSensor(seeding, "/Lift_Force_Duty_Cycle", "Lift_Force_Duty_Cycle", "Lift_Force_Duty_Cycle", "Lift_Force_Duty_Cycle", 
-                    this.UOM.GetUOMValue2(MPS_UOM_Units.mpsUnitDimensionless_Percent), false, true, null, null);
+                    this.UOM.GetUOMValue2(MPS_UOM_Units.MPS_Unit_percent), false, true, null, null);
                 loader.AddSensor(seeding, "/DF_Voltage", "DF_Voltage", "DF_Voltage", "DF_Voltage", 
-                    this.UOM.GetUOMValue2(MPS_UOM_Units.mpsUnitElectricity_Voltage), false, true, null, null);
+                    this.UOM.GetUOMValue2(MPS_UOM_Units.MPS_Unit_volt), false, true, null, null);
                 loader.AddSensor(seeding, "/Compressor_Temp", "Compressor_Temp", "Compressor_Temp", "Compressor_Temp", 
-                    this.UOM.GetUOMValue2(MPS_UOM_Units.mpsUnitTemperature_Celsius), false, true, null, null);
+                    this.UOM.GetUOMValue2(MPS_UOM_Units.MPS_Unit_celsius), false, true, null, null);
                 loader.AddSensor(seeding, "/Auto_Control_Hours", "Auto_Control_Hours", "Auto_Control_Hours", "Auto_Control_Hours", 
-                    this.UOM.GetUOMValue2(MPS_UOM_Units.mpsUnitTime_Hour), false, true, null, null);
+                    this.UOM.GetUOMValue2(MPS_UOM_Units.MPS_Unit_hour), false, true, null, null);
                 loader.AddSensor(seeding, "/Stable_Control_Hours", "Stable_Control_Hours", "Stable_Control_Hours", "Stable_Control_Hours", 
-                    this.UOM.GetUOMValue2(MPS_UOM_Units.mpsUnitTime_Hour), false, true, null, null);
+                    this.UOM.GetUOMValue2(MPS_UOM_Units.MPS_Unit_hour), false, true, null, null);
                 loader.AddSensor(seeding, "/Stable_Tank_Hours", "Stable_Tank_Hours", "Stable_Tank_Hours", "Stable_Tank_Hours", 
-                    this.UOM.GetUOMValue2(MPS_UOM_Units.mpsUnitTime_Hour), false, true, null, null);
+                    this.UOM.GetUOMValue2(MPS_UOM_Units.MPS_Unit_hour), false, true, null, null);
                 loader.AddSensor(seeding, "/HDOP", "HDOP", "HDOP", "HDOP", 
-                    this.UOM.GetUOMValue2(MPS_UOM_Units.mpsUnitDimensionless_Unknown), false, true, null, null);
+                    this.UOM.GetUOMValue2(MPS_UOM_Units.MPS_Unit_unknown), false, true, null, null);
             }
             catch (Exception)
             {
@@ -742,30 +740,28 @@ namespace TorraNor.FODDs.fodGarvaVik
                 // the one whose product is metered.
                 loader.AddSensor(seeding, "/SeedRate" + rowIdx, 
                     "Seed Rate" + desc, 
-                    "Seed Rate" + desc, "SeedRate", this.UOM.GetUOMValue(MPS_UOM_Units.mpsUnitUS_Pound, MPS_UOM_Units.mpsUnitUS_Acre), false, true, null, container);
+                    "Seed Rate" + desc, "SeedRate", this.UOM.GetUOMValue(MPS_UOM_Units.MPS_Unit_lb, MPS_UOM_Units.MPS_Unit_acre), false, true, null, container);
                 loader.AddSensor(seeding, "/Singulation" + rowIdx, 
                     "Singulation" + desc, 
-                    "Singulation" + desc, "Singulation", this.UOM.GetUOMValue2(MPS_UOM_Units.mpsUnitDimensionless_Percent), false, true, null, null);
+                    "Singulation" + desc, "Singulation", this.UOM.GetUOMValue2(MPS_UOM_Units.MPS_Unit_percent), false, true, null, null);
                 loader.AddSensor(seeding, "/Skips" + rowIdx, 
                     "Skips" + desc, 
-                    "Skips" + desc, "Skips", this.UOM.GetUOMValue2(MPS_UOM_Units.mpsUnitDimensionless_Percent), false, true, null, null);            
+                    "Skips" + desc, "Skips", this.UOM.GetUOMValue2(MPS_UOM_Units.MPS_Unit_percent), false, true, null, null);            
                 loader.AddSensor(seeding, "/Doubles" + rowIdx, 
                     "Doubles" + desc, 
-                    "Doubles" + desc, "Doubles", this.UOM.GetUOMValue2(MPS_UOM_Units.mpsUnitDimensionless_Percent), false, true, null, null);
+                    "Doubles" + desc, "Doubles", this.UOM.GetUOMValue2(MPS_UOM_Units.MPS_Unit_percent), false, true, null, null);
                 loader.AddSensor(seeding, "/GoodSpacing" + rowIdx, 
                     "GoodSpacing" + desc, 
-                    "Good Spacing" + desc, "GoodSpacing", this.UOM.GetUOMValue2(MPS_UOM_Units.mpsUnitDimensionless_Percent), false, true, null, null);
+                    "Good Spacing" + desc, "GoodSpacing", this.UOM.GetUOMValue2(MPS_UOM_Units.MPS_Unit_percent), false, true, null, null);
                 loader.AddSensor(seeding, "/SpacingVariation" + rowIdx, 
                     "SpacingVariation" + desc, 
-                    "SpacingVariation" + desc, "SpacingVariation", this.UOM.GetUOMValue2(MPS_UOM_Units.mpsUnitDimensionless_Percent), false, true, null, null);
+                    "SpacingVariation" + desc, "SpacingVariation", this.UOM.GetUOMValue2(MPS_UOM_Units.MPS_Unit_percent), false, true, null, null);
                 loader.AddSensor(seeding, "/Loss" + rowIdx, 
                     "Loss" + desc, 
-                    "Loss" + desc, "Loss", this.UOM.GetUOMValue(MPS_UOM_Units.mpsUnitUS_Bushel, MPS_UOM_Units.mpsUnitUS_Acre), false, true, null, null);
-                // The speed sensor is given an empty name, unlike the others, which repeat their
-                // path text.
+                    "Loss" + desc, "Loss", this.UOM.GetUOMValue(MPS_UOM_Units.MPS_Unit_bu, MPS_UOM_Units.MPS_Unit_acre), false, true, null, null);
                 loader.AddSensor(seeding, "/Speed" + rowIdx, 
                     "Speed" + desc, 
-                    "Speed" + desc, "", this.UOM.GetUOMValue(MPS_UOM_Units.mpsUnitSpeed_MilesPerHour, MPS_UOM_Units.mpsUnitTime_Hour), false, true, null, null);
+                    "Speed" + desc, "Speed", this.UOM.GetUOMValue(MPS_UOM_Units.MPS_Unit_mile, MPS_UOM_Units.MPS_Unit_hour), false, true, null, null);
 
             }
             catch (Exception)
@@ -785,33 +781,33 @@ namespace TorraNor.FODDs.fodGarvaVik
             try
             {
                 loader.AddSensor(separator, "/DryYield", "Dry Yield", "Dry Yield", "DryYield", 
-                    this.UOM.GetUOMValue(MPS_UOM_Units.mpsUnitUS_Bushel, MPS_UOM_Units.mpsUnitUS_Acre), false, true, null, null);
+                    this.UOM.GetUOMValue(MPS_UOM_Units.MPS_Unit_bu, MPS_UOM_Units.MPS_Unit_acre), false, true, null, null);
                 loader.AddSensor(separator, "/WetYield", "Wet Yield", "Wet Yield", "WetYield", 
-                    this.UOM.GetUOMValue(MPS_UOM_Units.mpsUnitUS_Bushel, MPS_UOM_Units.mpsUnitUS_Acre), false, true, null, null);
+                    this.UOM.GetUOMValue(MPS_UOM_Units.MPS_Unit_bu, MPS_UOM_Units.MPS_Unit_acre), false, true, null, null);
                 loader.AddSensor(separator, "/GrainMoisture", "Grain Moisture", "Grain Moisture", "GrainMoisture", 
-                    this.UOM.GetUOMValue2(MPS_UOM_Units.mpsUnitDimensionless_Percent), false, true, null, null);
+                    this.UOM.GetUOMValue2(MPS_UOM_Units.MPS_Unit_percent), false, true, null, null);
                 // Grain flow is linked to the grain tank so that the harvested amount is tied to
                 // the container. The plain "/Flow" sensor uses the same unit but has no container.
                 loader.AddSensor(separator, "/GrainFlow", "Grain Flow", "Mass Flow Rate", "GrainFlow", 
-                    this.UOM.GetUOMValue(MPS_UOM_Units.mpsUnitForce_Weight, MPS_UOM_Units.mpsUnitTime_Second), false, true, null, grainTank);
+                    this.UOM.GetUOMValue(MPS_UOM_Units.MPS_Unit_lb, MPS_UOM_Units.MPS_Unit_sec), false, true, null, grainTank);
                 loader.AddSensor(separator, "/Flow", "Flow", "Flow", "Flow", 
-                    this.UOM.GetUOMValue(MPS_UOM_Units.mpsUnitForce_Weight, MPS_UOM_Units.mpsUnitTime_Second), false, true, null, null);
+                    this.UOM.GetUOMValue(MPS_UOM_Units.MPS_Unit_lb, MPS_UOM_Units.MPS_Unit_sec), false, true, null, null);
                 loader.AddSensor(separator, "/WheelSpeed", "Wheel Speed", "Wheel Speed", "WheelSpeed", 
-                    this.UOM.GetUOMValue(MPS_UOM_Units.mpsUnitSpeed_MilesPerHour, MPS_UOM_Units.mpsUnitTime_Hour), false, true, null, null);
+                    this.UOM.GetUOMValue(MPS_UOM_Units.MPS_Unit_mile, MPS_UOM_Units.MPS_Unit_hour), false, true, null, null);
                 loader.AddSensor(separator, "/FeedHousePressure", "Feed House Pressure", "Feed House Pressure", "FeedHousePressure", 
-                    this.UOM.GetUOMValue2(MPS_UOM_Units.mpsUnitDimensionless_Unknown), false, true, null, null);
+                    this.UOM.GetUOMValue2(MPS_UOM_Units.MPS_Unit_unknown), false, true, null, null);
                 loader.AddSensor(separator, "/FeedHousePosition", "Feed House Position", "Feed House Position", "FeedHousePosition", 
-                    this.UOM.GetUOMValue2(MPS_UOM_Units.mpsUnitDimensionless_Unknown), false, true, null, null);
+                    this.UOM.GetUOMValue2(MPS_UOM_Units.MPS_Unit_unknown), false, true, null, null);
                 loader.AddSensor(separator, "/AugerOnOff", "Auger On Off", "Auger On Off", "AugerOnOff", 
-                    this.UOM.GetUOMValue2(MPS_UOM_Units.mpsUnitDimensionless_Unknown), false, true, null, null);
+                    this.UOM.GetUOMValue2(MPS_UOM_Units.MPS_Unit_unknown), false, true, null, null);
                 loader.AddSensor(separator, "/AugerPosition", "Auger Position", "Auger Position", "AugerPosition", 
-                    this.UOM.GetUOMValue2(MPS_UOM_Units.mpsUnitDimensionless_Unknown), false, true, null, null);
+                    this.UOM.GetUOMValue2(MPS_UOM_Units.MPS_Unit_unknown), false, true, null, null);
                 loader.AddSensor(separator, "/SeparatorOnOff", "Separator On Off", "Separator On Off", "SeparatorOnOff", 
-                    this.UOM.GetUOMValue2(MPS_UOM_Units.mpsUnitDimensionless_Unknown), false, true, null, null);
+                    this.UOM.GetUOMValue2(MPS_UOM_Units.MPS_Unit_unknown), false, true, null, null);
                 loader.AddSensor(separator, "/HeadOnOff", "Head On Off", "Head On Off", "HeadOnOff", 
-                    this.UOM.GetUOMValue2(MPS_UOM_Units.mpsUnitDimensionless_Unknown), false, true, null, null);
+                    this.UOM.GetUOMValue2(MPS_UOM_Units.MPS_Unit_unknown), false, true, null, null);
                 loader.AddSensor(separator, "/ActiveHeadWidth", "Active Head Width", "Active Head Wdith", "ActiveHeadWidth", 
-                    this.UOM.GetUOMValue2(MPS_UOM_Units.mpsUnitEnglish_Distance), false, true, null, null);
+                    this.UOM.GetUOMValue2(MPS_UOM_Units.MPS_Unit_ft), false, true, null, null);
             }
             catch (Exception)
             {
@@ -835,9 +831,9 @@ namespace TorraNor.FODDs.fodGarvaVik
             {
                 // A new product is created as a seed product, measured in pounds, in bolus form.
                 p = sl.AddProductEx("Seed:" + variety.Name,variety.Name, variety.Name + " -- " + variety.Description,
-                        Instance.UOM.GetUOM2(MPS_UOM_Units.mpsUnitUS_Pound),
-                        TorraNor.COM.FODM.FODM_ProductTypes.mpsFODM_Product_Seed,
-                         TorraNor.COM.FODM.FODM_ProductForms.mpsFODM_Product_Bolus,
+                        Instance.UOM.GetUOM2(MPS_UOM_Units.MPS_Unit_lb),
+                        TorraNor.COM.FODM.FODM_ProductTypes.mpsproduct_Seed,
+                         TorraNor.COM.FODM.FODM_ProductForms.mpsformat_Bolus,
                         null);
             }
             return p;

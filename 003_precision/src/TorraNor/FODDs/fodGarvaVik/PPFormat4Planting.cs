@@ -1131,7 +1131,7 @@ namespace TorraNor.FODDs.fodGarvaVik
 				// The command is stored in hundreds of seeds, for example 340 → 34000.
 				fmr.PopNextCommand = ((int)_binary.ReadInt16())*100;	//12
 				fmr.DistToEvent = ((int)_binary.ReadInt16())/10;			//14
-				fmr.hdopGPS = ((double)_binary.ReadByte()) / 10;	//15
+				fmr.hdopGPS = ((float)_binary.ReadByte()) / 10;	//15
 			}
 			else
 			{
@@ -1397,7 +1397,7 @@ namespace TorraNor.FODDs.fodGarvaVik
 					fmr.GPSMode = (gps_mode_sats & 0x07);
 					fmr.GPSSatellites = ((gps_mode_sats >> 3) & 0x0F);
 				
-					fmr.hdopGPS = ((double)_binary.ReadByte()) / 10;	//5
+					fmr.hdopGPS = ((float)_binary.ReadByte()) / 10;	//5
 					fmr.DisplayedSpeed = ((double)_binary.ReadInt16()) / 100;		// 2 MPH
 					
 					fmr.Speed = _binary.ReadSingle();		// MPH

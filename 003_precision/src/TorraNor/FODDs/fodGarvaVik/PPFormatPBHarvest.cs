@@ -5,7 +5,6 @@ using System.IO;
 
 using Google.ProtocolBuffers;
 
-using uom;
 using precision.config;
 using precision.protobuf;
 using System.Collections;
@@ -128,8 +127,9 @@ namespace TorraNor.FODDs.fodGarvaVik
                 SeedVariety sv = (seedHybrids.Count() > 0 ? new SeedVariety(seedHybrids.First().Agx.Name) : new SeedVariety(_commodity));
                 sv.RowsText = "All";
                 // Rows are assigned from _rowCount as it stands before the implement below is read
-                // in this call. A variety is added for every config that has an active crop.
+                // in this call. The variety of the latest config with an active crop replaces the earlier one.
                 sv.AssignRows((int)(_rowCount), _rowEffectiveSpacingInches);
+                _varieties.Clear();
                 _varieties.Add(sv);
             }
 
@@ -470,15 +470,16 @@ namespace TorraNor.FODDs.fodGarvaVik
             try
             {
                 Open_FieldMapFile();
-                while (_fin.Position < _fin.Length && !rtnval)
+                while (_bytesRead < _fileLength && !rtnval)
                 {
                     int oldlimit = 0;
                     int length = 0;
                     oldlimit = _input.PushLimit(8);
                     length = (int)(ReadFieldMapRecordHeader(_input).size);
                     _input.PopLimit( oldlimit );
+                    _bytesRead += 8 + (long)length;
                     oldlimit = _input.PushLimit(length);
-                    FieldMapRecord fmr = FieldMapRecord.ParseFrom(_input);
+                    precision.protobuf.FieldMapRecord fmr = precision.protobuf.FieldMapRecord.ParseFrom(_input);
                     if (fmr.DeviceConfigCount > 0 )
                     {
                         if (ParseDeviceConfig(fmr.DeviceConfigList.Last()))
@@ -576,14 +577,14 @@ namespace TorraNor.FODDs.fodGarvaVik
             try
             {
                 // If there are no records left then return false - meaning that we are done reading.
-                if (_fin.Position == _fin.Length)
+                if (_bytesRead >= _fileLength)
                 {
                     return false;
                 }
                 // The loop also stops early when a device or field config record appears after the
                 // starting seek point. The caller can then reread the settings and resume from
                 // FileOffsetOfRemainingRecords.
-                while (rcdsCount < RECORDS_PER_SECONDS && _fin.Position < _fin.Length && returnForDeviceConfigAndFieldConfigReceived == false) // should be something like 5 rcds / second
+                while (rcdsCount < RECORDS_PER_SECONDS && _bytesRead < _fileLength && returnForDeviceConfigAndFieldConfigReceived == false) // should be something like 5 rcds / second
                 {
                     int oldlimit = 0;
                     int length = 0;
@@ -593,7 +594,7 @@ namespace TorraNor.FODDs.fodGarvaVik
                     length = (int)(ReadFieldMapRecordHeader(_input).size);
                     _input.PopLimit(oldlimit);
                     oldlimit = _input.PushLimit(length);
-                    var fieldMapRecord = FieldMapRecord.ParseFrom(_input);
+                    var fieldMapRecord = precision.protobuf.FieldMapRecord.ParseFrom(_input);
                     _input.PopLimit( oldlimit );
                     if( fieldMapRecord.DeviceConfigCount > 0 || fieldMapRecord.FieldConfigCount > 0 )
                     {

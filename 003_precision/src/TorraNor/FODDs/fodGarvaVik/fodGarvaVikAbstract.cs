@@ -7,6 +7,7 @@ using Google.ProtocolBuffers;
 
 using TorraNor.COM.FODM;
 using TorraNor.COM.UOM;
+using mpsUOMLib;
 
 namespace TorraNor.FODDs.fodGarvaVik
 {
@@ -317,10 +318,10 @@ namespace TorraNor.FODDs.fodGarvaVik
 
             // These starting values are replaced for each mapped record. Only the objects for
             // distance and elevation are reused and reloaded in place.
-            ImpsUOMValue UOMTimeSeconds = Globals.Instance.UOM.GetUOMValue3(MPS_UOM_Units.milliseconds, 0.96);
+            ImpsUOMValue UOMTimeSeconds = Globals.Instance.UOM.GetUOMValue3(MPS_UOM_Units.MPS_Unit_sec, 0.96);
             ImpsUOMValue UOMSpacing = Globals.Instance.UOM.GetUOMValue3(machine.MaxWidth.Unit, machine.MaxWidth.Value);
-            ImpsUOMValue UOMDistance = Globals.Instance.UOM.GetUOMValue3(MPS_UOM_Units.meters, 120);
-            ImpsUOMValue UOMElevation = Globals.Instance.UOM.GetUOMValue3(MPS_UOM_Units.radians, 0);
+            ImpsUOMValue UOMDistance = Globals.Instance.UOM.GetUOMValue3(MPS_UOM_Units.MPS_Unit_m, 120);
+            ImpsUOMValue UOMElevation = Globals.Instance.UOM.GetUOMValue3(MPS_UOM_Units.MPS_Unit_m, 0);
 
             _formatReader.Open_FieldMapFile();
             bool hasHeading = false;
@@ -340,7 +341,7 @@ namespace TorraNor.FODDs.fodGarvaVik
                 {
                     if ((Math.Abs(rec.Latitude) > 0) && (Math.Abs(rec.Latitude) < 180))
                     {
-                        UOMDistance.LoadValue(rec.Distance, MPS_UOM_Units.meters, 0);
+                        UOMDistance.LoadValue(rec.Distance, MPS_UOM_Units.MPS_Unit_in, 0);
                         UOMElevation.LoadValue(rec.Elevation, ElevationUnits, 0);
 
                         // A failure in one sensor's processing skips the rest of that record's
@@ -378,7 +379,7 @@ namespace TorraNor.FODDs.fodGarvaVik
                         else
                             UOMSpacing = Globals.Instance.UOM.GetUOMValue3(machine.MaxWidth.Unit, _formatReader.WidthFeet);
 
-                        UOMTimeSeconds = Globals.Instance.UOM.GetUOMValue3(MPS_UOM_Units.milliseconds, rec.Duration);
+                        UOMTimeSeconds = Globals.Instance.UOM.GetUOMValue3(MPS_UOM_Units.MPS_Unit_sec, rec.Duration);
 
                         regionLoader.AddFCDSite(rec.Longitude, rec.Latitude, rec.UTC, state, rec.Engaged, heading, UOMTimeSeconds, UOMDistance, UOMSpacing, UOMElevation);
                         regionLoader.Update();
@@ -422,16 +423,16 @@ namespace TorraNor.FODDs.fodGarvaVik
 
             IfoDomain gr = sl.Summary.Domains["256:Grower"];
             if (gr == null)
-                gr = sl.AddDomain("256:Grower", "Grower", FODM_DomainTypes.fodmThirdParty, "", "");
+                gr = sl.AddDomain("256:Grower", "Grower", FODM_DomainTypes.fdtClient, "", "");
             string grKey = "128:" + farmName;
             IfoDomain fm = sl.Summary.Domains[grKey];
             if (fm == null)
-                fm = sl.AddDomain(grKey, farmName, FODM_DomainTypes.fodmFarm, gr.Key, "");
+                fm = sl.AddDomain(grKey, farmName, FODM_DomainTypes.fdtFarm, gr.Key, "");
             string fdKey = "64:" + farmName + "~" + ((String.IsNullOrEmpty(fieldID) ? fieldName : fieldID));
             IfoDomain field = sl.Summary.Domains[fdKey];
             if (field == null)
             {
-                field = sl.AddDomain(fdKey, fieldName, FODM_DomainTypes.fodmField, fm.Key, "");
+                field = sl.AddDomain(fdKey, fieldName, FODM_DomainTypes.fdtField, fm.Key, "");
                 field.Code = fieldID;
             }
             string czKey = "32:" + farmName + "~" + (String.IsNullOrEmpty(fieldID) ? fieldName : fieldID) + ":" + cropName;
@@ -440,7 +441,7 @@ namespace TorraNor.FODDs.fodGarvaVik
             {
                 // The crop zone is linked to the crop key added above, so the crop must exist
                 // before the zone is created.
-                cropZone = sl.AddDomain(czKey, cropName, FODM_DomainTypes.fodmCropZone, field.Key, "") as IfoCropZone;
+                cropZone = sl.AddDomain(czKey, cropName, FODM_DomainTypes.fdtCropZone, field.Key, "") as IfoCropZone;
                 cropZone.CropKey = cropKey;
             }
 
@@ -548,12 +549,12 @@ namespace TorraNor.FODDs.fodGarvaVik
             loader.AddDeviceProperty("Field", "Field", "");
             loader.AddDeviceProperty("Season", "Season", "");
 
-            loader.AddFilesProperty("Farm", "Farm", 120, FODM_ColumnAlignments.fodmLeftColumnAlignment, true);
-            loader.AddFilesProperty("Field", "Field", 120, FODM_ColumnAlignments.fodmLeftColumnAlignment, true);
-            loader.AddFilesProperty("FieldID", "FieldID", 120, FODM_ColumnAlignments.fodmLeftColumnAlignment, true);
-            loader.AddFilesProperty("Crop", "Crop", 70, FODM_ColumnAlignments.fodmLeftColumnAlignment, true);
-            loader.AddFilesProperty("Date", "Date", 80, FODM_ColumnAlignments.fodmLeftColumnAlignment, true);
-            loader.AddFilesProperty("Size", "Size", 70, FODM_ColumnAlignments.fodmRightColumnAlignment, true);
+            loader.AddFilesProperty("Farm", "Farm", 120, FODM_ColumnAlignments.falLeft, true);
+            loader.AddFilesProperty("Field", "Field", 120, FODM_ColumnAlignments.falLeft, true);
+            loader.AddFilesProperty("FieldID", "FieldID", 120, FODM_ColumnAlignments.falLeft, true);
+            loader.AddFilesProperty("Crop", "Crop", 70, FODM_ColumnAlignments.falLeft, true);
+            loader.AddFilesProperty("Date", "Date", 80, FODM_ColumnAlignments.falLeft, true);
+            loader.AddFilesProperty("Size", "Size", 70, FODM_ColumnAlignments.falRight, true);
 
             return true;
         }
@@ -575,7 +576,7 @@ namespace TorraNor.FODDs.fodGarvaVik
                         agCount++;
                 }
 
-                callback.StartProgress(FODM_ProgressTypes.fodmProgressTypeDeterminate, 0, agCount * 100);
+                callback.StartProgress(FODM_ProgressTypes.fptFile, 0, agCount * 100);
                 foreach (IfoFile file in files)
                 {
                     if (file.Selected)
@@ -684,7 +685,7 @@ namespace TorraNor.FODDs.fodGarvaVik
             if (Directory.Exists(sFolder))
             {
                 String[] sFiles = Directory.GetFiles(sFolder, "*.dat", SearchOption.TopDirectoryOnly);
-                callback.StartProgress(FODM_ProgressTypes.fodmProgressTypeDeterminate, 0, sFiles.Length);
+                callback.StartProgress(FODM_ProgressTypes.fptFile, 0, sFiles.Length);
                 foreach (String sShotFile in sFiles)
                 {
                     callback.Increment();

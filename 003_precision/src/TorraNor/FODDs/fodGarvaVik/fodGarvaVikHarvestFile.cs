@@ -4,6 +4,7 @@ using TorraNor.COM.FODM;
 using System.IO;
 using System.Text.RegularExpressions;
 using TorraNor.COM.UOM;
+using mpsUOMLib;
 
 namespace TorraNor.FODDs.fodGarvaVik
 {
@@ -134,29 +135,29 @@ namespace TorraNor.FODDs.fodGarvaVik
                 // Names match exactly; any other name gets the Corn values.
                 ImpsCommodityUOM cuom = null;
                 if (variety.Name.Equals("Corn"))
-                    cuom = Globals.Instance.UOM.GetCommodityUOM(MPS_UOM_Units.mpsWeight, MPS_UOM_Units.mpsVolume, 56.0, 15.5, false, false);
+                    cuom = Globals.Instance.UOM.GetCommodityUOM(MPS_UOM_Units.MPS_Unit_lb, MPS_UOM_Units.MPS_Unit_bu, 56.0, 15.5, false, false);
                 else if (variety.Name.Equals("Beans"))
-                    cuom = Globals.Instance.UOM.GetCommodityUOM(MPS_UOM_Units.mpsWeight, MPS_UOM_Units.mpsVolume, 60, 13, false, false);
+                    cuom = Globals.Instance.UOM.GetCommodityUOM(MPS_UOM_Units.MPS_Unit_lb, MPS_UOM_Units.MPS_Unit_bu, 60, 13, false, false);
                 else if (variety.Name.Equals("Wheat"))
-                    cuom = Globals.Instance.UOM.GetCommodityUOM(MPS_UOM_Units.mpsWeight, MPS_UOM_Units.mpsVolume, 60, 13.5, false, false);
+                    cuom = Globals.Instance.UOM.GetCommodityUOM(MPS_UOM_Units.MPS_Unit_lb, MPS_UOM_Units.MPS_Unit_bu, 60, 13.5, false, false);
                 else if (variety.Name.Equals("Barley"))
-                    cuom = Globals.Instance.UOM.GetCommodityUOM(MPS_UOM_Units.mpsWeight, MPS_UOM_Units.mpsVolume, 48, 14.5, false, false);
+                    cuom = Globals.Instance.UOM.GetCommodityUOM(MPS_UOM_Units.MPS_Unit_lb, MPS_UOM_Units.MPS_Unit_bu, 48, 14.5, false, false);
                 else if (variety.Name.Equals("Flax"))
-                    cuom = Globals.Instance.UOM.GetCommodityUOM(MPS_UOM_Units.mpsWeight, MPS_UOM_Units.mpsVolume, 56, 9, false, false);
+                    cuom = Globals.Instance.UOM.GetCommodityUOM(MPS_UOM_Units.MPS_Unit_lb, MPS_UOM_Units.MPS_Unit_bu, 56, 9, false, false);
                 else if (variety.Name.Equals("Canola"))
-                    cuom = Globals.Instance.UOM.GetCommodityUOM(MPS_UOM_Units.mpsWeight, MPS_UOM_Units.mpsVolume, 50, 8.5, false, false);
+                    cuom = Globals.Instance.UOM.GetCommodityUOM(MPS_UOM_Units.MPS_Unit_lb, MPS_UOM_Units.MPS_Unit_bu, 50, 8.5, false, false);
                 else if (variety.Name.Equals("Sunflowers"))
-                    cuom = Globals.Instance.UOM.GetCommodityUOM(MPS_UOM_Units.mpsWeight, MPS_UOM_Units.mpsVolume, 100, 10, false, false);
+                    cuom = Globals.Instance.UOM.GetCommodityUOM(MPS_UOM_Units.MPS_Unit_lb, MPS_UOM_Units.MPS_Unit_bu, 100, 10, false, false);
                 else if (variety.Name.Equals("Oats"))
-                    cuom = Globals.Instance.UOM.GetCommodityUOM(MPS_UOM_Units.mpsWeight, MPS_UOM_Units.mpsVolume, 32, 14, false, false);
+                    cuom = Globals.Instance.UOM.GetCommodityUOM(MPS_UOM_Units.MPS_Unit_lb, MPS_UOM_Units.MPS_Unit_bu, 32, 14, false, false);
                 else if (variety.Name.Equals("Rye"))
-                    cuom = Globals.Instance.UOM.GetCommodityUOM(MPS_UOM_Units.mpsWeight, MPS_UOM_Units.mpsVolume, 56, 14, false, false);
+                    cuom = Globals.Instance.UOM.GetCommodityUOM(MPS_UOM_Units.MPS_Unit_lb, MPS_UOM_Units.MPS_Unit_bu, 56, 14, false, false);
                 else if (variety.Name.Equals("Sorghum"))
-                    cuom = Globals.Instance.UOM.GetCommodityUOM(MPS_UOM_Units.mpsWeight, MPS_UOM_Units.mpsVolume, 55, 14, false, false);
+                    cuom = Globals.Instance.UOM.GetCommodityUOM(MPS_UOM_Units.MPS_Unit_lb, MPS_UOM_Units.MPS_Unit_bu, 55, 14, false, false);
                 else if (variety.Name.Equals("Rice"))
-                    cuom = Globals.Instance.UOM.GetCommodityUOM(MPS_UOM_Units.mpsWeight, MPS_UOM_Units.mpsVolume, 45, 13.5, false, false);
+                    cuom = Globals.Instance.UOM.GetCommodityUOM(MPS_UOM_Units.MPS_Unit_lb, MPS_UOM_Units.MPS_Unit_bu, 45, 13.5, false, false);
                 else
-                    cuom = Globals.Instance.UOM.GetCommodityUOM(MPS_UOM_Units.mpsWeight, MPS_UOM_Units.mpsVolume, 56, 15.5, false, false);
+                    cuom = Globals.Instance.UOM.GetCommodityUOM(MPS_UOM_Units.MPS_Unit_lb, MPS_UOM_Units.MPS_Unit_bu, 56, 15.5, false, false);
 
                 // In summary data, it is filed under the variety name
                 p = sl.AddProductEx(variety.Name, variety.Name, "", (ImpsUOM)cuom, FODM_ProductTypes.mpsproduct_Seed, FODM_ProductForms.mpsformat_Dry, null);

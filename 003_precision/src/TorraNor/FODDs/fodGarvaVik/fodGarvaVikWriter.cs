@@ -148,6 +148,7 @@ namespace TorraNor.FODDs.fodGarvaVik
             //create folder for 2020
             string dir2020 = System.IO.Path.Combine(_outputPath, "2020 SeedSense");
             System.IO.Directory.CreateDirectory(dir2020);
+            System.IO.Directory.CreateDirectory(System.IO.Path.Combine(_outputPath, "SendTo2020"));
 
             //open a text file to write all of the domains to
             System.IO.StreamWriter file = new System.IO.StreamWriter(System.IO.Path.Combine(dir2020, "SeedSense_PlantCfg.cfg"));
@@ -240,7 +241,7 @@ namespace TorraNor.FODDs.fodGarvaVik
                         fieldNamesList.Add(numFieldIDs.ToString(), cname);
                         //export the crop zone boundary
                         bool boundaryExported = false;
-                        string boundaryFilename = d.Parent.Parent.Name + "_" + d.Parent.Name + "_" + cname;
+                        string boundaryFilename = d.Parent.Parent.Parent.Name + "_" + d.Parent.Parent.Name + "_" + cname;
                         boundaryFilename = GetValidFilename(boundaryFilename);
                         string filepath = System.IO.Path.Combine(System.IO.Path.Combine(_outputPath, "SendTo2020"), (boundaryFilename.Length > 61) ? boundaryFilename.Substring(0, 61) : boundaryFilename);
 
@@ -255,8 +256,8 @@ namespace TorraNor.FODDs.fodGarvaVik
                             evilShapeEncoder.Initialize(filepath, columns, mpsGISLib.MPS_GIS_WKBTypes.GIS_PolyPolyArea);
                             mpsGISLib.ImpsGISFactory gisFactory = Globals.CreateObject("mpsGIS.mpsGISFactory") as mpsGISLib.ImpsGISFactory;
                             evilShapeEncoder.SetGeometry(gisFactory.CreateFromWKT(d.BoundaryWKT));
-                            columns["Business"].Value = d.Parent.Parent.Name;
-                            columns["Farm"].Value = d.Parent.Name;
+                            columns["Business"].Value = d.Parent.Parent.Parent.Name;
+                            columns["Farm"].Value = d.Parent.Parent.Name;
                             columns["Field"].Value = cname;
 
                             evilShapeEncoder.Update();
@@ -312,7 +313,7 @@ namespace TorraNor.FODDs.fodGarvaVik
                     {
                         // A seed belongs to a crop when its SubType equals the crop key, ignoring
                         // case. Seeds with no SubType are never written.
-                        if (product.ProductType == FODM_ProductTypes.fptSeed && product.SubType != null && product.SubType.Equals(c.Key, StringComparison.OrdinalIgnoreCase))
+                        if (product.ProductType == FODM_ProductTypes.mpsproduct_Seed && product.SubType != null && product.SubType.Equals(c.Key, StringComparison.OrdinalIgnoreCase))
                         {
                             string pname = product.Name;
                             pname = (pname.Length > 20) ? pname.Substring(0, 20) : pname;

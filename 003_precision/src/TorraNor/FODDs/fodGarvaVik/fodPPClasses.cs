@@ -4,15 +4,10 @@ using TorraNor.COM;
 using mpsUOMLib;
 using Google.ProtocolBuffers;
 using System.Xml.Serialization;
-using mpsEncodersLib;
 using mpsGISLib;
 using precision.protobuf;
-using precision_extra;
 using System.Runtime.InteropServices;
-using TorraNor.Ag;
 using TorraNor.FODDs;
-using MargD;
-using TorraNor.FODDs.ReturnTypes;
 
 namespace TorraNor.FODDs.fodGarvaVik
 {
@@ -87,13 +82,16 @@ namespace TorraNor.FODDs.fodGarvaVik
     }
 
     /// <summary>
-    /// Members take implicit values (OEM = 0, LOUPE = 1), so inserting or reordering members
-    /// changes the stored numbers.
+    /// Members take implicit values (OEM = 0, LOUPE = 1, PM = 2, Common = 3, Dickey = 4), so
+    /// inserting or reordering members changes the stored numbers.
     /// </summary>
     internal enum MoistureTypeEnum
     {
         OEM,
-        LOUPE
+        LOUPE,
+        PM,
+        Common,
+        Dickey
     }
 
 

@@ -15,13 +15,6 @@ namespace precision.config.Proto {
     /// before parsing.
     /// </summary>
     public static void RegisterAllExtensions(pb::ExtensionRegistry registry) {
-      registry.Add(OptionDeviceType);
-      registry.Add(OptionPlanterType);
-      registry.Add(OptionVehicleSeries);
-      registry.Add(OptionVehicleMake);
-      registry.Add(OptionVehicleType);
-      registry.Add(OptionPlanterMake);
-      registry.Add(OptionOemCanConfig);
       registry.Add(OptionSprocketToothCount);
       registry.Add(OptionNominalBuWeightLb);
       registry.Add(OptionNominalMoisturePct);
@@ -30,8 +23,6 @@ namespace precision.config.Proto {
       registry.Add(OptionBetaCrop);
       registry.Add(OptionRowCrop);
       registry.Add(OptionHybridVariety);
-      registry.Add(OptionDryMassUnits);
-      registry.Add(OptionAirSeederMake);
     }
     #endregion
     

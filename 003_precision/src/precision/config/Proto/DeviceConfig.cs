@@ -21,8 +21,6 @@ namespace precision.config.Proto {
     internal static pb::FieldAccess.FieldAccessorTable<global::precision.config.DeviceConfig, global::precision.config.DeviceConfig.Builder> internal__static_precision_config_DeviceConfig__FieldAccessorTable;
     internal static pbd::MessageDescriptor internal__static_precision_config_DeviceConfig_Offset__Descriptor;
     internal static pb::FieldAccess.FieldAccessorTable<global::precision.config.DeviceConfig.Types.Offset, global::precision.config.DeviceConfig.Types.Offset.Builder> internal__static_precision_config_DeviceConfig_Offset__FieldAccessorTable;
-    internal static pbd::MessageDescriptor internal__static_precision_config_DeviceConfig_GPS__Descriptor;
-    internal static pb::FieldAccess.FieldAccessorTable<global::precision.config.DeviceConfig.Types.GPS, global::precision.config.DeviceConfig.Types.GPS.Builder> internal__static_precision_config_DeviceConfig_GPS__FieldAccessorTable;
     internal static pbd::MessageDescriptor internal__static_precision_config_DeviceConfig_Vehicle__Descriptor;
     internal static pb::FieldAccess.FieldAccessorTable<global::precision.config.DeviceConfig.Types.Vehicle, global::precision.config.DeviceConfig.Types.Vehicle.Builder> internal__static_precision_config_DeviceConfig_Vehicle__FieldAccessorTable;
     internal static pbd::MessageDescriptor internal__static_precision_config_DeviceConfig_Implement__Descriptor;
@@ -46,70 +44,14 @@ namespace precision.config.Proto {
     /// Section also exists under DeltaForce. The parent path in the field name is the only thing
     /// that tells the two apart. Do not shorten these names to the leaf type.
     /// </summary>
-    internal static pbd::MessageDescriptor internal__static_precision_config_DeviceConfig_Implement_System_Section__Descriptor;
-    internal static pb::FieldAccess.FieldAccessorTable<global::precision.config.DeviceConfig.Types.Implement.Types.System.Types.Section, global::precision.config.DeviceConfig.Types.Implement.Types.System.Types.Section.Builder> internal__static_precision_config_DeviceConfig_Implement_System_Section__FieldAccessorTable;
     /// <summary>
     /// Row also appears under PlanterSensors.Load, Depth, Firmer and HindSight. Each is a separate
     /// message with its own descriptor and table, so changing one Row affects no other.
     /// </summary>
-    internal static pbd::MessageDescriptor internal__static_precision_config_DeviceConfig_Implement_System_Row__Descriptor;
-    internal static pb::FieldAccess.FieldAccessorTable<global::precision.config.DeviceConfig.Types.Implement.Types.System.Types.Row, global::precision.config.DeviceConfig.Types.Implement.Types.System.Types.Row.Builder> internal__static_precision_config_DeviceConfig_Implement_System_Row__FieldAccessorTable;
-    internal static pbd::MessageDescriptor internal__static_precision_config_DeviceConfig_Implement_SourceAssignment__Descriptor;
-    internal static pb::FieldAccess.FieldAccessorTable<global::precision.config.DeviceConfig.Types.Implement.Types.SourceAssignment, global::precision.config.DeviceConfig.Types.Implement.Types.SourceAssignment.Builder> internal__static_precision_config_DeviceConfig_Implement_SourceAssignment__FieldAccessorTable;
     /// <summary>
     /// Implement.SRM is a different message from the top-level DeviceConfig.SRM further down. The
     /// two keep separate descriptors and accessor tables.
     /// </summary>
-    internal static pbd::MessageDescriptor internal__static_precision_config_DeviceConfig_Implement_SRM__Descriptor;
-    internal static pb::FieldAccess.FieldAccessorTable<global::precision.config.DeviceConfig.Types.Implement.Types.SRM, global::precision.config.DeviceConfig.Types.Implement.Types.SRM.Builder> internal__static_precision_config_DeviceConfig_Implement_SRM__FieldAccessorTable;
-    internal static pbd::MessageDescriptor internal__static_precision_config_DeviceConfig_Implement_SmartConn__Descriptor;
-    internal static pb::FieldAccess.FieldAccessorTable<global::precision.config.DeviceConfig.Types.Implement.Types.SmartConn, global::precision.config.DeviceConfig.Types.Implement.Types.SmartConn.Builder> internal__static_precision_config_DeviceConfig_Implement_SmartConn__FieldAccessorTable;
-    internal static pbd::MessageDescriptor internal__static_precision_config_DeviceConfig_Implement_CombineHead__Descriptor;
-    internal static pb::FieldAccess.FieldAccessorTable<global::precision.config.DeviceConfig.Types.Implement.Types.CombineHead, global::precision.config.DeviceConfig.Types.Implement.Types.CombineHead.Builder> internal__static_precision_config_DeviceConfig_Implement_CombineHead__FieldAccessorTable;
-    internal static pbd::MessageDescriptor internal__static_precision_config_DeviceConfig_Population__Descriptor;
-    internal static pb::FieldAccess.FieldAccessorTable<global::precision.config.DeviceConfig.Types.Population, global::precision.config.DeviceConfig.Types.Population.Builder> internal__static_precision_config_DeviceConfig_Population__FieldAccessorTable;
-    internal static pbd::MessageDescriptor internal__static_precision_config_DeviceConfig_Population_RowList__Descriptor;
-    internal static pb::FieldAccess.FieldAccessorTable<global::precision.config.DeviceConfig.Types.Population.Types.RowList, global::precision.config.DeviceConfig.Types.Population.Types.RowList.Builder> internal__static_precision_config_DeviceConfig_Population_RowList__FieldAccessorTable;
-    internal static pbd::MessageDescriptor internal__static_precision_config_DeviceConfig_VariableRate__Descriptor;
-    internal static pb::FieldAccess.FieldAccessorTable<global::precision.config.DeviceConfig.Types.VariableRate, global::precision.config.DeviceConfig.Types.VariableRate.Builder> internal__static_precision_config_DeviceConfig_VariableRate__FieldAccessorTable;
-    internal static pbd::MessageDescriptor internal__static_precision_config_DeviceConfig_VariableRate_DriveSection__Descriptor;
-    internal static pb::FieldAccess.FieldAccessorTable<global::precision.config.DeviceConfig.Types.VariableRate.Types.DriveSection, global::precision.config.DeviceConfig.Types.VariableRate.Types.DriveSection.Builder> internal__static_precision_config_DeviceConfig_VariableRate_DriveSection__FieldAccessorTable;
-    internal static pbd::MessageDescriptor internal__static_precision_config_DeviceConfig_VariableRate_DriveSection_Tank__Descriptor;
-    internal static pb::FieldAccess.FieldAccessorTable<global::precision.config.DeviceConfig.Types.VariableRate.Types.DriveSection.Types.Tank, global::precision.config.DeviceConfig.Types.VariableRate.Types.DriveSection.Types.Tank.Builder> internal__static_precision_config_DeviceConfig_VariableRate_DriveSection_Tank__FieldAccessorTable;
-    internal static pbd::MessageDescriptor internal__static_precision_config_DeviceConfig_VariableRate_SerialDrive__Descriptor;
-    internal static pb::FieldAccess.FieldAccessorTable<global::precision.config.DeviceConfig.Types.VariableRate.Types.SerialDrive, global::precision.config.DeviceConfig.Types.VariableRate.Types.SerialDrive.Builder> internal__static_precision_config_DeviceConfig_VariableRate_SerialDrive__FieldAccessorTable;
-    internal static pbd::MessageDescriptor internal__static_precision_config_DeviceConfig_SwathControl__Descriptor;
-    internal static pb::FieldAccess.FieldAccessorTable<global::precision.config.DeviceConfig.Types.SwathControl, global::precision.config.DeviceConfig.Types.SwathControl.Builder> internal__static_precision_config_DeviceConfig_SwathControl__FieldAccessorTable;
-    internal static pbd::MessageDescriptor internal__static_precision_config_DeviceConfig_PlanterSensors__Descriptor;
-    internal static pb::FieldAccess.FieldAccessorTable<global::precision.config.DeviceConfig.Types.PlanterSensors, global::precision.config.DeviceConfig.Types.PlanterSensors.Builder> internal__static_precision_config_DeviceConfig_PlanterSensors__FieldAccessorTable;
-    internal static pbd::MessageDescriptor internal__static_precision_config_DeviceConfig_PlanterSensors_Seed__Descriptor;
-    internal static pb::FieldAccess.FieldAccessorTable<global::precision.config.DeviceConfig.Types.PlanterSensors.Types.Seed, global::precision.config.DeviceConfig.Types.PlanterSensors.Types.Seed.Builder> internal__static_precision_config_DeviceConfig_PlanterSensors_Seed__FieldAccessorTable;
-    internal static pbd::MessageDescriptor internal__static_precision_config_DeviceConfig_PlanterSensors_Radar__Descriptor;
-    internal static pb::FieldAccess.FieldAccessorTable<global::precision.config.DeviceConfig.Types.PlanterSensors.Types.Radar, global::precision.config.DeviceConfig.Types.PlanterSensors.Types.Radar.Builder> internal__static_precision_config_DeviceConfig_PlanterSensors_Radar__FieldAccessorTable;
-    internal static pbd::MessageDescriptor internal__static_precision_config_DeviceConfig_PlanterSensors_Gyro__Descriptor;
-    internal static pb::FieldAccess.FieldAccessorTable<global::precision.config.DeviceConfig.Types.PlanterSensors.Types.Gyro, global::precision.config.DeviceConfig.Types.PlanterSensors.Types.Gyro.Builder> internal__static_precision_config_DeviceConfig_PlanterSensors_Gyro__FieldAccessorTable;
-    internal static pbd::MessageDescriptor internal__static_precision_config_DeviceConfig_PlanterSensors_LiftSwitch__Descriptor;
-    internal static pb::FieldAccess.FieldAccessorTable<global::precision.config.DeviceConfig.Types.PlanterSensors.Types.LiftSwitch, global::precision.config.DeviceConfig.Types.PlanterSensors.Types.LiftSwitch.Builder> internal__static_precision_config_DeviceConfig_PlanterSensors_LiftSwitch__FieldAccessorTable;
-    internal static pbd::MessageDescriptor internal__static_precision_config_DeviceConfig_PlanterSensors_Load__Descriptor;
-    internal static pb::FieldAccess.FieldAccessorTable<global::precision.config.DeviceConfig.Types.PlanterSensors.Types.Load, global::precision.config.DeviceConfig.Types.PlanterSensors.Types.Load.Builder> internal__static_precision_config_DeviceConfig_PlanterSensors_Load__FieldAccessorTable;
-    internal static pbd::MessageDescriptor internal__static_precision_config_DeviceConfig_PlanterSensors_Load_Row__Descriptor;
-    internal static pb::FieldAccess.FieldAccessorTable<global::precision.config.DeviceConfig.Types.PlanterSensors.Types.Load.Types.Row, global::precision.config.DeviceConfig.Types.PlanterSensors.Types.Load.Types.Row.Builder> internal__static_precision_config_DeviceConfig_PlanterSensors_Load_Row__FieldAccessorTable;
-    internal static pbd::MessageDescriptor internal__static_precision_config_DeviceConfig_PlanterSensors_Liquid__Descriptor;
-    internal static pb::FieldAccess.FieldAccessorTable<global::precision.config.DeviceConfig.Types.PlanterSensors.Types.Liquid, global::precision.config.DeviceConfig.Types.PlanterSensors.Types.Liquid.Builder> internal__static_precision_config_DeviceConfig_PlanterSensors_Liquid__FieldAccessorTable;
-    internal static pbd::MessageDescriptor internal__static_precision_config_DeviceConfig_PlanterSensors_Depth__Descriptor;
-    internal static pb::FieldAccess.FieldAccessorTable<global::precision.config.DeviceConfig.Types.PlanterSensors.Types.Depth, global::precision.config.DeviceConfig.Types.PlanterSensors.Types.Depth.Builder> internal__static_precision_config_DeviceConfig_PlanterSensors_Depth__FieldAccessorTable;
-    internal static pbd::MessageDescriptor internal__static_precision_config_DeviceConfig_PlanterSensors_Depth_Row__Descriptor;
-    internal static pb::FieldAccess.FieldAccessorTable<global::precision.config.DeviceConfig.Types.PlanterSensors.Types.Depth.Types.Row, global::precision.config.DeviceConfig.Types.PlanterSensors.Types.Depth.Types.Row.Builder> internal__static_precision_config_DeviceConfig_PlanterSensors_Depth_Row__FieldAccessorTable;
-    internal static pbd::MessageDescriptor internal__static_precision_config_DeviceConfig_PlanterSensors_Firmer__Descriptor;
-    internal static pb::FieldAccess.FieldAccessorTable<global::precision.config.DeviceConfig.Types.PlanterSensors.Types.Firmer, global::precision.config.DeviceConfig.Types.PlanterSensors.Types.Firmer.Builder> internal__static_precision_config_DeviceConfig_PlanterSensors_Firmer__FieldAccessorTable;
-    internal static pbd::MessageDescriptor internal__static_precision_config_DeviceConfig_PlanterSensors_Firmer_Row__Descriptor;
-    internal static pb::FieldAccess.FieldAccessorTable<global::precision.config.DeviceConfig.Types.PlanterSensors.Types.Firmer.Types.Row, global::precision.config.DeviceConfig.Types.PlanterSensors.Types.Firmer.Types.Row.Builder> internal__static_precision_config_DeviceConfig_PlanterSensors_Firmer_Row__FieldAccessorTable;
-    internal static pbd::MessageDescriptor internal__static_precision_config_DeviceConfig_PlanterSensors_HindSight__Descriptor;
-    internal static pb::FieldAccess.FieldAccessorTable<global::precision.config.DeviceConfig.Types.PlanterSensors.Types.HindSight, global::precision.config.DeviceConfig.Types.PlanterSensors.Types.HindSight.Builder> internal__static_precision_config_DeviceConfig_PlanterSensors_HindSight__FieldAccessorTable;
-    internal static pbd::MessageDescriptor internal__static_precision_config_DeviceConfig_PlanterSensors_HindSight_Row__Descriptor;
-    internal static pb::FieldAccess.FieldAccessorTable<global::precision.config.DeviceConfig.Types.PlanterSensors.Types.HindSight.Types.Row, global::precision.config.DeviceConfig.Types.PlanterSensors.Types.HindSight.Types.Row.Builder> internal__static_precision_config_DeviceConfig_PlanterSensors_HindSight_Row__FieldAccessorTable;
-    internal static pbd::MessageDescriptor internal__static_precision_config_DeviceConfig_PDM__Descriptor;
-    internal static pb::FieldAccess.FieldAccessorTable<global::precision.config.DeviceConfig.Types.PDM, global::precision.config.DeviceConfig.Types.PDM.Builder> internal__static_precision_config_DeviceConfig_PDM__FieldAccessorTable;
     /// <summary>
     /// This is the top-level SRM. It is distinct from DeviceConfig.Types.Implement.Types.SRM above,
     /// even though the leaf name is the same.
@@ -118,94 +60,36 @@ namespace precision.config.Proto {
     internal static pb::FieldAccess.FieldAccessorTable<global::precision.config.DeviceConfig.Types.SRM, global::precision.config.DeviceConfig.Types.SRM.Builder> internal__static_precision_config_DeviceConfig_SRM__FieldAccessorTable;
     internal static pbd::MessageDescriptor internal__static_precision_config_DeviceConfig_RowFlow__Descriptor;
     internal static pb::FieldAccess.FieldAccessorTable<global::precision.config.DeviceConfig.Types.RowFlow, global::precision.config.DeviceConfig.Types.RowFlow.Builder> internal__static_precision_config_DeviceConfig_RowFlow__FieldAccessorTable;
-    internal static pbd::MessageDescriptor internal__static_precision_config_DeviceConfig_VDrive__Descriptor;
-    internal static pb::FieldAccess.FieldAccessorTable<global::precision.config.DeviceConfig.Types.VDrive, global::precision.config.DeviceConfig.Types.VDrive.Builder> internal__static_precision_config_DeviceConfig_VDrive__FieldAccessorTable;
-    internal static pbd::MessageDescriptor internal__static_precision_config_DeviceConfig_DownForce__Descriptor;
-    internal static pb::FieldAccess.FieldAccessorTable<global::precision.config.DeviceConfig.Types.DownForce, global::precision.config.DeviceConfig.Types.DownForce.Builder> internal__static_precision_config_DeviceConfig_DownForce__FieldAccessorTable;
-    internal static pbd::MessageDescriptor internal__static_precision_config_DeviceConfig_AirForce__Descriptor;
-    internal static pb::FieldAccess.FieldAccessorTable<global::precision.config.DeviceConfig.Types.AirForce, global::precision.config.DeviceConfig.Types.AirForce.Builder> internal__static_precision_config_DeviceConfig_AirForce__FieldAccessorTable;
-    internal static pbd::MessageDescriptor internal__static_precision_config_DeviceConfig_AirForce_ControlFactors__Descriptor;
-    internal static pb::FieldAccess.FieldAccessorTable<global::precision.config.DeviceConfig.Types.AirForce.Types.ControlFactors, global::precision.config.DeviceConfig.Types.AirForce.Types.ControlFactors.Builder> internal__static_precision_config_DeviceConfig_AirForce_ControlFactors__FieldAccessorTable;
-    internal static pbd::MessageDescriptor internal__static_precision_config_DeviceConfig_DeltaForce__Descriptor;
-    internal static pb::FieldAccess.FieldAccessorTable<global::precision.config.DeviceConfig.Types.DeltaForce, global::precision.config.DeviceConfig.Types.DeltaForce.Builder> internal__static_precision_config_DeviceConfig_DeltaForce__FieldAccessorTable;
     /// <summary>
     /// This Section is nested under DeltaForce. It is unrelated to Implement.System.Section.
     /// </summary>
-    internal static pbd::MessageDescriptor internal__static_precision_config_DeviceConfig_DeltaForce_Section__Descriptor;
-    internal static pb::FieldAccess.FieldAccessorTable<global::precision.config.DeviceConfig.Types.DeltaForce.Types.Section, global::precision.config.DeviceConfig.Types.DeltaForce.Types.Section.Builder> internal__static_precision_config_DeviceConfig_DeltaForce_Section__FieldAccessorTable;
-    internal static pbd::MessageDescriptor internal__static_precision_config_DeviceConfig_DeltaForce_AppliedForceTest__Descriptor;
-    internal static pb::FieldAccess.FieldAccessorTable<global::precision.config.DeviceConfig.Types.DeltaForce.Types.AppliedForceTest, global::precision.config.DeviceConfig.Types.DeltaForce.Types.AppliedForceTest.Builder> internal__static_precision_config_DeviceConfig_DeltaForce_AppliedForceTest__FieldAccessorTable;
-    internal static pbd::MessageDescriptor internal__static_precision_config_DeviceConfig_DeltaForce_AirPurgeTest__Descriptor;
-    internal static pb::FieldAccess.FieldAccessorTable<global::precision.config.DeviceConfig.Types.DeltaForce.Types.AirPurgeTest, global::precision.config.DeviceConfig.Types.DeltaForce.Types.AirPurgeTest.Builder> internal__static_precision_config_DeviceConfig_DeltaForce_AirPurgeTest__FieldAccessorTable;
-    internal static pbd::MessageDescriptor internal__static_precision_config_DeviceConfig_SpeedTube__Descriptor;
-    internal static pb::FieldAccess.FieldAccessorTable<global::precision.config.DeviceConfig.Types.SpeedTube, global::precision.config.DeviceConfig.Types.SpeedTube.Builder> internal__static_precision_config_DeviceConfig_SpeedTube__FieldAccessorTable;
-    internal static pbd::MessageDescriptor internal__static_precision_config_DeviceConfig_SpeedTube_RowOverride__Descriptor;
-    internal static pb::FieldAccess.FieldAccessorTable<global::precision.config.DeviceConfig.Types.SpeedTube.Types.RowOverride, global::precision.config.DeviceConfig.Types.SpeedTube.Types.RowOverride.Builder> internal__static_precision_config_DeviceConfig_SpeedTube_RowOverride__FieldAccessorTable;
-    internal static pbd::MessageDescriptor internal__static_precision_config_DeviceConfig_WeightManagement__Descriptor;
-    internal static pb::FieldAccess.FieldAccessorTable<global::precision.config.DeviceConfig.Types.WeightManagement, global::precision.config.DeviceConfig.Types.WeightManagement.Builder> internal__static_precision_config_DeviceConfig_WeightManagement__FieldAccessorTable;
-    internal static pbd::MessageDescriptor internal__static_precision_config_DeviceConfig_PlanterControl__Descriptor;
-    internal static pb::FieldAccess.FieldAccessorTable<global::precision.config.DeviceConfig.Types.PlanterControl, global::precision.config.DeviceConfig.Types.PlanterControl.Builder> internal__static_precision_config_DeviceConfig_PlanterControl__FieldAccessorTable;
-    internal static pbd::MessageDescriptor internal__static_precision_config_DeviceConfig_Advanced__Descriptor;
-    internal static pb::FieldAccess.FieldAccessorTable<global::precision.config.DeviceConfig.Types.Advanced, global::precision.config.DeviceConfig.Types.Advanced.Builder> internal__static_precision_config_DeviceConfig_Advanced__FieldAccessorTable;
-    internal static pbd::MessageDescriptor internal__static_precision_config_DeviceConfig_Fertility__Descriptor;
-    internal static pb::FieldAccess.FieldAccessorTable<global::precision.config.DeviceConfig.Types.Fertility, global::precision.config.DeviceConfig.Types.Fertility.Builder> internal__static_precision_config_DeviceConfig_Fertility__FieldAccessorTable;
     /// <summary>
     /// Fertility.Product and Crop.Product are two separate messages with the same leaf name. Only
     /// the parent path in these field names separates them.
     /// </summary>
-    internal static pbd::MessageDescriptor internal__static_precision_config_DeviceConfig_Fertility_Product__Descriptor;
-    internal static pb::FieldAccess.FieldAccessorTable<global::precision.config.DeviceConfig.Types.Fertility.Types.Product, global::precision.config.DeviceConfig.Types.Fertility.Types.Product.Builder> internal__static_precision_config_DeviceConfig_Fertility_Product__FieldAccessorTable;
     internal static pbd::MessageDescriptor internal__static_precision_config_DeviceConfig_Crop__Descriptor;
     internal static pb::FieldAccess.FieldAccessorTable<global::precision.config.DeviceConfig.Types.Crop, global::precision.config.DeviceConfig.Types.Crop.Builder> internal__static_precision_config_DeviceConfig_Crop__FieldAccessorTable;
-    internal static pbd::MessageDescriptor internal__static_precision_config_DeviceConfig_Crop_CropDeviceConfig__Descriptor;
-    internal static pb::FieldAccess.FieldAccessorTable<global::precision.config.DeviceConfig.Types.Crop.Types.CropDeviceConfig, global::precision.config.DeviceConfig.Types.Crop.Types.CropDeviceConfig.Builder> internal__static_precision_config_DeviceConfig_Crop_CropDeviceConfig__FieldAccessorTable;
     /// <summary>
     /// This is three levels under Crop: CropDeviceConfig, then CropImplement. Its parent pair must
     /// stay consistent with it when types are moved.
     /// </summary>
-    internal static pbd::MessageDescriptor internal__static_precision_config_DeviceConfig_Crop_CropDeviceConfig_CropImplement__Descriptor;
-    internal static pb::FieldAccess.FieldAccessorTable<global::precision.config.DeviceConfig.Types.Crop.Types.CropDeviceConfig.Types.CropImplement, global::precision.config.DeviceConfig.Types.Crop.Types.CropDeviceConfig.Types.CropImplement.Builder> internal__static_precision_config_DeviceConfig_Crop_CropDeviceConfig_CropImplement__FieldAccessorTable;
-    internal static pbd::MessageDescriptor internal__static_precision_config_DeviceConfig_Crop_CropDeviceConfig_CropSwathControl__Descriptor;
-    internal static pb::FieldAccess.FieldAccessorTable<global::precision.config.DeviceConfig.Types.Crop.Types.CropDeviceConfig.Types.CropSwathControl, global::precision.config.DeviceConfig.Types.Crop.Types.CropDeviceConfig.Types.CropSwathControl.Builder> internal__static_precision_config_DeviceConfig_Crop_CropDeviceConfig_CropSwathControl__FieldAccessorTable;
     internal static pbd::MessageDescriptor internal__static_precision_config_DeviceConfig_Crop_SeedHybrid__Descriptor;
     internal static pb::FieldAccess.FieldAccessorTable<global::precision.config.DeviceConfig.Types.Crop.Types.SeedHybrid, global::precision.config.DeviceConfig.Types.Crop.Types.SeedHybrid.Builder> internal__static_precision_config_DeviceConfig_Crop_SeedHybrid__FieldAccessorTable;
     /// <summary>
     /// This Product belongs to Crop. Fertility has its own Product with a separate descriptor.
     /// </summary>
-    internal static pbd::MessageDescriptor internal__static_precision_config_DeviceConfig_Crop_Product__Descriptor;
-    internal static pb::FieldAccess.FieldAccessorTable<global::precision.config.DeviceConfig.Types.Crop.Types.Product, global::precision.config.DeviceConfig.Types.Crop.Types.Product.Builder> internal__static_precision_config_DeviceConfig_Crop_Product__FieldAccessorTable;
-    internal static pbd::MessageDescriptor internal__static_precision_config_DeviceConfig_Crop_OMControlOutput__Descriptor;
-    internal static pb::FieldAccess.FieldAccessorTable<global::precision.config.DeviceConfig.Types.Crop.Types.OMControlOutput, global::precision.config.DeviceConfig.Types.Crop.Types.OMControlOutput.Builder> internal__static_precision_config_DeviceConfig_Crop_OMControlOutput__FieldAccessorTable;
-    internal static pbd::MessageDescriptor internal__static_precision_config_DeviceConfig_Crop_OMControlOutput_Segment__Descriptor;
-    internal static pb::FieldAccess.FieldAccessorTable<global::precision.config.DeviceConfig.Types.Crop.Types.OMControlOutput.Types.Segment, global::precision.config.DeviceConfig.Types.Crop.Types.OMControlOutput.Types.Segment.Builder> internal__static_precision_config_DeviceConfig_Crop_OMControlOutput_Segment__FieldAccessorTable;
-    internal static pbd::MessageDescriptor internal__static_precision_config_DeviceConfig_Crop_SmartFirmer__Descriptor;
-    internal static pb::FieldAccess.FieldAccessorTable<global::precision.config.DeviceConfig.Types.Crop.Types.SmartFirmer, global::precision.config.DeviceConfig.Types.Crop.Types.SmartFirmer.Builder> internal__static_precision_config_DeviceConfig_Crop_SmartFirmer__FieldAccessorTable;
     internal static pbd::MessageDescriptor internal__static_precision_config_DeviceConfig_Crop_CropHarvestCalibration__Descriptor;
     internal static pb::FieldAccess.FieldAccessorTable<global::precision.config.DeviceConfig.Types.Crop.Types.CropHarvestCalibration, global::precision.config.DeviceConfig.Types.Crop.Types.CropHarvestCalibration.Builder> internal__static_precision_config_DeviceConfig_Crop_CropHarvestCalibration__FieldAccessorTable;
-    internal static pbd::MessageDescriptor internal__static_precision_config_DeviceConfig_OMControlGlobals__Descriptor;
-    internal static pb::FieldAccess.FieldAccessorTable<global::precision.config.DeviceConfig.Types.OMControlGlobals, global::precision.config.DeviceConfig.Types.OMControlGlobals.Builder> internal__static_precision_config_DeviceConfig_OMControlGlobals__FieldAccessorTable;
-    internal static pbd::MessageDescriptor internal__static_precision_config_DeviceConfig_Sidedress__Descriptor;
-    internal static pb::FieldAccess.FieldAccessorTable<global::precision.config.DeviceConfig.Types.Sidedress, global::precision.config.DeviceConfig.Types.Sidedress.Builder> internal__static_precision_config_DeviceConfig_Sidedress__FieldAccessorTable;
-    internal static pbd::MessageDescriptor internal__static_precision_config_DeviceConfig_Insecticide__Descriptor;
-    internal static pb::FieldAccess.FieldAccessorTable<global::precision.config.DeviceConfig.Types.Insecticide, global::precision.config.DeviceConfig.Types.Insecticide.Builder> internal__static_precision_config_DeviceConfig_Insecticide__FieldAccessorTable;
-    internal static pbd::MessageDescriptor internal__static_precision_config_DeviceConfig_Insecticide_InsecticideSection__Descriptor;
-    internal static pb::FieldAccess.FieldAccessorTable<global::precision.config.DeviceConfig.Types.Insecticide.Types.InsecticideSection, global::precision.config.DeviceConfig.Types.Insecticide.Types.InsecticideSection.Builder> internal__static_precision_config_DeviceConfig_Insecticide_InsecticideSection__FieldAccessorTable;
-    internal static pbd::MessageDescriptor internal__static_precision_config_DeviceConfig_HealthCheckTimestamps__Descriptor;
-    internal static pb::FieldAccess.FieldAccessorTable<global::precision.config.DeviceConfig.Types.HealthCheckTimestamps, global::precision.config.DeviceConfig.Types.HealthCheckTimestamps.Builder> internal__static_precision_config_DeviceConfig_HealthCheckTimestamps__FieldAccessorTable;
     /// <summary>
     /// The lower-case leaf name mSet is used exactly as the type is named. The field name must
     /// match that casing to follow the pattern of the other pairs.
     /// </summary>
-    internal static pbd::MessageDescriptor internal__static_precision_config_DeviceConfig_mSet__Descriptor;
-    internal static pb::FieldAccess.FieldAccessorTable<global::precision.config.DeviceConfig.Types.mSet, global::precision.config.DeviceConfig.Types.mSet.Builder> internal__static_precision_config_DeviceConfig_mSet__FieldAccessorTable;
     internal static pbd::MessageDescriptor internal__static_precision_config_DeviceConfig_Combine__Descriptor;
     internal static pb::FieldAccess.FieldAccessorTable<global::precision.config.DeviceConfig.Types.Combine, global::precision.config.DeviceConfig.Types.Combine.Builder> internal__static_precision_config_DeviceConfig_Combine__FieldAccessorTable;
     /// <summary>
     /// Combine.Calibration is the last pair here. Any new message type needs its own descriptor and
     /// accessor-table pair in this region, named by the same nesting rule.
     /// </summary>
-    internal static pbd::MessageDescriptor internal__static_precision_config_DeviceConfig_Combine_Calibration__Descriptor;
-    internal static pb::FieldAccess.FieldAccessorTable<global::precision.config.DeviceConfig.Types.Combine.Types.Calibration, global::precision.config.DeviceConfig.Types.Combine.Types.Calibration.Builder> internal__static_precision_config_DeviceConfig_Combine_Calibration__FieldAccessorTable;
     #endregion
     #region Extensions
     /// <summary>
@@ -219,32 +103,25 @@ namespace precision.config.Proto {
     /// The extension's type matches the enum nested in Types. Reading the option gives that enum
     /// type, not an int.
     /// </summary>
-    public static pb::GeneratedExtensionBase<global::precision.config.DeviceConfig.Types.DeviceType> OptionDeviceType;
     /// <summary>
     /// The numbers 70500 to 70505 form one consecutive block for device, planter and vehicle
     /// options. A new option should take a number not already used by any option in this file, or
     /// two options would collide on one tag.
     /// </summary>
     public const int OptionPlanterTypeFieldNumber = 70501;
-    public static pb::GeneratedExtensionBase<global::precision.config.DeviceConfig.Types.Implement.Types.PlanterType> OptionPlanterType;
     public const int OptionVehicleSeriesFieldNumber = 70502;
-    public static pb::GeneratedExtensionBase<global::precision.config.DeviceConfig.Types.Vehicle.Types.VehicleSeries> OptionVehicleSeries;
     /// <summary>
     /// Make, series and type for vehicles are three separate extensions with separate numbers.
     /// Setting one does not imply or fill in the others.
     /// </summary>
     public const int OptionVehicleMakeFieldNumber = 70503;
-    public static pb::GeneratedExtensionBase<global::precision.config.DeviceConfig.Types.Vehicle.Types.VehicleMake> OptionVehicleMake;
     public const int OptionVehicleTypeFieldNumber = 70504;
-    public static pb::GeneratedExtensionBase<global::precision.config.DeviceConfig.Types.Vehicle.Types.VehicleType> OptionVehicleType;
     public const int OptionPlanterMakeFieldNumber = 70505;
-    public static pb::GeneratedExtensionBase<global::precision.config.DeviceConfig.Types.Implement.Types.PlanterMake> OptionPlanterMake;
     /// <summary>
     /// A second block starts at 71000 for combine and crop-related options, apart from the 70500
     /// block.
     /// </summary>
     public const int OptionOemCanConfigFieldNumber = 71000;
-    public static pb::GeneratedExtensionBase<global::precision.config.DeviceConfig.Types.Combine.Types.OemCanConfigType> OptionOemCanConfig;
     public const int OptionSprocketToothCountFieldNumber = 71001;
     /// <summary>
     /// uint is not CLS-compliant, so the extension is marked CLSCompliant(false). Languages that
@@ -291,14 +168,12 @@ namespace precision.config.Proto {
     /// The dry-mass units option is typed as the enum nested in Crop, so readers get
     /// Crop.Types.DryMassUnits.
     /// </summary>
-    public static pb::GeneratedExtensionBase<global::precision.config.DeviceConfig.Types.Crop.Types.DryMassUnits> OptionDryMassUnits;
     /// <summary>
     /// Air-seeder make reuses the PlanterMake enum but has its own tag, 71101. It can therefore be
     /// set independently of OptionPlanterMake at 70505, and a value set on one is never read
     /// through the other.
     /// </summary>
     public const int OptionAirSeederMakeFieldNumber = 71101;
-    public static pb::GeneratedExtensionBase<global::precision.config.DeviceConfig.Types.Implement.Types.PlanterMake> OptionAirSeederMake;
     #endregion
     /// <summary>
     /// The file-level descriptor that the message descriptors above belong to. It is private, so

@@ -16,12 +16,6 @@ namespace precision.protobuf.Proto {
     }
     #endregion
     #region Static variables
-    /// <summary>
-    /// Returns the static descriptor field as is.
-    /// </summary>
-    public static pbd::FileDescriptor Descriptor {
-      get { return descriptor; }
-    }
     #endregion
   }
 }

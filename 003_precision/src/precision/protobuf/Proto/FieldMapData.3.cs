@@ -31,66 +31,10 @@ namespace precision.protobuf.Proto {
     internal static pb::FieldAccess.FieldAccessorTable<SystemLocationData.Types.vApplyProduct.Types.Section, SystemLocationData.Types.vApplyProduct.Types.Section.Builder> internal__static_precision_protobuf_SystemLocationData_vApplyProduct_Section__FieldAccessorTable;
     internal static pbd::MessageDescriptor internal__static_precision_protobuf_SystemLocationData_Insecticide__Descriptor;
     internal static pb::FieldAccess.FieldAccessorTable<SystemLocationData.Types.Insecticide, SystemLocationData.Types.Insecticide.Builder> internal__static_precision_protobuf_SystemLocationData_Insecticide__FieldAccessorTable;
-    internal static pbd::MessageDescriptor internal__static_precision_protobuf_SystemLocationData_Insecticide_Section__Descriptor;
-    internal static pb::FieldAccess.FieldAccessorTable<SystemLocationData.Types.Insecticide.Types.Section, SystemLocationData.Types.Insecticide.Types.Section.Builder> internal__static_precision_protobuf_SystemLocationData_Insecticide_Section__FieldAccessorTable;
     internal static pbd::MessageDescriptor internal__static_precision_protobuf_RowSeedData__Descriptor;
     internal static pb::FieldAccess.FieldAccessorTable<RowSeedData, RowSeedData.Builder> internal__static_precision_protobuf_RowSeedData__FieldAccessorTable;
     internal static pbd::MessageDescriptor internal__static_precision_protobuf_RowSeedData_RowSeedDataDetails__Descriptor;
     internal static pb::FieldAccess.FieldAccessorTable<RowSeedData.Types.RowSeedDataDetails, RowSeedData.Types.RowSeedDataDetails.Builder> internal__static_precision_protobuf_RowSeedData_RowSeedDataDetails__FieldAccessorTable;
-    internal static pbd::MessageDescriptor internal__static_precision_protobuf_RowSeedData_SmartConnStatus__Descriptor;
-    internal static pb::FieldAccess.FieldAccessorTable<RowSeedData.Types.SmartConnStatus, RowSeedData.Types.SmartConnStatus.Builder> internal__static_precision_protobuf_RowSeedData_SmartConnStatus__FieldAccessorTable;
-    internal static pbd::MessageDescriptor internal__static_precision_protobuf_RowUnitData__Descriptor;
-    internal static pb::FieldAccess.FieldAccessorTable<RowUnitData, RowUnitData.Builder> internal__static_precision_protobuf_RowUnitData__FieldAccessorTable;
-    internal static pbd::MessageDescriptor internal__static_precision_protobuf_RowUnitData_RowUnitDataDetails__Descriptor;
-    internal static pb::FieldAccess.FieldAccessorTable<RowUnitData.Types.RowUnitDataDetails, RowUnitData.Types.RowUnitDataDetails.Builder> internal__static_precision_protobuf_RowUnitData_RowUnitDataDetails__FieldAccessorTable;
-    internal static pbd::MessageDescriptor internal__static_precision_protobuf_RowFlowModuleData__Descriptor;
-    internal static pb::FieldAccess.FieldAccessorTable<RowFlowModuleData, RowFlowModuleData.Builder> internal__static_precision_protobuf_RowFlowModuleData__FieldAccessorTable;
-    internal static pbd::MessageDescriptor internal__static_precision_protobuf_RowFlowModuleData_VRStatus__Descriptor;
-    internal static pb::FieldAccess.FieldAccessorTable<RowFlowModuleData.Types.VRStatus, RowFlowModuleData.Types.VRStatus.Builder> internal__static_precision_protobuf_RowFlowModuleData_VRStatus__FieldAccessorTable;
-    internal static pbd::MessageDescriptor internal__static_precision_protobuf_RowFlowModuleData_RFMDataPart1__Descriptor;
-    internal static pb::FieldAccess.FieldAccessorTable<RowFlowModuleData.Types.RFMDataPart1, RowFlowModuleData.Types.RFMDataPart1.Builder> internal__static_precision_protobuf_RowFlowModuleData_RFMDataPart1__FieldAccessorTable;
-    internal static pbd::MessageDescriptor internal__static_precision_protobuf_RowFlowModuleData_RFMDataPart1_StatusFlags__Descriptor;
-    internal static pb::FieldAccess.FieldAccessorTable<RowFlowModuleData.Types.RFMDataPart1.Types.StatusFlags, RowFlowModuleData.Types.RFMDataPart1.Types.StatusFlags.Builder> internal__static_precision_protobuf_RowFlowModuleData_RFMDataPart1_StatusFlags__FieldAccessorTable;
-    internal static pbd::MessageDescriptor internal__static_precision_protobuf_RowFlowModuleData_RFMDataPart2__Descriptor;
-    internal static pb::FieldAccess.FieldAccessorTable<RowFlowModuleData.Types.RFMDataPart2, RowFlowModuleData.Types.RFMDataPart2.Builder> internal__static_precision_protobuf_RowFlowModuleData_RFMDataPart2__FieldAccessorTable;
-    internal static pbd::MessageDescriptor internal__static_precision_protobuf_AirForceData__Descriptor;
-    internal static pb::FieldAccess.FieldAccessorTable<AirForceData, AirForceData.Builder> internal__static_precision_protobuf_AirForceData__FieldAccessorTable;
-    internal static pbd::MessageDescriptor internal__static_precision_protobuf_LiftForceData__Descriptor;
-    internal static pb::FieldAccess.FieldAccessorTable<LiftForceData, LiftForceData.Builder> internal__static_precision_protobuf_LiftForceData__FieldAccessorTable;
-    internal static pbd::MessageDescriptor internal__static_precision_protobuf_SrmData__Descriptor;
-    internal static pb::FieldAccess.FieldAccessorTable<SrmData, SrmData.Builder> internal__static_precision_protobuf_SrmData__FieldAccessorTable;
-    internal static pbd::MessageDescriptor internal__static_precision_protobuf_SrmData_SrmDataDetails__Descriptor;
-    internal static pb::FieldAccess.FieldAccessorTable<SrmData.Types.SrmDataDetails, SrmData.Types.SrmDataDetails.Builder> internal__static_precision_protobuf_SrmData_SrmDataDetails__FieldAccessorTable;
-    internal static pbd::MessageDescriptor internal__static_precision_protobuf_vDriveData__Descriptor;
-    internal static pb::FieldAccess.FieldAccessorTable<vDriveData, vDriveData.Builder> internal__static_precision_protobuf_vDriveData__FieldAccessorTable;
-    internal static pbd::MessageDescriptor internal__static_precision_protobuf_vDriveData_vDriveDataDetails__Descriptor;
-    internal static pb::FieldAccess.FieldAccessorTable<vDriveData.Types.vDriveDataDetails, vDriveData.Types.vDriveDataDetails.Builder> internal__static_precision_protobuf_vDriveData_vDriveDataDetails__FieldAccessorTable;
-    internal static pbd::MessageDescriptor internal__static_precision_protobuf_InsecticideData__Descriptor;
-    internal static pb::FieldAccess.FieldAccessorTable<InsecticideData, InsecticideData.Builder> internal__static_precision_protobuf_InsecticideData__FieldAccessorTable;
-    internal static pbd::MessageDescriptor internal__static_precision_protobuf_InsecticideData_InsecticideDataDetails__Descriptor;
-    internal static pb::FieldAccess.FieldAccessorTable<InsecticideData.Types.InsecticideDataDetails, InsecticideData.Types.InsecticideDataDetails.Builder> internal__static_precision_protobuf_InsecticideData_InsecticideDataDetails__FieldAccessorTable;
-    internal static pbd::MessageDescriptor internal__static_precision_protobuf_SpeedTubeData__Descriptor;
-    internal static pb::FieldAccess.FieldAccessorTable<SpeedTubeData, SpeedTubeData.Builder> internal__static_precision_protobuf_SpeedTubeData__FieldAccessorTable;
-    internal static pbd::MessageDescriptor internal__static_precision_protobuf_SpeedTubeData_SpeedTubeDataDetails__Descriptor;
-    internal static pb::FieldAccess.FieldAccessorTable<SpeedTubeData.Types.SpeedTubeDataDetails, SpeedTubeData.Types.SpeedTubeDataDetails.Builder> internal__static_precision_protobuf_SpeedTubeData_SpeedTubeDataDetails__FieldAccessorTable;
-    internal static pbd::MessageDescriptor internal__static_precision_protobuf_vApplyData__Descriptor;
-    internal static pb::FieldAccess.FieldAccessorTable<vApplyData, vApplyData.Builder> internal__static_precision_protobuf_vApplyData__FieldAccessorTable;
-    internal static pbd::MessageDescriptor internal__static_precision_protobuf_vApplyData_ProductData__Descriptor;
-    internal static pb::FieldAccess.FieldAccessorTable<vApplyData.Types.ProductData, vApplyData.Types.ProductData.Builder> internal__static_precision_protobuf_vApplyData_ProductData__FieldAccessorTable;
-    internal static pbd::MessageDescriptor internal__static_precision_protobuf_vApplyData_ProductData_ModuleData__Descriptor;
-    internal static pb::FieldAccess.FieldAccessorTable<vApplyData.Types.ProductData.Types.ModuleData, vApplyData.Types.ProductData.Types.ModuleData.Builder> internal__static_precision_protobuf_vApplyData_ProductData_ModuleData__FieldAccessorTable;
-    internal static pbd::MessageDescriptor internal__static_precision_protobuf_vApplyData_ProductData_HDModuleData__Descriptor;
-    internal static pb::FieldAccess.FieldAccessorTable<vApplyData.Types.ProductData.Types.HDModuleData, vApplyData.Types.ProductData.Types.HDModuleData.Builder> internal__static_precision_protobuf_vApplyData_ProductData_HDModuleData__FieldAccessorTable;
-    internal static pbd::MessageDescriptor internal__static_precision_protobuf_RowLiquidData__Descriptor;
-    internal static pb::FieldAccess.FieldAccessorTable<RowLiquidData, RowLiquidData.Builder> internal__static_precision_protobuf_RowLiquidData__FieldAccessorTable;
-    internal static pbd::MessageDescriptor internal__static_precision_protobuf_RowLiquidData_ProductData__Descriptor;
-    internal static pb::FieldAccess.FieldAccessorTable<RowLiquidData.Types.ProductData, RowLiquidData.Types.ProductData.Builder> internal__static_precision_protobuf_RowLiquidData_ProductData__FieldAccessorTable;
-    internal static pbd::MessageDescriptor internal__static_precision_protobuf_RowLiquidData_ProductData_RowData__Descriptor;
-    internal static pb::FieldAccess.FieldAccessorTable<RowLiquidData.Types.ProductData.Types.RowData, RowLiquidData.Types.ProductData.Types.RowData.Builder> internal__static_precision_protobuf_RowLiquidData_ProductData_RowData__FieldAccessorTable;
-    internal static pbd::MessageDescriptor internal__static_precision_protobuf_mSetData__Descriptor;
-    internal static pb::FieldAccess.FieldAccessorTable<mSetData, mSetData.Builder> internal__static_precision_protobuf_mSetData__FieldAccessorTable;
-    internal static pbd::MessageDescriptor internal__static_precision_protobuf_mSetData_RowData__Descriptor;
-    internal static pb::FieldAccess.FieldAccessorTable<mSetData.Types.RowData, mSetData.Types.RowData.Builder> internal__static_precision_protobuf_mSetData_RowData__FieldAccessorTable;
     internal static pbd::MessageDescriptor internal__static_precision_protobuf_PlantingData__Descriptor;
     internal static pb::FieldAccess.FieldAccessorTable<PlantingData, PlantingData.Builder> internal__static_precision_protobuf_PlantingData__FieldAccessorTable;
     internal static pbd::MessageDescriptor internal__static_precision_protobuf_PlantingData_RowAcres__Descriptor;
@@ -105,64 +49,14 @@ namespace precision.protobuf.Proto {
     internal static pb::FieldAccess.FieldAccessorTable<PlantingData.Types.LiquidProduct, PlantingData.Types.LiquidProduct.Builder> internal__static_precision_protobuf_PlantingData_LiquidProduct__FieldAccessorTable;
     internal static pbd::MessageDescriptor internal__static_precision_protobuf_PlantingData_Population__Descriptor;
     internal static pb::FieldAccess.FieldAccessorTable<PlantingData.Types.Population, PlantingData.Types.Population.Builder> internal__static_precision_protobuf_PlantingData_Population__FieldAccessorTable;
-    internal static pbd::MessageDescriptor internal__static_precision_protobuf_DiagnosticData__Descriptor;
-    internal static pb::FieldAccess.FieldAccessorTable<DiagnosticData, DiagnosticData.Builder> internal__static_precision_protobuf_DiagnosticData__FieldAccessorTable;
-    internal static pbd::MessageDescriptor internal__static_precision_protobuf_DiagnosticData_SRMDiagnosticData__Descriptor;
-    internal static pb::FieldAccess.FieldAccessorTable<DiagnosticData.Types.SRMDiagnosticData, DiagnosticData.Types.SRMDiagnosticData.Builder> internal__static_precision_protobuf_DiagnosticData_SRMDiagnosticData__FieldAccessorTable;
-    internal static pbd::MessageDescriptor internal__static_precision_protobuf_WeightManagementData__Descriptor;
-    internal static pb::FieldAccess.FieldAccessorTable<WeightManagementData, WeightManagementData.Builder> internal__static_precision_protobuf_WeightManagementData__FieldAccessorTable;
-    internal static pbd::MessageDescriptor internal__static_precision_protobuf_WeightManagementData_WheelForceData__Descriptor;
-    internal static pb::FieldAccess.FieldAccessorTable<WeightManagementData.Types.WheelForceData, WeightManagementData.Types.WheelForceData.Builder> internal__static_precision_protobuf_WeightManagementData_WheelForceData__FieldAccessorTable;
-    internal static pbd::MessageDescriptor internal__static_precision_protobuf_WeightManagementData_WeightManagementAppliedForceData__Descriptor;
-    internal static pb::FieldAccess.FieldAccessorTable<WeightManagementData.Types.WeightManagementAppliedForceData, WeightManagementData.Types.WeightManagementAppliedForceData.Builder> internal__static_precision_protobuf_WeightManagementData_WeightManagementAppliedForceData__FieldAccessorTable;
-    internal static pbd::MessageDescriptor internal__static_precision_protobuf_LiveSeedData__Descriptor;
-    internal static pb::FieldAccess.FieldAccessorTable<LiveSeedData, LiveSeedData.Builder> internal__static_precision_protobuf_LiveSeedData__FieldAccessorTable;
-    internal static pbd::MessageDescriptor internal__static_precision_protobuf_LiveSeedData_LiveSeedDataDetails__Descriptor;
-    internal static pb::FieldAccess.FieldAccessorTable<LiveSeedData.Types.LiveSeedDataDetails, LiveSeedData.Types.LiveSeedDataDetails.Builder> internal__static_precision_protobuf_LiveSeedData_LiveSeedDataDetails__FieldAccessorTable;
     internal static pbd::MessageDescriptor internal__static_precision_protobuf_PopulationData__Descriptor;
     internal static pb::FieldAccess.FieldAccessorTable<PopulationData, PopulationData.Builder> internal__static_precision_protobuf_PopulationData__FieldAccessorTable;
-    internal static pbd::MessageDescriptor internal__static_precision_protobuf_PopulationData_PlanterData__Descriptor;
-    internal static pb::FieldAccess.FieldAccessorTable<PopulationData.Types.PlanterData, PopulationData.Types.PlanterData.Builder> internal__static_precision_protobuf_PopulationData_PlanterData__FieldAccessorTable;
     internal static pbd::MessageDescriptor internal__static_precision_protobuf_PopulationData_RowDetails__Descriptor;
     internal static pb::FieldAccess.FieldAccessorTable<PopulationData.Types.RowDetails, PopulationData.Types.RowDetails.Builder> internal__static_precision_protobuf_PopulationData_RowDetails__FieldAccessorTable;
-    internal static pbd::MessageDescriptor internal__static_precision_protobuf_ProcessedSeedData__Descriptor;
-    internal static pb::FieldAccess.FieldAccessorTable<ProcessedSeedData, ProcessedSeedData.Builder> internal__static_precision_protobuf_ProcessedSeedData__FieldAccessorTable;
-    internal static pbd::MessageDescriptor internal__static_precision_protobuf_ProcessedSeedData_RowDetails__Descriptor;
-    internal static pb::FieldAccess.FieldAccessorTable<ProcessedSeedData.Types.RowDetails, ProcessedSeedData.Types.RowDetails.Builder> internal__static_precision_protobuf_ProcessedSeedData_RowDetails__FieldAccessorTable;
-    internal static pbd::MessageDescriptor internal__static_precision_protobuf_ProcessedRowUnitData__Descriptor;
-    internal static pb::FieldAccess.FieldAccessorTable<ProcessedRowUnitData, ProcessedRowUnitData.Builder> internal__static_precision_protobuf_ProcessedRowUnitData__FieldAccessorTable;
-    internal static pbd::MessageDescriptor internal__static_precision_protobuf_ProcessedRowUnitData_RowDetails__Descriptor;
-    internal static pb::FieldAccess.FieldAccessorTable<ProcessedRowUnitData.Types.RowDetails, ProcessedRowUnitData.Types.RowDetails.Builder> internal__static_precision_protobuf_ProcessedRowUnitData_RowDetails__FieldAccessorTable;
     internal static pbd::MessageDescriptor internal__static_precision_protobuf_SmartFirmerData__Descriptor;
     internal static pb::FieldAccess.FieldAccessorTable<SmartFirmerData, SmartFirmerData.Builder> internal__static_precision_protobuf_SmartFirmerData__FieldAccessorTable;
     internal static pbd::MessageDescriptor internal__static_precision_protobuf_SmartFirmerData_RowFirmerDataDetails__Descriptor;
     internal static pb::FieldAccess.FieldAccessorTable<SmartFirmerData.Types.RowFirmerDataDetails, SmartFirmerData.Types.RowFirmerDataDetails.Builder> internal__static_precision_protobuf_SmartFirmerData_RowFirmerDataDetails__FieldAccessorTable;
-    internal static pbd::MessageDescriptor internal__static_precision_protobuf_SmartFirmerData_RowFirmerReflectanceNormalizedDetails__Descriptor;
-    internal static pb::FieldAccess.FieldAccessorTable<SmartFirmerData.Types.RowFirmerReflectanceNormalizedDetails, SmartFirmerData.Types.RowFirmerReflectanceNormalizedDetails.Builder> internal__static_precision_protobuf_SmartFirmerData_RowFirmerReflectanceNormalizedDetails__FieldAccessorTable;
-    internal static pbd::MessageDescriptor internal__static_precision_protobuf_SmartFirmerData_RowFirmerReflectanceRawDetails__Descriptor;
-    internal static pb::FieldAccess.FieldAccessorTable<SmartFirmerData.Types.RowFirmerReflectanceRawDetails, SmartFirmerData.Types.RowFirmerReflectanceRawDetails.Builder> internal__static_precision_protobuf_SmartFirmerData_RowFirmerReflectanceRawDetails__FieldAccessorTable;
-    internal static pbd::MessageDescriptor internal__static_precision_protobuf_SmartFirmerData_RowFirmerVoltsDetails__Descriptor;
-    internal static pb::FieldAccess.FieldAccessorTable<SmartFirmerData.Types.RowFirmerVoltsDetails, SmartFirmerData.Types.RowFirmerVoltsDetails.Builder> internal__static_precision_protobuf_SmartFirmerData_RowFirmerVoltsDetails__FieldAccessorTable;
-    internal static pbd::MessageDescriptor internal__static_precision_protobuf_HindSightData__Descriptor;
-    internal static pb::FieldAccess.FieldAccessorTable<HindSightData, HindSightData.Builder> internal__static_precision_protobuf_HindSightData__FieldAccessorTable;
-    internal static pbd::MessageDescriptor internal__static_precision_protobuf_HindSightData_RowHindSightStatus__Descriptor;
-    internal static pb::FieldAccess.FieldAccessorTable<HindSightData.Types.RowHindSightStatus, HindSightData.Types.RowHindSightStatus.Builder> internal__static_precision_protobuf_HindSightData_RowHindSightStatus__FieldAccessorTable;
-    internal static pbd::MessageDescriptor internal__static_precision_protobuf_HindSightData_RowHindSightDiagnostics__Descriptor;
-    internal static pb::FieldAccess.FieldAccessorTable<HindSightData.Types.RowHindSightDiagnostics, HindSightData.Types.RowHindSightDiagnostics.Builder> internal__static_precision_protobuf_HindSightData_RowHindSightDiagnostics__FieldAccessorTable;
-    internal static pbd::MessageDescriptor internal__static_precision_protobuf_FlowReducerData__Descriptor;
-    internal static pb::FieldAccess.FieldAccessorTable<FlowReducerData, FlowReducerData.Builder> internal__static_precision_protobuf_FlowReducerData__FieldAccessorTable;
-    internal static pbd::MessageDescriptor internal__static_precision_protobuf_BlowerControlData__Descriptor;
-    internal static pb::FieldAccess.FieldAccessorTable<BlowerControlData, BlowerControlData.Builder> internal__static_precision_protobuf_BlowerControlData__FieldAccessorTable;
-    internal static pbd::MessageDescriptor internal__static_precision_protobuf_PerformanceData__Descriptor;
-    internal static pb::FieldAccess.FieldAccessorTable<PerformanceData, PerformanceData.Builder> internal__static_precision_protobuf_PerformanceData__FieldAccessorTable;
-    internal static pbd::MessageDescriptor internal__static_precision_protobuf_PerformanceData_DiskStats__Descriptor;
-    internal static pb::FieldAccess.FieldAccessorTable<PerformanceData.Types.DiskStats, PerformanceData.Types.DiskStats.Builder> internal__static_precision_protobuf_PerformanceData_DiskStats__FieldAccessorTable;
-    internal static pbd::MessageDescriptor internal__static_precision_protobuf_AccelAndGyroData__Descriptor;
-    internal static pb::FieldAccess.FieldAccessorTable<AccelAndGyroData, AccelAndGyroData.Builder> internal__static_precision_protobuf_AccelAndGyroData__FieldAccessorTable;
-    internal static pbd::MessageDescriptor internal__static_precision_protobuf_HighSpeedAuxData__Descriptor;
-    internal static pb::FieldAccess.FieldAccessorTable<HighSpeedAuxData, HighSpeedAuxData.Builder> internal__static_precision_protobuf_HighSpeedAuxData__FieldAccessorTable;
-    internal static pbd::MessageDescriptor internal__static_precision_protobuf_CellModemData__Descriptor;
-    internal static pb::FieldAccess.FieldAccessorTable<CellModemData, CellModemData.Builder> internal__static_precision_protobuf_CellModemData__FieldAccessorTable;
     internal static pbd::MessageDescriptor internal__static_precision_protobuf_YsmData__Descriptor;
     internal static pb::FieldAccess.FieldAccessorTable<YsmData, YsmData.Builder> internal__static_precision_protobuf_YsmData__FieldAccessorTable;
     internal static pbd::MessageDescriptor internal__static_precision_protobuf_YsmData_Accels__Descriptor;
@@ -173,8 +67,6 @@ namespace precision.protobuf.Proto {
     internal static pb::FieldAccess.FieldAccessorTable<YsmData.Types.CombineSpeed, YsmData.Types.CombineSpeed.Builder> internal__static_precision_protobuf_YsmData_CombineSpeed__FieldAccessorTable;
     internal static pbd::MessageDescriptor internal__static_precision_protobuf_YsmData_CombineStats__Descriptor;
     internal static pb::FieldAccess.FieldAccessorTable<YsmData.Types.CombineStats, YsmData.Types.CombineStats.Builder> internal__static_precision_protobuf_YsmData_CombineStats__FieldAccessorTable;
-    internal static pbd::MessageDescriptor internal__static_precision_protobuf_YsmData_EnhancedGps__Descriptor;
-    internal static pb::FieldAccess.FieldAccessorTable<YsmData.Types.EnhancedGps, YsmData.Types.EnhancedGps.Builder> internal__static_precision_protobuf_YsmData_EnhancedGps__FieldAccessorTable;
     internal static pbd::MessageDescriptor internal__static_precision_protobuf_YsmData_FlowCalcs__Descriptor;
     internal static pb::FieldAccess.FieldAccessorTable<YsmData.Types.FlowCalcs, YsmData.Types.FlowCalcs.Builder> internal__static_precision_protobuf_YsmData_FlowCalcs__FieldAccessorTable;
     internal static pbd::MessageDescriptor internal__static_precision_protobuf_YsmData_GrainLoss__Descriptor;
@@ -197,42 +89,14 @@ namespace precision.protobuf.Proto {
     internal static pb::FieldAccess.FieldAccessorTable<YieldData, YieldData.Builder> internal__static_precision_protobuf_YieldData__FieldAccessorTable;
     internal static pbd::MessageDescriptor internal__static_precision_protobuf_YieldData_DataSet__Descriptor;
     internal static pb::FieldAccess.FieldAccessorTable<YieldData.Types.DataSet, YieldData.Types.DataSet.Builder> internal__static_precision_protobuf_YieldData_DataSet__FieldAccessorTable;
-    internal static pbd::MessageDescriptor internal__static_precision_protobuf_DugData__Descriptor;
-    internal static pb::FieldAccess.FieldAccessorTable<DugData, DugData.Builder> internal__static_precision_protobuf_DugData__FieldAccessorTable;
-    internal static pbd::MessageDescriptor internal__static_precision_protobuf_DugData_CanBusStats__Descriptor;
-    internal static pb::FieldAccess.FieldAccessorTable<DugData.Types.CanBusStats, DugData.Types.CanBusStats.Builder> internal__static_precision_protobuf_DugData_CanBusStats__FieldAccessorTable;
-    internal static pbd::MessageDescriptor internal__static_precision_protobuf_DugData_Temperatures__Descriptor;
-    internal static pb::FieldAccess.FieldAccessorTable<DugData.Types.Temperatures, DugData.Types.Temperatures.Builder> internal__static_precision_protobuf_DugData_Temperatures__FieldAccessorTable;
-    internal static pbd::MessageDescriptor internal__static_precision_protobuf_DugData_Battery__Descriptor;
-    internal static pb::FieldAccess.FieldAccessorTable<DugData.Types.Battery, DugData.Types.Battery.Builder> internal__static_precision_protobuf_DugData_Battery__FieldAccessorTable;
-    internal static pbd::MessageDescriptor internal__static_precision_protobuf_DugData_Voltages__Descriptor;
-    internal static pb::FieldAccess.FieldAccessorTable<DugData.Types.Voltages, DugData.Types.Voltages.Builder> internal__static_precision_protobuf_DugData_Voltages__FieldAccessorTable;
-    internal static pbd::MessageDescriptor internal__static_precision_protobuf_DugData_EthernetPortStats__Descriptor;
-    internal static pb::FieldAccess.FieldAccessorTable<DugData.Types.EthernetPortStats, DugData.Types.EthernetPortStats.Builder> internal__static_precision_protobuf_DugData_EthernetPortStats__FieldAccessorTable;
     internal static pbd::MessageDescriptor internal__static_precision_protobuf_FieldMapDataSet__Descriptor;
     internal static pb::FieldAccess.FieldAccessorTable<FieldMapDataSet, FieldMapDataSet.Builder> internal__static_precision_protobuf_FieldMapDataSet__FieldAccessorTable;
     /// <summary>
     /// This is the descriptor for the message type FieldMapData. Its table below names the message
     /// class fully qualified because this static holder class has the same name.
     /// </summary>
-    internal static pbd::MessageDescriptor internal__static_precision_protobuf_FieldMapData__Descriptor;
-    internal static pb::FieldAccess.FieldAccessorTable<global::precision.protobuf.FieldMapData, global::precision.protobuf.FieldMapData.Builder> internal__static_precision_protobuf_FieldMapData__FieldAccessorTable;
     internal static pbd::MessageDescriptor internal__static_precision_protobuf_FieldMapRecord__Descriptor;
     internal static pb::FieldAccess.FieldAccessorTable<FieldMapRecord, FieldMapRecord.Builder> internal__static_precision_protobuf_FieldMapRecord__FieldAccessorTable;
-    internal static pbd::MessageDescriptor internal__static_precision_protobuf_FieldMapRecord_CoverageRectangle__Descriptor;
-    internal static pb::FieldAccess.FieldAccessorTable<FieldMapRecord.Types.CoverageRectangle, FieldMapRecord.Types.CoverageRectangle.Builder> internal__static_precision_protobuf_FieldMapRecord_CoverageRectangle__FieldAccessorTable;
-    internal static pbd::MessageDescriptor internal__static_precision_protobuf_FieldMapRecordSparse__Descriptor;
-    internal static pb::FieldAccess.FieldAccessorTable<FieldMapRecordSparse, FieldMapRecordSparse.Builder> internal__static_precision_protobuf_FieldMapRecordSparse__FieldAccessorTable;
-    internal static pbd::MessageDescriptor internal__static_precision_protobuf_FieldMapRecordSparse_Empty__Descriptor;
-    internal static pb::FieldAccess.FieldAccessorTable<FieldMapRecordSparse.Types.Empty, FieldMapRecordSparse.Types.Empty.Builder> internal__static_precision_protobuf_FieldMapRecordSparse_Empty__FieldAccessorTable;
-    internal static pbd::MessageDescriptor internal__static_precision_protobuf_FieldMapRecordSet__Descriptor;
-    internal static pb::FieldAccess.FieldAccessorTable<FieldMapRecordSet, FieldMapRecordSet.Builder> internal__static_precision_protobuf_FieldMapRecordSet__FieldAccessorTable;
-    internal static pbd::MessageDescriptor internal__static_precision_protobuf_FieldMapRecordSet_RecordRange__Descriptor;
-    internal static pb::FieldAccess.FieldAccessorTable<FieldMapRecordSet.Types.RecordRange, FieldMapRecordSet.Types.RecordRange.Builder> internal__static_precision_protobuf_FieldMapRecordSet_RecordRange__FieldAccessorTable;
-    internal static pbd::MessageDescriptor internal__static_precision_protobuf_FieldMapRecordSetList__Descriptor;
-    internal static pb::FieldAccess.FieldAccessorTable<FieldMapRecordSetList, FieldMapRecordSetList.Builder> internal__static_precision_protobuf_FieldMapRecordSetList__FieldAccessorTable;
-    internal static pbd::MessageDescriptor internal__static_precision_protobuf_CoverageData__Descriptor;
-    internal static pb::FieldAccess.FieldAccessorTable<CoverageData, CoverageData.Builder> internal__static_precision_protobuf_CoverageData__FieldAccessorTable;
     #endregion
     #region Descriptor
     /// <summary>
@@ -1123,10 +987,6 @@ namespace precision.protobuf.Proto {
                 new string[] { "VariableRateMode", "Section", });
         // Insecticide has its own Section type, separate from the one under vApplyProduct. The two
         // share a name but have different fields, so they need separate descriptors and tables.
-        internal__static_precision_protobuf_SystemLocationData_Insecticide_Section__Descriptor = internal__static_precision_protobuf_SystemLocationData_Insecticide__Descriptor.NestedTypes[0];
-        internal__static_precision_protobuf_SystemLocationData_Insecticide_Section__FieldAccessorTable =
-            new pb::FieldAccess.FieldAccessorTable<SystemLocationData.Types.Insecticide.Types.Section, SystemLocationData.Types.Insecticide.Types.Section.Builder>(internal__static_precision_protobuf_SystemLocationData_Insecticide_Section__Descriptor,
-                new string[] { "CurrentPoundsPerAcreX100", "NextPoundsPerAcreX100", "DistanceToEventX100", });
         internal__static_precision_protobuf_RowSeedData__Descriptor = Descriptor.MessageTypes[1];
         internal__static_precision_protobuf_RowSeedData__FieldAccessorTable =
             new pb::FieldAccess.FieldAccessorTable<RowSeedData, RowSeedData.Builder>(internal__static_precision_protobuf_RowSeedData__Descriptor,
@@ -1135,114 +995,6 @@ namespace precision.protobuf.Proto {
         internal__static_precision_protobuf_RowSeedData_RowSeedDataDetails__FieldAccessorTable =
             new pb::FieldAccess.FieldAccessorTable<RowSeedData.Types.RowSeedDataDetails, RowSeedData.Types.RowSeedDataDetails.Builder>(internal__static_precision_protobuf_RowSeedData_RowSeedDataDetails__Descriptor,
                 new string[] { "PlanterRow", "SeedPulses", "Skips", "Doubles", "MisplacedModerate", "MisplacedSevere", "SkipsPctX10", "DoublesPctX10", "MisplacedModeratePctX10", "MisplacedSeverePctX10", "SpacingSriX10", "DustPct", "NewSeedTimeMsec", "NewSeeds", "Population", "RowFailState", "RowPlanting", "MotorActive", });
-        internal__static_precision_protobuf_RowSeedData_SmartConnStatus__Descriptor = internal__static_precision_protobuf_RowSeedData__Descriptor.NestedTypes[1];
-        internal__static_precision_protobuf_RowSeedData_SmartConnStatus__FieldAccessorTable =
-            new pb::FieldAccess.FieldAccessorTable<RowSeedData.Types.SmartConnStatus, RowSeedData.Types.SmartConnStatus.Builder>(internal__static_precision_protobuf_RowSeedData_SmartConnStatus__Descriptor,
-                new string[] { "ScVoltageX10", "ScCurrentX10", });
-        internal__static_precision_protobuf_RowUnitData__Descriptor = Descriptor.MessageTypes[2];
-        internal__static_precision_protobuf_RowUnitData__FieldAccessorTable =
-            new pb::FieldAccess.FieldAccessorTable<RowUnitData, RowUnitData.Builder>(internal__static_precision_protobuf_RowUnitData__Descriptor,
-                new string[] { "MonotonicTimeUsec", "SequenceId", "SequenceNumber", "Row", });
-        internal__static_precision_protobuf_RowUnitData_RowUnitDataDetails__Descriptor = internal__static_precision_protobuf_RowUnitData__Descriptor.NestedTypes[0];
-        internal__static_precision_protobuf_RowUnitData_RowUnitDataDetails__FieldAccessorTable =
-            new pb::FieldAccess.FieldAccessorTable<RowUnitData.Types.RowUnitDataDetails, RowUnitData.Types.RowUnitDataDetails.Builder>(internal__static_precision_protobuf_RowUnitData_RowUnitDataDetails__Descriptor,
-                new string[] { "PlanterRow", "DownForceAverageBits", "DownForceAverageLbs", "DownForceStdDevBits", "DownForceMinimumBits", "DownForceMinimumLbs", "DownForceTooLowPct", "NetAppliedForceLbs", "AuxiliaryDataType", "AuxiliaryDataMv", "VelocityTooHighPct", "AccelerationX", "AccelerationY", "RumVoltageX10", "RumVoltageStdDevX10", "CommPercentage", "UnexpectedResets", "CommandedDownPressure", "CommandedDownForce", "CommandedDownSolenoidVoltageX1000", "LoadSensorDisabledByUser", "LoadSensorIgnored", "NetAppliedForceInvalid", "SrmAuxiliaryDataType", "SrmAuxiliaryDataValue", });
-        internal__static_precision_protobuf_RowFlowModuleData__Descriptor = Descriptor.MessageTypes[3];
-        internal__static_precision_protobuf_RowFlowModuleData__FieldAccessorTable =
-            new pb::FieldAccess.FieldAccessorTable<RowFlowModuleData, RowFlowModuleData.Builder>(internal__static_precision_protobuf_RowFlowModuleData__Descriptor,
-                new string[] { "RfmIndex", "Data1", "Data2", });
-        internal__static_precision_protobuf_RowFlowModuleData_VRStatus__Descriptor = internal__static_precision_protobuf_RowFlowModuleData__Descriptor.NestedTypes[0];
-        internal__static_precision_protobuf_RowFlowModuleData_VRStatus__FieldAccessorTable =
-            new pb::FieldAccess.FieldAccessorTable<RowFlowModuleData.Types.VRStatus, RowFlowModuleData.Types.VRStatus.Builder>(internal__static_precision_protobuf_RowFlowModuleData_VRStatus__Descriptor,
-                new string[] { "VrDriveIndex", "DeviceType", "DeviceFound", "DevicePresent", "MotorStabilityX100", "AvgMotorFollowError", "AbsMotorFollowErrorD10", "PwmControlPercentX10", "ActualMotorSpeedX10", "SetMotorSpeedX10", "OilPressureX10", "RpsErrorX100", "MotorRevCount", });
-        internal__static_precision_protobuf_RowFlowModuleData_RFMDataPart1__Descriptor = internal__static_precision_protobuf_RowFlowModuleData__Descriptor.NestedTypes[1];
-        internal__static_precision_protobuf_RowFlowModuleData_RFMDataPart1__FieldAccessorTable =
-            new pb::FieldAccess.FieldAccessorTable<RowFlowModuleData.Types.RFMDataPart1, RowFlowModuleData.Types.RFMDataPart1.Builder>(internal__static_precision_protobuf_RowFlowModuleData_RFMDataPart1__Descriptor,
-                new string[] { "MonotonicTimeUsec", "SequenceId", "VrStatus", "Flags", "RfmVelocityX100", "GpsVelocityX100", "RadarVelocityX100", "XAccelerationX100", "YAccelerationX100", "ZAccelerationX100", "ForwardAccelX100", "BaselineAccelX100", "StopVrdAccelSpeedX100", "DistToVrEventX100", "DistToSwathEventX100", "ClutchDesiredState", "ClutchActualState", "OilTemp", });
-        internal__static_precision_protobuf_RowFlowModuleData_RFMDataPart1_StatusFlags__Descriptor = internal__static_precision_protobuf_RowFlowModuleData_RFMDataPart1__Descriptor.NestedTypes[0];
-        internal__static_precision_protobuf_RowFlowModuleData_RFMDataPart1_StatusFlags__FieldAccessorTable =
-            new pb::FieldAccess.FieldAccessorTable<RowFlowModuleData.Types.RFMDataPart1.Types.StatusFlags, RowFlowModuleData.Types.RFMDataPart1.Types.StatusFlags.Builder>(internal__static_precision_protobuf_RowFlowModuleData_RFMDataPart1_StatusFlags__Descriptor,
-                new string[] { "GpsStable", "RadarStable", "RfmSpeedSource", "CreepActiveFlag", "Lifted", "DisableEarlyStart", "AllowEarlyStart", "AccelDecel", });
-        internal__static_precision_protobuf_RowFlowModuleData_RFMDataPart2__Descriptor = internal__static_precision_protobuf_RowFlowModuleData__Descriptor.NestedTypes[2];
-        internal__static_precision_protobuf_RowFlowModuleData_RFMDataPart2__FieldAccessorTable =
-            new pb::FieldAccess.FieldAccessorTable<RowFlowModuleData.Types.RFMDataPart2, RowFlowModuleData.Types.RFMDataPart2.Builder>(internal__static_precision_protobuf_RowFlowModuleData_RFMDataPart2__Descriptor,
-                new string[] { "MonotonicTimeUsec", "SequenceId", "VrStatus", "Controller12VX10", "Protected12VX10", "AuxHarnessGndX10", "BatteryAVoltsX10", "BatteryBVoltsX10", "BatteryAAmpsX100", "BatteryBAmpsX100", "GyroXX100", "GyroZX100", "HeightValueX100", });
-        internal__static_precision_protobuf_AirForceData__Descriptor = Descriptor.MessageTypes[4];
-        internal__static_precision_protobuf_AirForceData__FieldAccessorTable =
-            new pb::FieldAccess.FieldAccessorTable<AirForceData, AirForceData.Builder>(internal__static_precision_protobuf_AirForceData__Descriptor,
-                new string[] { "MonotonicTimeUsec", "SequenceId", "ControlPresent", "ControlMode", "ControlActive", "ControlGain", "CompressorRunning", "MarginTarget", "DownPressureTarget", "LiftPressureTarget", "TankPressureX10", "DownPressureX10", "LiftPressureX10", "CompressorDutyCycleX10", "DownForceDutyCycleX10", "LiftForceDutyCycleX10", "VoltageX10", "CompressorVoltageX10", "CompressorTemperatureX10", "PlantingHoursX10", "AutoControlHoursX10", "StableTankHoursX10", "StableControlHoursX10", "SolenoidStates", "ForceTarget", "GroundContactTarget", "Parameter2", "Parameter3", "NetAppliedForce", });
-        internal__static_precision_protobuf_LiftForceData__Descriptor = Descriptor.MessageTypes[5];
-        internal__static_precision_protobuf_LiftForceData__FieldAccessorTable =
-            new pb::FieldAccess.FieldAccessorTable<LiftForceData, LiftForceData.Builder>(internal__static_precision_protobuf_LiftForceData__Descriptor,
-                new string[] { "MonotonicTimeUsec", "SequenceId", "CommandedLiftForce", "CommandedLiftPressure", "AppliedDownForceP1000", "SupplyPressure", "CommandedSolenoidVoltageX1000", });
-        internal__static_precision_protobuf_SrmData__Descriptor = Descriptor.MessageTypes[6];
-        internal__static_precision_protobuf_SrmData__FieldAccessorTable =
-            new pb::FieldAccess.FieldAccessorTable<SrmData, SrmData.Builder>(internal__static_precision_protobuf_SrmData__Descriptor,
-                new string[] { "MonotonicTimeUsec", "SequenceId", "SequenceNumber", "Srm", });
-        internal__static_precision_protobuf_SrmData_SrmDataDetails__Descriptor = internal__static_precision_protobuf_SrmData__Descriptor.NestedTypes[0];
-        internal__static_precision_protobuf_SrmData_SrmDataDetails__FieldAccessorTable =
-            new pb::FieldAccess.FieldAccessorTable<SrmData.Types.SrmDataDetails, SrmData.Types.SrmDataDetails.Builder>(internal__static_precision_protobuf_SrmData_SrmDataDetails__Descriptor,
-                new string[] { "SpeedSource", "GroundSpeedX100", "SrmSupplyVoltageX10", "PlanterCanBusErrorPercent", "RowCanBusErrorPercent", });
-        internal__static_precision_protobuf_vDriveData__Descriptor = Descriptor.MessageTypes[7];
-        internal__static_precision_protobuf_vDriveData__FieldAccessorTable =
-            new pb::FieldAccess.FieldAccessorTable<vDriveData, vDriveData.Builder>(internal__static_precision_protobuf_vDriveData__Descriptor,
-                new string[] { "MonotonicTimeUsec", "SequenceId", "SequenceNumber", "Row", "VselectRow", "InsecticideRow", });
-        internal__static_precision_protobuf_vDriveData_vDriveDataDetails__Descriptor = internal__static_precision_protobuf_vDriveData__Descriptor.NestedTypes[0];
-        internal__static_precision_protobuf_vDriveData_vDriveDataDetails__FieldAccessorTable =
-            new pb::FieldAccess.FieldAccessorTable<vDriveData.Types.vDriveDataDetails, vDriveData.Types.vDriveDataDetails.Builder>(internal__static_precision_protobuf_vDriveData_vDriveDataDetails__Descriptor,
-                new string[] { "VdriveState", "SpeedSource", "MotorCommandedRpsX100", "MotorActualRpsX100", "GroundSpeedX100", "VelocityTooHighPct", "VoltageSupplyX40", "MotorCurrentX100", "DutyCycleX1024", "PowerOk", "MotorOk", "EncoderOk", "SpeedTubeOk", "MotorStabilityX1000", });
-        internal__static_precision_protobuf_InsecticideData__Descriptor = Descriptor.MessageTypes[8];
-        internal__static_precision_protobuf_InsecticideData__FieldAccessorTable =
-            new pb::FieldAccess.FieldAccessorTable<InsecticideData, InsecticideData.Builder>(internal__static_precision_protobuf_InsecticideData__Descriptor,
-                new string[] { "MonotonicTimeUsec", "SequenceId", "SequenceNumber", "Row", });
-        internal__static_precision_protobuf_InsecticideData_InsecticideDataDetails__Descriptor = internal__static_precision_protobuf_InsecticideData__Descriptor.NestedTypes[0];
-        internal__static_precision_protobuf_InsecticideData_InsecticideDataDetails__FieldAccessorTable =
-            new pb::FieldAccess.FieldAccessorTable<InsecticideData.Types.InsecticideDataDetails, InsecticideData.Types.InsecticideDataDetails.Builder>(internal__static_precision_protobuf_InsecticideData_InsecticideDataDetails__Descriptor,
-                new string[] { "ProductStatus", "ActualPoundsPerAcreX100", "CommandedPoundsPerAcreX100", });
-        internal__static_precision_protobuf_SpeedTubeData__Descriptor = Descriptor.MessageTypes[9];
-        internal__static_precision_protobuf_SpeedTubeData__FieldAccessorTable =
-            new pb::FieldAccess.FieldAccessorTable<SpeedTubeData, SpeedTubeData.Builder>(internal__static_precision_protobuf_SpeedTubeData__Descriptor,
-                new string[] { "MonotonicTimeUsec", "SequenceId", "SequenceNumber", "Row", });
-        internal__static_precision_protobuf_SpeedTubeData_SpeedTubeDataDetails__Descriptor = internal__static_precision_protobuf_SpeedTubeData__Descriptor.NestedTypes[0];
-        internal__static_precision_protobuf_SpeedTubeData_SpeedTubeDataDetails__FieldAccessorTable =
-            new pb::FieldAccess.FieldAccessorTable<SpeedTubeData.Types.SpeedTubeDataDetails, SpeedTubeData.Types.SpeedTubeDataDetails.Builder>(internal__static_precision_protobuf_SpeedTubeData_SpeedTubeDataDetails__Descriptor,
-                new string[] { "ActualFlightsPerSecX100", "CommandedFlightsPerSecX100", "VoltageSupplyX40", "MotorCurrentX100", "DutyCycleX1024", "MotorStabilityX1000", "SeedSideFlightHeightSmooth", });
-        internal__static_precision_protobuf_vApplyData__Descriptor = Descriptor.MessageTypes[10];
-        internal__static_precision_protobuf_vApplyData__FieldAccessorTable =
-            new pb::FieldAccess.FieldAccessorTable<vApplyData, vApplyData.Builder>(internal__static_precision_protobuf_vApplyData__Descriptor,
-                new string[] { "MonotonicTimeUsec", "SequenceId", "SequenceNumber", "Product", });
-        internal__static_precision_protobuf_vApplyData_ProductData__Descriptor = internal__static_precision_protobuf_vApplyData__Descriptor.NestedTypes[0];
-        internal__static_precision_protobuf_vApplyData_ProductData__FieldAccessorTable =
-            new pb::FieldAccess.FieldAccessorTable<vApplyData.Types.ProductData, vApplyData.Types.ProductData.Builder>(internal__static_precision_protobuf_vApplyData_ProductData__Descriptor,
-                new string[] { "Module", "Section", "PwmMotorPercent", "CommandedRateGpaAvgX10", "PdmVoltageSupplyX10", "ActualPressurePsi", "ActualRateGpaAvgX10", "MeasuredRateGpmX10", });
-        internal__static_precision_protobuf_vApplyData_ProductData_ModuleData__Descriptor = internal__static_precision_protobuf_vApplyData_ProductData__Descriptor.NestedTypes[0];
-        internal__static_precision_protobuf_vApplyData_ProductData_ModuleData__FieldAccessorTable =
-            new pb::FieldAccess.FieldAccessorTable<vApplyData.Types.ProductData.Types.ModuleData, vApplyData.Types.ProductData.Types.ModuleData.Builder>(internal__static_precision_protobuf_vApplyData_ProductData_ModuleData__Descriptor,
-                new string[] { "Status", "Pressure", "MotorRpmX100", "FlowRateGpfX1000000", "VoltageSupplyX10", "FlowStability", "PressureStability", "FlowTurbineCount", "MotorEncoderCount", "PumpPwmPercent", });
-        internal__static_precision_protobuf_vApplyData_ProductData_HDModuleData__Descriptor = internal__static_precision_protobuf_vApplyData_ProductData__Descriptor.NestedTypes[1];
-        internal__static_precision_protobuf_vApplyData_ProductData_HDModuleData__FieldAccessorTable =
-            new pb::FieldAccess.FieldAccessorTable<vApplyData.Types.ProductData.Types.HDModuleData, vApplyData.Types.ProductData.Types.HDModuleData.Builder>(internal__static_precision_protobuf_vApplyData_ProductData_HDModuleData__Descriptor,
-                new string[] { "Status", "BallPositionCommanded", "BallPositionActual", "FlowRateGpfX1000000", "LimitBallPosToLow", "RowFailActive", "Pressure", "NotSensing", "VoltageSupplyX10", "Temperature", "FlowStability", "PressureStability", "LowFlowCount", "TotalFlowCount", "CommandedRateGpaX10", });
-        internal__static_precision_protobuf_RowLiquidData__Descriptor = Descriptor.MessageTypes[11];
-        internal__static_precision_protobuf_RowLiquidData__FieldAccessorTable =
-            new pb::FieldAccess.FieldAccessorTable<RowLiquidData, RowLiquidData.Builder>(internal__static_precision_protobuf_RowLiquidData__Descriptor,
-                new string[] { "MonotonicTimeUsec", "SequenceId", "SequenceNumber", "Product", });
-        internal__static_precision_protobuf_RowLiquidData_ProductData__Descriptor = internal__static_precision_protobuf_RowLiquidData__Descriptor.NestedTypes[0];
-        internal__static_precision_protobuf_RowLiquidData_ProductData__FieldAccessorTable =
-            new pb::FieldAccess.FieldAccessorTable<RowLiquidData.Types.ProductData, RowLiquidData.Types.ProductData.Builder>(internal__static_precision_protobuf_RowLiquidData_ProductData__Descriptor,
-                new string[] { "Row", });
-        internal__static_precision_protobuf_RowLiquidData_ProductData_RowData__Descriptor = internal__static_precision_protobuf_RowLiquidData_ProductData__Descriptor.NestedTypes[0];
-        internal__static_precision_protobuf_RowLiquidData_ProductData_RowData__FieldAccessorTable =
-            new pb::FieldAccess.FieldAccessorTable<RowLiquidData.Types.ProductData.Types.RowData, RowLiquidData.Types.ProductData.Types.RowData.Builder>(internal__static_precision_protobuf_RowLiquidData_ProductData_RowData__Descriptor,
-                new string[] { "FlowRateGpa", "FlowRateGpmX1000", });
-        internal__static_precision_protobuf_mSetData__Descriptor = Descriptor.MessageTypes[12];
-        internal__static_precision_protobuf_mSetData__FieldAccessorTable =
-            new pb::FieldAccess.FieldAccessorTable<mSetData, mSetData.Builder>(internal__static_precision_protobuf_mSetData__Descriptor,
-                new string[] { "MonotonicTimeUsec", "SequenceId", "SequenceNumber", "Row", });
-        internal__static_precision_protobuf_mSetData_RowData__Descriptor = internal__static_precision_protobuf_mSetData__Descriptor.NestedTypes[0];
-        internal__static_precision_protobuf_mSetData_RowData__FieldAccessorTable =
-            new pb::FieldAccess.FieldAccessorTable<mSetData.Types.RowData, mSetData.Types.RowData.Builder>(internal__static_precision_protobuf_mSetData_RowData__Descriptor,
-                new string[] { "TankActive", "LevelSensor", "ControlState", "CmdTankNow", "ModuleDetected", "SupplyVoltageX10", "EventFlags", "OrangeSeedPool", "BlueSeedPool", });
         internal__static_precision_protobuf_PlantingData__Descriptor = Descriptor.MessageTypes[13];
         internal__static_precision_protobuf_PlantingData__FieldAccessorTable =
             new pb::FieldAccess.FieldAccessorTable<PlantingData, PlantingData.Builder>(internal__static_precision_protobuf_PlantingData__Descriptor,
@@ -1271,62 +1023,14 @@ namespace precision.protobuf.Proto {
         internal__static_precision_protobuf_PlantingData_Population__FieldAccessorTable =
             new pb::FieldAccess.FieldAccessorTable<PlantingData.Types.Population, PlantingData.Types.Population.Builder>(internal__static_precision_protobuf_PlantingData_Population__Descriptor,
                 new string[] { "State", "Average", "AverageForDisplay", "WorstRowIndex", "WorstRowDeviation", "RowFailure", });
-        internal__static_precision_protobuf_DiagnosticData__Descriptor = Descriptor.MessageTypes[14];
-        internal__static_precision_protobuf_DiagnosticData__FieldAccessorTable =
-            new pb::FieldAccess.FieldAccessorTable<DiagnosticData, DiagnosticData.Builder>(internal__static_precision_protobuf_DiagnosticData__Descriptor,
-                new string[] { "CanBusACommErrorPctX10", "CanBusBCommErrorPctX10", "Srm", });
-        internal__static_precision_protobuf_DiagnosticData_SRMDiagnosticData__Descriptor = internal__static_precision_protobuf_DiagnosticData__Descriptor.NestedTypes[0];
-        internal__static_precision_protobuf_DiagnosticData_SRMDiagnosticData__FieldAccessorTable =
-            new pb::FieldAccess.FieldAccessorTable<DiagnosticData.Types.SRMDiagnosticData, DiagnosticData.Types.SRMDiagnosticData.Builder>(internal__static_precision_protobuf_DiagnosticData_SRMDiagnosticData__Descriptor,
-                new string[] { "SrmIndex", "SrmSupplyVoltageX10", "PlanterCanBusErrorPercent", "RowCanBusErrorPercent", });
-        internal__static_precision_protobuf_WeightManagementData__Descriptor = Descriptor.MessageTypes[15];
-        internal__static_precision_protobuf_WeightManagementData__FieldAccessorTable =
-            new pb::FieldAccess.FieldAccessorTable<WeightManagementData, WeightManagementData.Builder>(internal__static_precision_protobuf_WeightManagementData__Descriptor,
-                new string[] { "WheelForce", "AppliedForce", });
-        internal__static_precision_protobuf_WeightManagementData_WheelForceData__Descriptor = internal__static_precision_protobuf_WeightManagementData__Descriptor.NestedTypes[0];
-        internal__static_precision_protobuf_WeightManagementData_WheelForceData__FieldAccessorTable =
-            new pb::FieldAccess.FieldAccessorTable<WeightManagementData.Types.WheelForceData, WeightManagementData.Types.WheelForceData.Builder>(internal__static_precision_protobuf_WeightManagementData_WheelForceData__Descriptor,
-                new string[] { "LeftWingWeightActual", "LeftWingWeightTarget", "RightWingWeightActual", "RightWingWeightTarget", "LeftCenterWeightActual", "LeftCenterWeightTarget", "RightCenterWeightActual", "RightCenterWeightTarget", });
-        internal__static_precision_protobuf_WeightManagementData_WeightManagementAppliedForceData__Descriptor = internal__static_precision_protobuf_WeightManagementData__Descriptor.NestedTypes[1];
-        internal__static_precision_protobuf_WeightManagementData_WeightManagementAppliedForceData__FieldAccessorTable =
-            new pb::FieldAccess.FieldAccessorTable<WeightManagementData.Types.WeightManagementAppliedForceData, WeightManagementData.Types.WeightManagementAppliedForceData.Builder>(internal__static_precision_protobuf_WeightManagementData_WeightManagementAppliedForceData__Descriptor,
-                new string[] { "LeftWingAppliedForce", "RightWingAppliedForce", "HitchCylinderForce", });
-        internal__static_precision_protobuf_LiveSeedData__Descriptor = Descriptor.MessageTypes[16];
-        internal__static_precision_protobuf_LiveSeedData__FieldAccessorTable =
-            new pb::FieldAccess.FieldAccessorTable<LiveSeedData, LiveSeedData.Builder>(internal__static_precision_protobuf_LiveSeedData__Descriptor,
-                new string[] { "MonotonicTimeUsec", "PlanterRow", "NominalSeedTimeMs", "NominalSeedDistanceInchesX4", "Seed", });
-        internal__static_precision_protobuf_LiveSeedData_LiveSeedDataDetails__Descriptor = internal__static_precision_protobuf_LiveSeedData__Descriptor.NestedTypes[0];
-        internal__static_precision_protobuf_LiveSeedData_LiveSeedDataDetails__FieldAccessorTable =
-            new pb::FieldAccess.FieldAccessorTable<LiveSeedData.Types.LiveSeedDataDetails, LiveSeedData.Types.LiveSeedDataDetails.Builder>(internal__static_precision_protobuf_LiveSeedData_LiveSeedDataDetails__Descriptor,
-                new string[] { "TimeSinceLastSeed", "Characterization", });
         internal__static_precision_protobuf_PopulationData__Descriptor = Descriptor.MessageTypes[17];
         internal__static_precision_protobuf_PopulationData__FieldAccessorTable =
             new pb::FieldAccess.FieldAccessorTable<PopulationData, PopulationData.Builder>(internal__static_precision_protobuf_PopulationData__Descriptor,
                 new string[] { "SequenceId", "Planter", "Row", });
-        internal__static_precision_protobuf_PopulationData_PlanterData__Descriptor = internal__static_precision_protobuf_PopulationData__Descriptor.NestedTypes[0];
-        internal__static_precision_protobuf_PopulationData_PlanterData__FieldAccessorTable =
-            new pb::FieldAccess.FieldAccessorTable<PopulationData.Types.PlanterData, PopulationData.Types.PlanterData.Builder>(internal__static_precision_protobuf_PopulationData_PlanterData__Descriptor,
-                new string[] { "State", "Average", "AverageForDisplay", "SetPoint", "Population", "WorstRowIndex", "WorstRowDeviation", "AverageSpacingInX1000", "SetNominalSpacingFtX1000", });
         internal__static_precision_protobuf_PopulationData_RowDetails__Descriptor = internal__static_precision_protobuf_PopulationData__Descriptor.NestedTypes[1];
         internal__static_precision_protobuf_PopulationData_RowDetails__FieldAccessorTable =
             new pb::FieldAccess.FieldAccessorTable<PopulationData.Types.RowDetails, PopulationData.Types.RowDetails.Builder>(internal__static_precision_protobuf_PopulationData_RowDetails__Descriptor,
                 new string[] { "State", "RowFailure", "Muted", "ClutchNotPlanting", "ClutchFailure", "Population", "SetPoint", "ExceptionRow", "PopulationAdjustment", });
-        internal__static_precision_protobuf_ProcessedSeedData__Descriptor = Descriptor.MessageTypes[18];
-        internal__static_precision_protobuf_ProcessedSeedData__FieldAccessorTable =
-            new pb::FieldAccess.FieldAccessorTable<ProcessedSeedData, ProcessedSeedData.Builder>(internal__static_precision_protobuf_ProcessedSeedData__Descriptor,
-                new string[] { "MonotonicTimeUsec", "SequenceId", "Row", "SingulationNotApplicable", "SingulationUnstable", "SingulationState", "SingulationPctX10", "SingulationLowRow", "SkipsPctX10", "DoublesPctX10", "SpacingState", "GoodSpacingPctX10", "GoodSpacingLowRow", "SeedReleaseIndexX10", "MisplacedModeratePctX10", "MisplacedSeverePctX10", });
-        internal__static_precision_protobuf_ProcessedSeedData_RowDetails__Descriptor = internal__static_precision_protobuf_ProcessedSeedData__Descriptor.NestedTypes[0];
-        internal__static_precision_protobuf_ProcessedSeedData_RowDetails__FieldAccessorTable =
-            new pb::FieldAccess.FieldAccessorTable<ProcessedSeedData.Types.RowDetails, ProcessedSeedData.Types.RowDetails.Builder>(internal__static_precision_protobuf_ProcessedSeedData_RowDetails__Descriptor,
-                new string[] { "SingulationState", "SpacingState", });
-        internal__static_precision_protobuf_ProcessedRowUnitData__Descriptor = Descriptor.MessageTypes[19];
-        internal__static_precision_protobuf_ProcessedRowUnitData__FieldAccessorTable =
-            new pb::FieldAccess.FieldAccessorTable<ProcessedRowUnitData, ProcessedRowUnitData.Builder>(internal__static_precision_protobuf_ProcessedRowUnitData__Descriptor,
-                new string[] { "MonotonicTimeUsec", "SequenceId", "Row", "VacuumState", "VacuumX10", "RideQualityState", "RideQualityPct", "GroundContactState", "GroundContactPctX10", "DownForceMarginState", "DownForceMargin", "DownForceMin", "DownForceAvg", "DownForceState", "NetAppliedForce", "DownForceControlSystemEnabled", "LossState", "LossPerAcreX100", "DustPresent", });
-        internal__static_precision_protobuf_ProcessedRowUnitData_RowDetails__Descriptor = internal__static_precision_protobuf_ProcessedRowUnitData__Descriptor.NestedTypes[0];
-        internal__static_precision_protobuf_ProcessedRowUnitData_RowDetails__FieldAccessorTable =
-            new pb::FieldAccess.FieldAccessorTable<ProcessedRowUnitData.Types.RowDetails, ProcessedRowUnitData.Types.RowDetails.Builder>(internal__static_precision_protobuf_ProcessedRowUnitData_RowDetails__Descriptor,
-                new string[] { "PlanterRow", "VacuumX10", "VacuumState", "VacuumDataPresent", "PressureDataPresent", "RideQualityState", "LossState", "LossPerAcreX100", "SingulationLossPerAcreX100", "PlacementLossPerAcreX100", "GroundContactPctX10", "DownForceMargin", "DownForce", "DownForceState", "DownForceDataPresent", "DownForceSensorDisabled", "DownForceDataFaulted", "DeltaForceStrainStatus", });
         internal__static_precision_protobuf_SmartFirmerData__Descriptor = Descriptor.MessageTypes[20];
         internal__static_precision_protobuf_SmartFirmerData__FieldAccessorTable =
             new pb::FieldAccess.FieldAccessorTable<SmartFirmerData, SmartFirmerData.Builder>(internal__static_precision_protobuf_SmartFirmerData__Descriptor,
@@ -1335,58 +1039,6 @@ namespace precision.protobuf.Proto {
         internal__static_precision_protobuf_SmartFirmerData_RowFirmerDataDetails__FieldAccessorTable =
             new pb::FieldAccess.FieldAccessorTable<SmartFirmerData.Types.RowFirmerDataDetails, SmartFirmerData.Types.RowFirmerDataDetails.Builder>(internal__static_precision_protobuf_SmartFirmerData_RowFirmerDataDetails__Descriptor,
                 new string[] { "SourceType", "SourceRows", "OrganicMatter", "FurrowMoisture", "UniformFurrow", "CleanFurrow", "CationExchangeCapacity", "SmartfirmerCustom", "FurrowTemperature", });
-        internal__static_precision_protobuf_SmartFirmerData_RowFirmerReflectanceNormalizedDetails__Descriptor = internal__static_precision_protobuf_SmartFirmerData__Descriptor.NestedTypes[1];
-        internal__static_precision_protobuf_SmartFirmerData_RowFirmerReflectanceNormalizedDetails__FieldAccessorTable =
-            new pb::FieldAccess.FieldAccessorTable<SmartFirmerData.Types.RowFirmerReflectanceNormalizedDetails, SmartFirmerData.Types.RowFirmerReflectanceNormalizedDetails.Builder>(internal__static_precision_protobuf_SmartFirmerData_RowFirmerReflectanceNormalizedDetails__Descriptor,
-                new string[] { "SourceType", "SourceRows", "Reflectance574NmNormalized", "Reflectance850NmNormalized", "Reflectance940NmNormalized", "Reflectance1450NmNormalized", });
-        internal__static_precision_protobuf_SmartFirmerData_RowFirmerReflectanceRawDetails__Descriptor = internal__static_precision_protobuf_SmartFirmerData__Descriptor.NestedTypes[2];
-        internal__static_precision_protobuf_SmartFirmerData_RowFirmerReflectanceRawDetails__FieldAccessorTable =
-            new pb::FieldAccess.FieldAccessorTable<SmartFirmerData.Types.RowFirmerReflectanceRawDetails, SmartFirmerData.Types.RowFirmerReflectanceRawDetails.Builder>(internal__static_precision_protobuf_SmartFirmerData_RowFirmerReflectanceRawDetails__Descriptor,
-                new string[] { "SourceType", "SourceRows", "Reflectance460NmRaw", "Reflectance574NmRaw", "Reflectance589NmRaw", "Reflectance850NmRaw", "Reflectance940NmRaw", "Reflectance1200NmRaw", "Reflectance1450NmRaw", "HeightOffTarget", });
-        internal__static_precision_protobuf_SmartFirmerData_RowFirmerVoltsDetails__Descriptor = internal__static_precision_protobuf_SmartFirmerData__Descriptor.NestedTypes[3];
-        internal__static_precision_protobuf_SmartFirmerData_RowFirmerVoltsDetails__FieldAccessorTable =
-            new pb::FieldAccess.FieldAccessorTable<SmartFirmerData.Types.RowFirmerVoltsDetails, SmartFirmerData.Types.RowFirmerVoltsDetails.Builder>(internal__static_precision_protobuf_SmartFirmerData_RowFirmerVoltsDetails__Descriptor,
-                new string[] { "SourceType", "SourceRows", "Volts460Nm", "Volts574Nm", "Volts589Nm", "Volts850Nm", "Volts940Nm", "Volts940NmZ", "Volts1200Nm", "Volts1450Nm", "SupplyVolts", "AuxVolts", "BoardTemperatureD2", });
-        internal__static_precision_protobuf_HindSightData__Descriptor = Descriptor.MessageTypes[21];
-        internal__static_precision_protobuf_HindSightData__FieldAccessorTable =
-            new pb::FieldAccess.FieldAccessorTable<HindSightData, HindSightData.Builder>(internal__static_precision_protobuf_HindSightData__Descriptor,
-                new string[] { "MonotonicTimeUsec", "SequenceId", "StatusRow", "DiagnosticsRow", });
-        internal__static_precision_protobuf_HindSightData_RowHindSightStatus__Descriptor = internal__static_precision_protobuf_HindSightData__Descriptor.NestedTypes[0];
-        internal__static_precision_protobuf_HindSightData_RowHindSightStatus__FieldAccessorTable =
-            new pb::FieldAccess.FieldAccessorTable<HindSightData.Types.RowHindSightStatus, HindSightData.Types.RowHindSightStatus.Builder>(internal__static_precision_protobuf_HindSightData_RowHindSightStatus__Descriptor,
-                new string[] { "StrainTopLbX1000", "StrainBottomLbX1000", "AverageTensionLbX1000", "SeedContactPctX10", });
-        internal__static_precision_protobuf_HindSightData_RowHindSightDiagnostics__Descriptor = internal__static_precision_protobuf_HindSightData__Descriptor.NestedTypes[1];
-        internal__static_precision_protobuf_HindSightData_RowHindSightDiagnostics__FieldAccessorTable =
-            new pb::FieldAccess.FieldAccessorTable<HindSightData.Types.RowHindSightDiagnostics, HindSightData.Types.RowHindSightDiagnostics.Builder>(internal__static_precision_protobuf_HindSightData_RowHindSightDiagnostics__Descriptor,
-                new string[] { "VoltageSupplyX100", });
-        internal__static_precision_protobuf_FlowReducerData__Descriptor = Descriptor.MessageTypes[22];
-        internal__static_precision_protobuf_FlowReducerData__FieldAccessorTable =
-            new pb::FieldAccess.FieldAccessorTable<FlowReducerData, FlowReducerData.Builder>(internal__static_precision_protobuf_FlowReducerData__Descriptor,
-                new string[] { "MonotonicTimeUsec", "SequenceId", "VoltageSupplyX100", "Position", "PressureA", "PressureB", "VdriveCurrent", });
-        internal__static_precision_protobuf_BlowerControlData__Descriptor = Descriptor.MessageTypes[23];
-        internal__static_precision_protobuf_BlowerControlData__FieldAccessorTable =
-            new pb::FieldAccess.FieldAccessorTable<BlowerControlData, BlowerControlData.Builder>(internal__static_precision_protobuf_BlowerControlData__Descriptor,
-                new string[] { "MonotonicTimeUsec", "SequenceId", "VoltageSupplyX100", "Pressure", "FanInhibit", "FanFault", "FanOpen", });
-        internal__static_precision_protobuf_PerformanceData__Descriptor = Descriptor.MessageTypes[24];
-        internal__static_precision_protobuf_PerformanceData__FieldAccessorTable =
-            new pb::FieldAccess.FieldAccessorTable<PerformanceData, PerformanceData.Builder>(internal__static_precision_protobuf_PerformanceData__Descriptor,
-                new string[] { "CpuUsageX100", "CpuIdleX100", "MemoryUsageKb", "MemoryFreeKb", "SwapUsageKb", "Load1MinX100", "Load5MinX100", "Load15MinX100", "LongFrameCount", "LongestFrameMs", "DuGpsPacketsDropped", "MotorCommandPacketsDropped", "DiskUsageX100", "DiskSizeMb", "DiskStats", "CanBusACommErrorPctX10", "CanBusBCommErrorPctX10", });
-        internal__static_precision_protobuf_PerformanceData_DiskStats__Descriptor = internal__static_precision_protobuf_PerformanceData__Descriptor.NestedTypes[0];
-        internal__static_precision_protobuf_PerformanceData_DiskStats__FieldAccessorTable =
-            new pb::FieldAccess.FieldAccessorTable<PerformanceData.Types.DiskStats, PerformanceData.Types.DiskStats.Builder>(internal__static_precision_protobuf_PerformanceData_DiskStats__Descriptor,
-                new string[] { "ReadCount", "ReadSectors", "ReadMsec", "WriteCount", "WriteSectors", "WriteMsec", });
-        internal__static_precision_protobuf_AccelAndGyroData__Descriptor = Descriptor.MessageTypes[25];
-        internal__static_precision_protobuf_AccelAndGyroData__FieldAccessorTable =
-            new pb::FieldAccess.FieldAccessorTable<AccelAndGyroData, AccelAndGyroData.Builder>(internal__static_precision_protobuf_AccelAndGyroData__Descriptor,
-                new string[] { "MonotonicTimeUsec", "AccelerationXX100", "AccelerationYX100", "AccelerationZX100", "GyroXX100", "GyroZX100", "SrmGyroYawX100", });
-        internal__static_precision_protobuf_HighSpeedAuxData__Descriptor = Descriptor.MessageTypes[26];
-        internal__static_precision_protobuf_HighSpeedAuxData__FieldAccessorTable =
-            new pb::FieldAccess.FieldAccessorTable<HighSpeedAuxData, HighSpeedAuxData.Builder>(internal__static_precision_protobuf_HighSpeedAuxData__Descriptor,
-                new string[] { "MonotonicTimeUsec", "SrmIndex", "SensorType", "SensorReading", });
-        internal__static_precision_protobuf_CellModemData__Descriptor = Descriptor.MessageTypes[27];
-        internal__static_precision_protobuf_CellModemData__FieldAccessorTable =
-            new pb::FieldAccess.FieldAccessorTable<CellModemData, CellModemData.Builder>(internal__static_precision_protobuf_CellModemData__Descriptor,
-                new string[] { "EpochTime", "RsrqX10", "Rsrp", "Rssnr", "TowerCount", "Mcc", "Mnc", "Cid", "Phy", "Tac", "LteBand", "Bars", "PingStatus", "PingLatency", "ModemState", "ConnectionDuration", });
         internal__static_precision_protobuf_YsmData__Descriptor = Descriptor.MessageTypes[28];
         internal__static_precision_protobuf_YsmData__FieldAccessorTable =
             new pb::FieldAccess.FieldAccessorTable<YsmData, YsmData.Builder>(internal__static_precision_protobuf_YsmData__Descriptor,
@@ -1407,10 +1059,6 @@ namespace precision.protobuf.Proto {
         internal__static_precision_protobuf_YsmData_CombineStats__FieldAccessorTable =
             new pb::FieldAccess.FieldAccessorTable<YsmData.Types.CombineStats, YsmData.Types.CombineStats.Builder>(internal__static_precision_protobuf_YsmData_CombineStats__Descriptor,
                 new string[] { "CombineDirection", "EngineSpeedRpm", "WheelSpeedMphX100", "FeedHousePositionDegX10", "CombineModelUsed", "IsAugerOn", "AugerPositionDeg", "IsSeparatorOn", "IsHeaderClutchOn", });
-        internal__static_precision_protobuf_YsmData_EnhancedGps__Descriptor = internal__static_precision_protobuf_YsmData__Descriptor.NestedTypes[4];
-        internal__static_precision_protobuf_YsmData_EnhancedGps__FieldAccessorTable =
-            new pb::FieldAccess.FieldAccessorTable<YsmData.Types.EnhancedGps, YsmData.Types.EnhancedGps.Builder>(internal__static_precision_protobuf_YsmData_EnhancedGps__Descriptor,
-                new string[] { "LatitudeX10000000", "LongitudeX10000000", "GpsSource", "CanIsAvailable", "DirectionIsFwd", "HeadingDegX1000", "SpeedMphX500", "AltitudeMX10", "GpsTimeUsec", });
         internal__static_precision_protobuf_YsmData_FlowCalcs__Descriptor = internal__static_precision_protobuf_YsmData__Descriptor.NestedTypes[5];
         internal__static_precision_protobuf_YsmData_FlowCalcs__FieldAccessorTable =
             new pb::FieldAccess.FieldAccessorTable<YsmData.Types.FlowCalcs, YsmData.Types.FlowCalcs.Builder>(internal__static_precision_protobuf_YsmData_FlowCalcs__Descriptor,
@@ -1455,76 +1103,20 @@ namespace precision.protobuf.Proto {
         internal__static_precision_protobuf_YieldData_DataSet__FieldAccessorTable =
             new pb::FieldAccess.FieldAccessorTable<YieldData.Types.DataSet, YieldData.Types.DataSet.Builder>(internal__static_precision_protobuf_YieldData_DataSet__Descriptor,
                 new string[] { "YieldDryBuAcX10", "YieldWetBuAcX10", "FlowUnscaledLbpsX100", "MoisturePctX100", "IsActive", });
-        internal__static_precision_protobuf_DugData__Descriptor = Descriptor.MessageTypes[30];
-        internal__static_precision_protobuf_DugData__FieldAccessorTable =
-            new pb::FieldAccess.FieldAccessorTable<DugData, DugData.Builder>(internal__static_precision_protobuf_DugData__Descriptor,
-                new string[] { "MonotonicTimeUsec", "SequenceId", "CanBus", "Temperature", "Battery", "Voltage", "EthPort", });
-        internal__static_precision_protobuf_DugData_CanBusStats__Descriptor = internal__static_precision_protobuf_DugData__Descriptor.NestedTypes[0];
-        internal__static_precision_protobuf_DugData_CanBusStats__FieldAccessorTable =
-            new pb::FieldAccess.FieldAccessorTable<DugData.Types.CanBusStats, DugData.Types.CanBusStats.Builder>(internal__static_precision_protobuf_DugData_CanBusStats__Descriptor,
-                new string[] { "RxErrorPctX10", "TxErrorPctX10", "BusUtilPctX2", });
-        internal__static_precision_protobuf_DugData_Temperatures__Descriptor = internal__static_precision_protobuf_DugData__Descriptor.NestedTypes[1];
-        internal__static_precision_protobuf_DugData_Temperatures__FieldAccessorTable =
-            new pb::FieldAccess.FieldAccessorTable<DugData.Types.Temperatures, DugData.Types.Temperatures.Builder>(internal__static_precision_protobuf_DugData_Temperatures__Descriptor,
-                new string[] { "XmcTemp", "OnboardTemp", });
-        internal__static_precision_protobuf_DugData_Battery__Descriptor = internal__static_precision_protobuf_DugData__Descriptor.NestedTypes[2];
-        internal__static_precision_protobuf_DugData_Battery__FieldAccessorTable =
-            new pb::FieldAccess.FieldAccessorTable<DugData.Types.Battery, DugData.Types.Battery.Builder>(internal__static_precision_protobuf_DugData_Battery__Descriptor,
-                new string[] { "State", "VoltageX10", });
-        internal__static_precision_protobuf_DugData_Voltages__Descriptor = internal__static_precision_protobuf_DugData__Descriptor.NestedTypes[3];
-        internal__static_precision_protobuf_DugData_Voltages__FieldAccessorTable =
-            new pb::FieldAccess.FieldAccessorTable<DugData.Types.Voltages, DugData.Types.Voltages.Builder>(internal__static_precision_protobuf_DugData_Voltages__Descriptor,
-                new string[] { "TractorX10", "KeyswitchX10", "Supply5VX10", });
-        internal__static_precision_protobuf_DugData_EthernetPortStats__Descriptor = internal__static_precision_protobuf_DugData__Descriptor.NestedTypes[4];
-        internal__static_precision_protobuf_DugData_EthernetPortStats__FieldAccessorTable =
-            new pb::FieldAccess.FieldAccessorTable<DugData.Types.EthernetPortStats, DugData.Types.EthernetPortStats.Builder>(internal__static_precision_protobuf_DugData_EthernetPortStats__Descriptor,
-                new string[] { "PortCurrentX10", "PortVoltageX10", "PortPowerX100", "PortDetect", "PortClass", "PortPowerGood", "PortPowerEnabled", });
         // The FieldMapDataSet array has 32 entries, one for each repeated collection of per-sensor
         // records, in schema field order.
         internal__static_precision_protobuf_FieldMapDataSet__Descriptor = Descriptor.MessageTypes[31];
         internal__static_precision_protobuf_FieldMapDataSet__FieldAccessorTable =
             new pb::FieldAccess.FieldAccessorTable<FieldMapDataSet, FieldMapDataSet.Builder>(internal__static_precision_protobuf_FieldMapDataSet__Descriptor,
                 new string[] { "Location", "Seeds", "RowUnits", "RowFlow", "AirForce", "PlantingData", "LiftForce", "DiagnosticData", "WeightManagement", "Srm", "Vdrive", "Insecticide", "SpeedTube", "Vapply", "RowLiquid", "Mset", "LiveSeed", "Population", "SeedData", "RowUnitData", "FirmerData", "HindsightData", "FlowReducer", "PerformanceData", "BlowerController", "CellModem", "Ysm", "YieldData", "Dug", "SystemLogEvent", "AccelAndGyro", "HighSpeedAux", });
-        internal__static_precision_protobuf_FieldMapData__Descriptor = Descriptor.MessageTypes[32];
-        internal__static_precision_protobuf_FieldMapData__FieldAccessorTable =
-            new pb::FieldAccess.FieldAccessorTable<global::precision.protobuf.FieldMapData, global::precision.protobuf.FieldMapData.Builder>(internal__static_precision_protobuf_FieldMapData__Descriptor,
-                new string[] { "Set", });
         internal__static_precision_protobuf_FieldMapRecord__Descriptor = Descriptor.MessageTypes[33];
         internal__static_precision_protobuf_FieldMapRecord__FieldAccessorTable =
             new pb::FieldAccess.FieldAccessorTable<FieldMapRecord, FieldMapRecord.Builder>(internal__static_precision_protobuf_FieldMapRecord__Descriptor,
                 new string[] { "RecordId", "Data", "Summary", "SystemState", "DeviceConfig", "FieldConfig", "SystemLogEvent", "CoverageRectangle", });
-        internal__static_precision_protobuf_FieldMapRecord_CoverageRectangle__Descriptor = internal__static_precision_protobuf_FieldMapRecord__Descriptor.NestedTypes[0];
-        internal__static_precision_protobuf_FieldMapRecord_CoverageRectangle__FieldAccessorTable =
-            new pb::FieldAccess.FieldAccessorTable<FieldMapRecord.Types.CoverageRectangle, FieldMapRecord.Types.CoverageRectangle.Builder>(internal__static_precision_protobuf_FieldMapRecord_CoverageRectangle__Descriptor,
-                new string[] { "Type", "Origin", "Extents", "ZoomLevel", "Data", });
-        internal__static_precision_protobuf_FieldMapRecordSparse__Descriptor = Descriptor.MessageTypes[34];
-        internal__static_precision_protobuf_FieldMapRecordSparse__FieldAccessorTable =
-            new pb::FieldAccess.FieldAccessorTable<FieldMapRecordSparse, FieldMapRecordSparse.Builder>(internal__static_precision_protobuf_FieldMapRecordSparse__Descriptor,
-                new string[] { "Data", "Summary", "SystemState", "DeviceConfig", "FieldConfig", "SystemLogEvent", "CoverageRectangle", });
         // Empty declares no fields, so its name array is empty. FieldMapRecordSparse uses it for
         // every repeated entry, which keeps the list counts and drops the contents.
-        internal__static_precision_protobuf_FieldMapRecordSparse_Empty__Descriptor = internal__static_precision_protobuf_FieldMapRecordSparse__Descriptor.NestedTypes[0];
-        internal__static_precision_protobuf_FieldMapRecordSparse_Empty__FieldAccessorTable =
-            new pb::FieldAccess.FieldAccessorTable<FieldMapRecordSparse.Types.Empty, FieldMapRecordSparse.Types.Empty.Builder>(internal__static_precision_protobuf_FieldMapRecordSparse_Empty__Descriptor,
-                new string[] { });
         // FieldMapRecordSet has 11 fields. Its nested RecordRange type repeats the first and last
         // record ID pair, so one set can describe several ranges.
-        internal__static_precision_protobuf_FieldMapRecordSet__Descriptor = Descriptor.MessageTypes[35];
-        internal__static_precision_protobuf_FieldMapRecordSet__FieldAccessorTable =
-            new pb::FieldAccess.FieldAccessorTable<FieldMapRecordSet, FieldMapRecordSet.Builder>(internal__static_precision_protobuf_FieldMapRecordSet__Descriptor,
-                new string[] { "AuthorSerialNumber", "FieldUuid", "Season", "Operation", "OperationIndex", "FirstRecordId", "LastRecordId", "ContinuousResponse", "RecordRange", "Status", "Token", });
-        internal__static_precision_protobuf_FieldMapRecordSet_RecordRange__Descriptor = internal__static_precision_protobuf_FieldMapRecordSet__Descriptor.NestedTypes[0];
-        internal__static_precision_protobuf_FieldMapRecordSet_RecordRange__FieldAccessorTable =
-            new pb::FieldAccess.FieldAccessorTable<FieldMapRecordSet.Types.RecordRange, FieldMapRecordSet.Types.RecordRange.Builder>(internal__static_precision_protobuf_FieldMapRecordSet_RecordRange__Descriptor,
-                new string[] { "FirstRecordId", "LastRecordId", });
-        internal__static_precision_protobuf_FieldMapRecordSetList__Descriptor = Descriptor.MessageTypes[36];
-        internal__static_precision_protobuf_FieldMapRecordSetList__FieldAccessorTable =
-            new pb::FieldAccess.FieldAccessorTable<FieldMapRecordSetList, FieldMapRecordSetList.Builder>(internal__static_precision_protobuf_FieldMapRecordSetList__Descriptor,
-                new string[] { "RecordSet", });
-        internal__static_precision_protobuf_CoverageData__Descriptor = Descriptor.MessageTypes[37];
-        internal__static_precision_protobuf_CoverageData__FieldAccessorTable =
-            new pb::FieldAccess.FieldAccessorTable<CoverageData, CoverageData.Builder>(internal__static_precision_protobuf_CoverageData__Descriptor,
-                new string[] { "Rectangle", "CoverageSource", });
         // A fresh registry is built here instead of using a shared one. It collects the extensions
         // from this file and from every file it imports, so that options and extensions defined
         // elsewhere resolve while this descriptor is read.
@@ -1539,8 +1131,6 @@ namespace precision.protobuf.Proto {
         global::precision.config.Proto.DeviceConfig.RegisterAllExtensions(registry);
         SummaryData.RegisterAllExtensions(registry);
         SystemState.RegisterAllExtensions(registry);
-        CustomOptions.RegisterAllExtensions(registry);
-        Constants.RegisterAllExtensions(registry);
         return registry;
       };
       // The dependency array must name every file the embedded descriptor imports, in the order it
@@ -1554,8 +1144,6 @@ namespace precision.protobuf.Proto {
           global::precision.config.Proto.DeviceConfig.Descriptor, 
           SummaryData.Descriptor, 
           SystemState.Descriptor, 
-          CustomOptions.Descriptor, 
-          Constants.Descriptor, 
         }, assigner);
     }
     #endregion

@@ -1,0 +1,158 @@
+using System;
+using System.IO;
+using System.Linq;
+using TorraNor.COM.FODM;
+using TorraNor.COM.FODM.Host;
+using TorraNor.FODDs.fodGarvaVik;
+using Xunit;
+
+// Each job through the reader / writer as the host calls it, on small card files written here.
+public class ReaderWriterTests : IDisposable
+{
+    readonly string _dir = Path.Combine(Path.GetTempPath(), "fgv" + Guid.NewGuid().ToString("N"));
+
+    public void Dispose() { try { Directory.Delete(_dir, true); } catch { } }
+
+    static foSummaryLoader ReadCard(string folder, string context, out foDeviceLoader device)
+    {
+        fodGarvaVikReader reader = new fodGarvaVikReader { Context = context };
+        device = new foDeviceLoader();
+        reader.LoadDeviceProperties(device);
+        reader.ValidateFolder(device, folder, null);
+        foSummaryLoader sl = new foSummaryLoader();
+        Assert.True(reader.ReadFiles(sl, device.Device.Files, null));
+        return sl;
+    }
+
+    static double Value(foSite site, string classification)
+    {
+        return double.Parse(site.SensorValues.First(v => v.StartsWith(classification + "=")).Substring(classification.Length + 1));
+    }
+
+    [Fact] // J8
+    public void LoadDeviceProperties_OffersHarvestColumnsOnlyForHarvestContexts()
+    {
+        foDeviceLoader planting = new foDeviceLoader(), any = new foDeviceLoader();
+        Assert.True(new fodGarvaVikReader { Context = "Summary" }.LoadDeviceProperties(planting));
+        new fodGarvaVikReader().LoadDeviceProperties(any);
+        Assert.Null(planting.DeviceProperties["LoadNumber"]);
+        Assert.NotNull(any.DeviceProperties["LoadNumber"]);
+        Assert.Equal(new[] { "Farm", "Field", "FieldID", "Crop", "Date", "Size" }, any.FilesColumns.Select(c => c.Key));
+    }
+
+    [Fact] // J9
+    public void ValidateFolder_FindsCardFilesInSubFolders()
+    {
+        SampleCards.WriteFieldMap(Path.Combine(_dir, "2024", "North40", "field_map_2024_05_01_001.dat"), false, 3);
+        File.WriteAllText(Path.Combine(_dir, "notes.dat"), "not a card");
+        foDeviceLoader device = new foDeviceLoader();
+        Assert.True(new fodGarvaVikReader().ValidateFolder(device, _dir, null));
+        Assert.Equal("field_map_2024_05_01_001", device.Device.Files.Cast<IfoFile>().Single().Name);
+        Assert.Equal("F12", device.Device.Files.Cast<IfoFile>().Single().Properties["FieldID"].Value);
+        Assert.True(new fodGarvaVikReader().Is2020Card(_dir));
+    }
+
+    [Fact] // a file that fails validation
+    public void ValidateFolder_RejectsFieldMapWithoutDataSection()
+    {
+        Directory.CreateDirectory(_dir);
+        File.WriteAllText(Path.Combine(_dir, "field_map_2024_05_01_003.dat"), "[Field Map]\nfile_format=10\nfield_name=X\n");
+        foDeviceLoader device = new foDeviceLoader();
+        Assert.False(new fodGarvaVikReader().ValidateFolder(device, _dir, null));
+        Assert.Equal(0, device.Device.Files.Count);
+    }
+
+    [Fact] // J10
+    public void ReadFiles_TextPlantingFieldMap()
+    {
+        SampleCards.WriteFieldMap(Path.Combine(_dir, "2024", "North40", "field_map_2024_05_01_001.dat"), false, 12);
+        foDeviceLoader device;
+        foSummaryLoader sl = ReadCard(_dir, "", out device);
+        Assert.NotNull(sl.Summary.Machines["4-30(All)"]);
+        Assert.NotNull(sl.Summary.Domains["32:Home~F12:Corn"]);
+        foRegion region = sl.Regions.Single();
+        Assert.Equal("Planting", region.Operation);
+        Assert.Equal(12, region.Sites.Count);
+        Assert.Equal(34000, Value(region.Sites[5], "SeedRate"));
+        Assert.Equal(97, Value(region.Sites[5], "Singulation"));
+        Assert.Equal(5, Value(region.Sites[5], "Speed"));
+        Assert.Equal("North Rx", region.UserProperties["Rx Name"].Value);
+    }
+
+    [Fact] // J10 sidedress
+    public void ReadFiles_SidedressMap()
+    {
+        SampleCards.WriteFieldMap(Path.Combine(_dir, "2024", "North40", "field_map_2024_06_10_002.dat"), true, 4);
+        foDeviceLoader device;
+        foSummaryLoader sl = ReadCard(_dir, "Summary", out device);
+        foRegion region = sl.Regions.Single();
+        Assert.Equal(4, region.Sites.Count);
+        Assert.Equal(39.5, Value(region.Sites[3], "Measured_Rate"));
+        Assert.Equal(4, region.SensorUses.Count);
+    }
+
+    [Fact] // J11
+    public void ReadFiles_LegacyHarvestDat_UsesLoadListCorrectionFactor()
+    {
+        SampleCards.WriteLegacyHarvest(Path.Combine(_dir, "2024", "North40"), 10, 1.05, 0.95);
+        foDeviceLoader device;
+        foSummaryLoader sl = ReadCard(_dir, "Harvest", out device);
+        foRegion region = sl.Regions.Single();
+        Assert.Equal("Harvesting", region.Operation);
+        Assert.NotNull(sl.Summary.Machines["8-30"]);
+        Assert.Equal("7", sl.DeviceProperties["LoadNumber"].Value);
+        Assert.Equal(2, region.Sites.Count);
+        Assert.Equal(200 * 0.95, Value(region.Sites[0], "DryYield"), 6);
+    }
+
+    [Fact] // J12
+    public void ReadFiles_2020Harvest_SecondConfigStartsNewSegment()
+    {
+        SampleCards.Write2020Harvest(Path.Combine(_dir, "2024_10_02_harvest.2020"), 10, 5);
+        foDeviceLoader device;
+        foSummaryLoader sl = ReadCard(_dir, "Harvest", out device);
+        Assert.Equal(2, sl.Regions.Count);
+        Assert.Equal(new[] { "8-30", "12-30" }, sl.Regions.Select(r => r.Machines.Single().Key));
+        Assert.Equal(new[] { "64:Home~F12", "64:Home~F13" }, sl.Regions.Select(r => r.Domain.Parent.Key));
+        Assert.Equal(new[] { 2, 1 }, sl.Regions.Select(r => r.Sites.Count));
+        Assert.Single(sl.Regions[1].ProductLinks);
+        Assert.Equal(200 * 1.1, Value(sl.Regions[1].Sites[0], "DryYield"), 6);
+        Assert.Equal(17.5, Value(sl.Regions[0].Sites[1], "GrainMoisture"), 6);
+    }
+
+    [Fact] // J13
+    public void ReadFiles_2020Planting()
+    {
+        SampleCards.Write2020Planting(Path.Combine(_dir, "2024_05_02_planting.2020"), 12);
+        foDeviceLoader device;
+        foSummaryLoader sl = ReadCard(_dir, "", out device);
+        foRegion region = sl.Regions.Single();
+        Assert.Equal("Planting", region.Operation);
+        Assert.NotNull(sl.Summary.Products["Seed:DKC 62-08"]);
+        Assert.Equal(12, region.Sites.Count);
+        Assert.Equal(34000, Value(region.Sites[4], "SeedRate"));
+        Assert.Equal(34000, Value(region.Sites[4], "Target_Pop"));
+        Assert.Equal(97, Value(region.Sites[4], "Singulation"));
+        Assert.Equal(35, Value(region.Sites[11], "Organic_Matter"));
+    }
+
+    [Fact] // J14
+    public void Publish_WritesSetupFileBoundariesAndResult()
+    {
+        foSummaryLoader host = new foSummaryLoader();
+        host.AddDomain("256:C", "Smith", FODM_DomainTypes.fdtClient, "", "");
+        host.AddDomain("128:F", "Home", FODM_DomainTypes.fdtFarm, "256:C", "");
+        foDomain field = (foDomain)host.AddDomain("64:N", "North40", FODM_DomainTypes.fdtField, "128:F", "");
+        field.BoundaryWKT = "POLYGON((0 0,1 0,1 1,0 1,0 0))";
+        field.ReportedArea.LoadValue(40, mpsUOMLib.MPS_UOM_Units.MPS_Unit_acre);
+        host.AddCrop("Crop:Corn", "Corn", "Corn");
+        host.AddProductEx("Seed:A", "DKC 62-08", "", null, FODM_ProductTypes.mpsproduct_Seed, FODM_ProductForms.mpsformat_Bolus, "Crop:Corn");
+        fodGarvaVikWriter writer = new fodGarvaVikWriter { OutputPath = _dir };
+        Assert.True(writer.Publish(host.Summary, default(FODM_PublishMasks), default(FODM_PublishFlags)));
+        string cfg = File.ReadAllText(Path.Combine(_dir, "2020 SeedSense", "SeedSense_PlantCfg.cfg"));
+        Assert.Contains("North40\t1\tSmith\tHome\t40.00\tSmith_Home_North40\t", cfg);
+        Assert.Contains("Corn\tDKC 62-08\t", cfg);
+        Assert.True(File.Exists(Path.Combine(_dir, "SendTo2020", "Smith_Home_North40.shp")));
+        Assert.Contains("<Export>1 seed was written to the card</Export>", writer.ResultXML);
+    }
+}
