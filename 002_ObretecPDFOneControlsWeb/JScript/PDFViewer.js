@@ -91,8 +91,9 @@ Type.registerNamespace("Obretec.PDFOne.Controls.Web.Scripts");
             if (!n)
                 return;
             this.setPage(n);
-            var box = $("#" + this._CreateDivID);
-            $.smoothScroll({ scrollElement: box, scrollTarget: "#" + pagePrefix() + n, offset: -box.offset().top });
+            var page = $("#" + pagePrefix() + n);
+            // lands on the page's own top, where trackPage counts it as shown
+            $.smoothScroll({ scrollElement: $("#" + this._CreateDivID), scrollTarget: page, offset: parseFloat(page.css("margin-top")) || 0 });
         },
 
         trackPage: function () {

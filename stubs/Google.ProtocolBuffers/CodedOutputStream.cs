@@ -27,16 +27,10 @@ namespace Google.ProtocolBuffers
         void WriteEnumArray<T>(int fieldNumber, string fieldName, IEnumerable<T> list) where T : struct, IComparable, IFormattable;
         void WriteFloatArray(int fieldNumber, string fieldName, IEnumerable<float> list);
         void WriteSInt32Array(int fieldNumber, string fieldName, IEnumerable<int> list);
-        void WriteUInt32Array(int fieldNumber, string fieldName, IEnumerable<uint> list);
         void WriteUInt64Array(int fieldNumber, string fieldName, IEnumerable<ulong> list);
         void WriteStringArray(int fieldNumber, string fieldName, IEnumerable<string> list);
         void WritePackedBoolArray(int fieldNumber, string fieldName, int calculatedSize, IEnumerable<bool> list);
-        void WritePackedDoubleArray(int fieldNumber, string fieldName, int calculatedSize, IEnumerable<double> list);
-        void WritePackedFloatArray(int fieldNumber, string fieldName, int calculatedSize, IEnumerable<float> list);
-        void WritePackedSInt32Array(int fieldNumber, string fieldName, int calculatedSize, IEnumerable<int> list);
         void WritePackedUInt32Array(int fieldNumber, string fieldName, int calculatedSize, IEnumerable<uint> list);
-        void WritePackedEnumArray<T>(int fieldNumber, string fieldName, int calculatedSize, IEnumerable<T> list)
-            where T : struct, IComparable, IFormattable;
     }
 
     public sealed class CodedOutputStream : ICodedOutputStream
@@ -95,7 +89,6 @@ namespace Google.ProtocolBuffers
 
         public void WriteFloatArray(int fieldNumber, string fieldName, IEnumerable<float> list) { foreach (float v in list) WriteFloat(fieldNumber, fieldName, v); }
         public void WriteSInt32Array(int fieldNumber, string fieldName, IEnumerable<int> list) { foreach (int v in list) WriteSInt32(fieldNumber, fieldName, v); }
-        public void WriteUInt32Array(int fieldNumber, string fieldName, IEnumerable<uint> list) { foreach (uint v in list) WriteUInt32(fieldNumber, fieldName, v); }
         public void WriteUInt64Array(int fieldNumber, string fieldName, IEnumerable<ulong> list) { foreach (ulong v in list) WriteUInt64(fieldNumber, fieldName, v); }
         public void WriteStringArray(int fieldNumber, string fieldName, IEnumerable<string> list) { foreach (string v in list) WriteString(fieldNumber, fieldName, v); }
 
@@ -107,17 +100,7 @@ namespace Google.ProtocolBuffers
         }
 
         public void WritePackedBoolArray(int fieldNumber, string fieldName, int calculatedSize, IEnumerable<bool> list) { var o = Packed(fieldNumber, calculatedSize); foreach (bool v in list) o.WriteBool(v); }
-        public void WritePackedDoubleArray(int fieldNumber, string fieldName, int calculatedSize, IEnumerable<double> list) { var o = Packed(fieldNumber, calculatedSize); foreach (double v in list) o.WriteDouble(v); }
-        public void WritePackedFloatArray(int fieldNumber, string fieldName, int calculatedSize, IEnumerable<float> list) { var o = Packed(fieldNumber, calculatedSize); foreach (float v in list) o.WriteFloat(v); }
-        public void WritePackedSInt32Array(int fieldNumber, string fieldName, int calculatedSize, IEnumerable<int> list) { var o = Packed(fieldNumber, calculatedSize); foreach (int v in list) o.WriteSInt32(v); }
         public void WritePackedUInt32Array(int fieldNumber, string fieldName, int calculatedSize, IEnumerable<uint> list) { var o = Packed(fieldNumber, calculatedSize); foreach (uint v in list) o.WriteUInt32(v); }
-
-        public void WritePackedEnumArray<T>(int fieldNumber, string fieldName, int calculatedSize, IEnumerable<T> list)
-            where T : struct, IComparable, IFormattable
-        {
-            var o = Packed(fieldNumber, calculatedSize);
-            foreach (T v in list) o.WriteEnum(Convert.ToInt32(v));
-        }
 
         private static int TagSize(int fieldNumber)
         {
@@ -149,6 +132,5 @@ namespace Google.ProtocolBuffers
         public static int ComputeSInt32SizeNoTag(int value) { return GP.CodedOutputStream.ComputeSInt32Size(value); }
         public static int ComputeEnumSizeNoTag(int value) { return GP.CodedOutputStream.ComputeEnumSize(value); }
         public static int ComputeStringSizeNoTag(string value) { return GP.CodedOutputStream.ComputeStringSize(value); }
-        public static int ComputeRawVarint32Size(uint value) { return GP.CodedOutputStream.ComputeRawVarint32Size(value); }
     }
 }

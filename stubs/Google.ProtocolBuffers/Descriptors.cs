@@ -15,9 +15,8 @@ namespace Google.ProtocolBuffers.Descriptors
 
         private FileDescriptor(GPR.FileDescriptorProto proto)
         {
-            string prefix = proto.Package.Length == 0 ? "" : proto.Package + ".";
-            MessageTypes = new ReadOnlyCollection<MessageDescriptor>(proto.MessageType.Select(m => new MessageDescriptor(m, prefix)).ToList());
-            Extensions = new ReadOnlyCollection<FieldDescriptor>(proto.Extension.Select(f => new FieldDescriptor(f, prefix)).ToList());
+            MessageTypes = new ReadOnlyCollection<MessageDescriptor>(proto.MessageType.Select(m => new MessageDescriptor(m)).ToList());
+            Extensions = new ReadOnlyCollection<FieldDescriptor>(proto.Extension.Select(f => new FieldDescriptor()).ToList());
         }
 
         public IList<MessageDescriptor> MessageTypes { get; private set; }
@@ -41,24 +40,20 @@ namespace Google.ProtocolBuffers.Descriptors
 
     public sealed class MessageDescriptor
     {
-        internal MessageDescriptor(GPR.DescriptorProto proto, string prefix)
+        internal MessageDescriptor(GPR.DescriptorProto proto)
         {
-            FullName = prefix + proto.Name;
-            NestedTypes = new ReadOnlyCollection<MessageDescriptor>(proto.NestedType.Select(m => new MessageDescriptor(m, FullName + ".")).ToList());
+            NestedTypes = new ReadOnlyCollection<MessageDescriptor>(proto.NestedType.Select(m => new MessageDescriptor(m)).ToList());
         }
 
-        public string FullName { get; private set; }
         public IList<MessageDescriptor> NestedTypes { get; private set; }
     }
 
+    /// <summary>A file-level extension; the holders only hand it to GeneratedSingleExtension.</summary>
     public sealed class FieldDescriptor
     {
-        internal FieldDescriptor(GPR.FieldDescriptorProto proto, string prefix)
+        internal FieldDescriptor()
         {
-            FullName = prefix + proto.Name;
         }
-
-        public string FullName { get; private set; }
     }
 }
 

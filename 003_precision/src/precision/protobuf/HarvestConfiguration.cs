@@ -183,7 +183,6 @@ namespace precision.protobuf {
         internal__static_precision_protobuf_CropCalibrationConfig__FieldAccessorTable = 
             new pb::FieldAccess.FieldAccessorTable<global::precision.protobuf.CropCalibrationConfig, global::precision.protobuf.CropCalibrationConfig.Builder>(internal__static_precision_protobuf_CropCalibrationConfig__Descriptor,
                 new string[] { "Crop", "Step", "WetPounds", "ActualPounds", "KValue", "LastCalibrated", "Type", "FieldUuid", "Selected", "NominalMoisture", "NominalWeight", "ShrinkFactor", "DryMassUnits", });
-        // DashboardConfig lists exactly two properties, Type and Items, in descriptor field order.
         internal__static_precision_protobuf_HybridConfig__Descriptor = Descriptor.MessageTypes[8];
         internal__static_precision_protobuf_HybridConfig__FieldAccessorTable = 
             new pb::FieldAccess.FieldAccessorTable<global::precision.protobuf.HybridConfig, global::precision.protobuf.HybridConfig.Builder>(internal__static_precision_protobuf_HybridConfig__Descriptor,

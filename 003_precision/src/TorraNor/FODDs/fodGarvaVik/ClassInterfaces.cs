@@ -11,11 +11,6 @@ namespace TorraNor.FODDs.fodGarvaVik
     }
 
     [InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
-    public interface _fodGarvaVikFile
-    {
-    }
-
-    [InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
     public interface _fodGarvaVikHarvestReader
     {
     }
