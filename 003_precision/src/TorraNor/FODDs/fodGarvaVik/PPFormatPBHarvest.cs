@@ -479,7 +479,7 @@ namespace TorraNor.FODDs.fodGarvaVik
                     _input.PopLimit( oldlimit );
                     _bytesRead += 8 + (long)length;
                     oldlimit = _input.PushLimit(length);
-                    precision.protobuf.FieldMapRecord fmr = precision.protobuf.FieldMapRecord.ParseFrom(_input);
+                    FieldMapRecord fmr = FieldMapRecord.ParseFrom(_input);
                     if (fmr.DeviceConfigCount > 0 )
                     {
                         if (ParseDeviceConfig(fmr.DeviceConfigList.Last()))
@@ -594,7 +594,7 @@ namespace TorraNor.FODDs.fodGarvaVik
                     length = (int)(ReadFieldMapRecordHeader(_input).size);
                     _input.PopLimit(oldlimit);
                     oldlimit = _input.PushLimit(length);
-                    var fieldMapRecord = precision.protobuf.FieldMapRecord.ParseFrom(_input);
+                    var fieldMapRecord = FieldMapRecord.ParseFrom(_input);
                     _input.PopLimit( oldlimit );
                     if( fieldMapRecord.DeviceConfigCount > 0 || fieldMapRecord.FieldConfigCount > 0 )
                     {

@@ -320,7 +320,7 @@ namespace TorraNor.FODDs.fodGarvaVik
             // distance and elevation are reused and reloaded in place.
             ImpsUOMValue UOMTimeSeconds = Globals.Instance.UOM.GetUOMValue3(MPS_UOM_Units.MPS_Unit_sec, 0.96);
             ImpsUOMValue UOMSpacing = Globals.Instance.UOM.GetUOMValue3(machine.MaxWidth.Unit, machine.MaxWidth.Value);
-            ImpsUOMValue UOMDistance = Globals.Instance.UOM.GetUOMValue3(MPS_UOM_Units.MPS_Unit_m, 120);
+            ImpsUOMValue UOMDistance = Globals.Instance.UOM.GetUOMValue3(MPS_UOM_Units.MPS_Unit_in, 120);
             ImpsUOMValue UOMElevation = Globals.Instance.UOM.GetUOMValue3(MPS_UOM_Units.MPS_Unit_m, 0);
 
             _formatReader.Open_FieldMapFile();

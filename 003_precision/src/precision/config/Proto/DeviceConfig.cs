@@ -41,18 +41,6 @@ namespace precision.config.Proto {
     internal static pbd::MessageDescriptor internal__static_precision_config_DeviceConfig_Implement_System_Rank_Exit__Descriptor;
     internal static pb::FieldAccess.FieldAccessorTable<global::precision.config.DeviceConfig.Types.Implement.Types.System.Types.Rank.Types.Exit, global::precision.config.DeviceConfig.Types.Implement.Types.System.Types.Rank.Types.Exit.Builder> internal__static_precision_config_DeviceConfig_Implement_System_Rank_Exit__FieldAccessorTable;
     /// <summary>
-    /// Section also exists under DeltaForce. The parent path in the field name is the only thing
-    /// that tells the two apart. Do not shorten these names to the leaf type.
-    /// </summary>
-    /// <summary>
-    /// Row also appears under PlanterSensors.Load, Depth, Firmer and HindSight. Each is a separate
-    /// message with its own descriptor and table, so changing one Row affects no other.
-    /// </summary>
-    /// <summary>
-    /// Implement.SRM is a different message from the top-level DeviceConfig.SRM further down. The
-    /// two keep separate descriptors and accessor tables.
-    /// </summary>
-    /// <summary>
     /// This is the top-level SRM. It is distinct from DeviceConfig.Types.Implement.Types.SRM above,
     /// even though the leaf name is the same.
     /// </summary>
@@ -60,36 +48,14 @@ namespace precision.config.Proto {
     internal static pb::FieldAccess.FieldAccessorTable<global::precision.config.DeviceConfig.Types.SRM, global::precision.config.DeviceConfig.Types.SRM.Builder> internal__static_precision_config_DeviceConfig_SRM__FieldAccessorTable;
     internal static pbd::MessageDescriptor internal__static_precision_config_DeviceConfig_RowFlow__Descriptor;
     internal static pb::FieldAccess.FieldAccessorTable<global::precision.config.DeviceConfig.Types.RowFlow, global::precision.config.DeviceConfig.Types.RowFlow.Builder> internal__static_precision_config_DeviceConfig_RowFlow__FieldAccessorTable;
-    /// <summary>
-    /// This Section is nested under DeltaForce. It is unrelated to Implement.System.Section.
-    /// </summary>
-    /// <summary>
-    /// Fertility.Product and Crop.Product are two separate messages with the same leaf name. Only
-    /// the parent path in these field names separates them.
-    /// </summary>
     internal static pbd::MessageDescriptor internal__static_precision_config_DeviceConfig_Crop__Descriptor;
     internal static pb::FieldAccess.FieldAccessorTable<global::precision.config.DeviceConfig.Types.Crop, global::precision.config.DeviceConfig.Types.Crop.Builder> internal__static_precision_config_DeviceConfig_Crop__FieldAccessorTable;
-    /// <summary>
-    /// This is three levels under Crop: CropDeviceConfig, then CropImplement. Its parent pair must
-    /// stay consistent with it when types are moved.
-    /// </summary>
     internal static pbd::MessageDescriptor internal__static_precision_config_DeviceConfig_Crop_SeedHybrid__Descriptor;
     internal static pb::FieldAccess.FieldAccessorTable<global::precision.config.DeviceConfig.Types.Crop.Types.SeedHybrid, global::precision.config.DeviceConfig.Types.Crop.Types.SeedHybrid.Builder> internal__static_precision_config_DeviceConfig_Crop_SeedHybrid__FieldAccessorTable;
-    /// <summary>
-    /// This Product belongs to Crop. Fertility has its own Product with a separate descriptor.
-    /// </summary>
     internal static pbd::MessageDescriptor internal__static_precision_config_DeviceConfig_Crop_CropHarvestCalibration__Descriptor;
     internal static pb::FieldAccess.FieldAccessorTable<global::precision.config.DeviceConfig.Types.Crop.Types.CropHarvestCalibration, global::precision.config.DeviceConfig.Types.Crop.Types.CropHarvestCalibration.Builder> internal__static_precision_config_DeviceConfig_Crop_CropHarvestCalibration__FieldAccessorTable;
-    /// <summary>
-    /// The lower-case leaf name mSet is used exactly as the type is named. The field name must
-    /// match that casing to follow the pattern of the other pairs.
-    /// </summary>
     internal static pbd::MessageDescriptor internal__static_precision_config_DeviceConfig_Combine__Descriptor;
     internal static pb::FieldAccess.FieldAccessorTable<global::precision.config.DeviceConfig.Types.Combine, global::precision.config.DeviceConfig.Types.Combine.Builder> internal__static_precision_config_DeviceConfig_Combine__FieldAccessorTable;
-    /// <summary>
-    /// Combine.Calibration is the last pair here. Any new message type needs its own descriptor and
-    /// accessor-table pair in this region, named by the same nesting rule.
-    /// </summary>
     #endregion
     #region Extensions
     /// <summary>
@@ -99,10 +65,6 @@ namespace precision.config.Proto {
     /// in. A changed number is only seen by code that is rebuilt.
     /// </summary>
     public const int OptionDeviceTypeFieldNumber = 70500;
-    /// <summary>
-    /// The extension's type matches the enum nested in Types. Reading the option gives that enum
-    /// type, not an int.
-    /// </summary>
     /// <summary>
     /// The numbers 70500 to 70505 form one consecutive block for device, planter and vehicle
     /// options. A new option should take a number not already used by any option in this file, or
@@ -164,10 +126,6 @@ namespace precision.config.Proto {
     public const int OptionHybridVarietyFieldNumber = 71027;
     public static pb::GeneratedExtensionBase<bool> OptionHybridVariety;
     public const int OptionDryMassUnitsFieldNumber = 71028;
-    /// <summary>
-    /// The dry-mass units option is typed as the enum nested in Crop, so readers get
-    /// Crop.Types.DryMassUnits.
-    /// </summary>
     /// <summary>
     /// Air-seeder make reuses the PlanterMake enum but has its own tag, 71101. It can therefore be
     /// set independently of OptionPlanterMake at 70505, and a value set on one is never read

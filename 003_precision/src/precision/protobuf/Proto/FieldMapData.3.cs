@@ -91,10 +91,6 @@ namespace precision.protobuf.Proto {
     internal static pb::FieldAccess.FieldAccessorTable<YieldData.Types.DataSet, YieldData.Types.DataSet.Builder> internal__static_precision_protobuf_YieldData_DataSet__FieldAccessorTable;
     internal static pbd::MessageDescriptor internal__static_precision_protobuf_FieldMapDataSet__Descriptor;
     internal static pb::FieldAccess.FieldAccessorTable<FieldMapDataSet, FieldMapDataSet.Builder> internal__static_precision_protobuf_FieldMapDataSet__FieldAccessorTable;
-    /// <summary>
-    /// This is the descriptor for the message type FieldMapData. Its table below names the message
-    /// class fully qualified because this static holder class has the same name.
-    /// </summary>
     internal static pbd::MessageDescriptor internal__static_precision_protobuf_FieldMapRecord__Descriptor;
     internal static pb::FieldAccess.FieldAccessorTable<FieldMapRecord, FieldMapRecord.Builder> internal__static_precision_protobuf_FieldMapRecord__FieldAccessorTable;
     #endregion
@@ -985,8 +981,6 @@ namespace precision.protobuf.Proto {
         internal__static_precision_protobuf_SystemLocationData_Insecticide__FieldAccessorTable =
             new pb::FieldAccess.FieldAccessorTable<SystemLocationData.Types.Insecticide, SystemLocationData.Types.Insecticide.Builder>(internal__static_precision_protobuf_SystemLocationData_Insecticide__Descriptor,
                 new string[] { "VariableRateMode", "Section", });
-        // Insecticide has its own Section type, separate from the one under vApplyProduct. The two
-        // share a name but have different fields, so they need separate descriptors and tables.
         internal__static_precision_protobuf_RowSeedData__Descriptor = Descriptor.MessageTypes[1];
         internal__static_precision_protobuf_RowSeedData__FieldAccessorTable =
             new pb::FieldAccess.FieldAccessorTable<RowSeedData, RowSeedData.Builder>(internal__static_precision_protobuf_RowSeedData__Descriptor,
@@ -1113,10 +1107,6 @@ namespace precision.protobuf.Proto {
         internal__static_precision_protobuf_FieldMapRecord__FieldAccessorTable =
             new pb::FieldAccess.FieldAccessorTable<FieldMapRecord, FieldMapRecord.Builder>(internal__static_precision_protobuf_FieldMapRecord__Descriptor,
                 new string[] { "RecordId", "Data", "Summary", "SystemState", "DeviceConfig", "FieldConfig", "SystemLogEvent", "CoverageRectangle", });
-        // Empty declares no fields, so its name array is empty. FieldMapRecordSparse uses it for
-        // every repeated entry, which keeps the list counts and drops the contents.
-        // FieldMapRecordSet has 11 fields. Its nested RecordRange type repeats the first and last
-        // record ID pair, so one set can describe several ranges.
         // A fresh registry is built here instead of using a shared one. It collects the extensions
         // from this file and from every file it imports, so that options and extensions defined
         // elsewhere resolve while this descriptor is read.
