@@ -8,7 +8,8 @@ using precision.protobuf;
 public static partial class SampleCards
 {
     /// <summary>
-    /// Legacy harvest card: harvest_corn_2024_10_01_001.dat, one HarvestData whose selected head has 8 rows at 30 in and
+    /// Legacy harvest card: harvest_corn_2024_10_01_001.dat, one HarvestData whose selected head has 8 rows at 30 in,
+    /// whose selected field North40 is under the first of two farms and
     /// whose selected calibration has kCalibration; records are 0.2 s samples (5 a second) at 200 bu/ac dry. With
     /// kLoadList > 0 a harvest_Corn_2024_load_list.dat beside it carries that k value.
     /// </summary>
@@ -48,9 +49,10 @@ public static partial class SampleCards
             .AddHeadConfig(HeadConfig.CreateBuilder().SetSelected(true).SetHeadCrop("Corn").SetHeadNumberRows(8).SetHeadRowSpacing(30).SetHeadForwardDistance(60))
             .AddCropCalibrationConfig(CropCalibrationConfig.CreateBuilder().SetSelected(true).SetCrop("Corn").SetKValue(k).SetLastCalibrated(1727000000))
             .SetDisplayUnitConfig(DisplayUnitConfig.CreateBuilder().SetDisplayUnitSerialNumber(4321))
-            .AddHybridConfig(HybridConfig.CreateBuilder().SetName("DKC 62-08").SetRows(8))
+            .AddHybridConfig(HybridConfig.CreateBuilder().SetName("Hybrid C108").SetRows(8))
             .AddClientConfig(ClientConfig.CreateBuilder().AddFarm(FarmConfig.CreateBuilder().SetName("Home")
-                .AddField(FieldConfig.CreateBuilder().SetSelected(true).SetName("North40").SetNumber("F12").SetUuid("uuid-north40"))))
+                .AddField(FieldConfig.CreateBuilder().SetSelected(true).SetName("North40").SetNumber("F12").SetUuid("uuid-north40")))
+                .AddFarm(FarmConfig.CreateBuilder().SetName("River").AddField(FieldConfig.CreateBuilder().SetName("East20").SetNumber("F20"))))
             .Build();
     }
 
@@ -146,7 +148,7 @@ public static partial class SampleCards
     }
 
     /// <summary>
-    /// .2020 planting card: 8 rows at 30 in, hybrid DKC 62-08, one record a second with per-row seed data
+    /// .2020 planting card: 8 rows at 30 in, seed Hybrid C108, one record a second with per-row seed data
     /// (34000 seeds/ac, 1% skips, 2% doubles), set point 34000 and SmartFirmer readings.
     /// </summary>
     public static string Write2020Planting(string path, int count)
@@ -172,7 +174,7 @@ public static partial class SampleCards
                 .Build();
             FieldMapRecord.Builder record = FieldMapRecord.CreateBuilder().AddData(data);
             if (i == 0)
-                record.AddDeviceConfig(Device("Corn", "DKC 62-08", 8, 1.0)).AddFieldConfig(Field("North40", "F12")).AddSystemState(State());
+                record.AddDeviceConfig(Device("Corn", "Hybrid C108", 8, 1.0)).AddFieldConfig(Field("North40", "F12")).AddSystemState(State());
             records.Add(record.Build());
         }
         Write2020(path, records);

@@ -23,8 +23,8 @@ public static partial class SampleCards
         File.WriteAllLines(setup, new[] {
             "field\tSmith Farms\tHome\tNorth40\t40\tPOLYGON((-93.63 41.57,-93.61 41.57,-93.61 41.59,-93.63 41.59,-93.63 41.57))",
             "field\tSmith Farms\tHome\tRiver 80\t80\tPOLYGON((-93.60 41.57,-93.58 41.57,-93.58 41.59,-93.60 41.59,-93.60 41.57))\tCorn\tSoybeans",
-            "seed\tCorn\tDKC 62-08",
-            "seed\tSoybeans\tAG 2433" });
+            "seed\tCorn\tHybrid C108",
+            "seed\tSoybeans\tVariety S24" });
         written.Add(setup);
         return written;
     }
@@ -45,7 +45,7 @@ public static partial class SampleCards
         h.Append("field_name=North40\nfield_number=F12\nfield_farm_name=Home\ncrop_name=Corn\n");
         h.Append("display_unit_serial_number=2020-1234\nfield_prescription_name=M/North Rx\n");
         h.Append("planter_num_rows=" + (sidedress ? 12 : 4) + "\nplanter_row_spacing=30\nplanter_effective_row_spacing=30\nplanter_active_rows=All\n");
-        h.Append("seed_hybrid_name_1=DKC 62-08\nseed_hybrid_rows_1=1-4\n");
+        h.Append("seed_hybrid_name_1=Hybrid C108\nseed_hybrid_rows_1=1-4\n");
         h.Append("population_set_point_1=34000\npopulation_set_point_2=30000\n");
         h.Append("moderate_misplacement_threshold=1.5\nsevere_misplacement_threshold=3.0\n");
         h.Append("ears_per_bushel=90\near_loss_per_skip=1\near_loss_per_double=0.5\n");

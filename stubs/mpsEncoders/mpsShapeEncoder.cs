@@ -33,7 +33,7 @@ namespace mpsEncoders
         public void Update()
         {
             if (_writer == null)
-                _writer = Shapefile.OpenWrite(_path, new ShapefileWriterOptions(_shapeType,
+                _writer = Shapefile.OpenWrite(_path + ".shp", new ShapefileWriterOptions(_shapeType,
                     _columns.Select(c => (DbfField)new DbfCharacterField(c.Name, c.Width)).ToArray()));
             _writer.Geometry = _geometry;
             foreach (ImpsColumn c in _columns)

@@ -99,6 +99,7 @@ public class ReaderWriterTests : IDisposable
         foSummaryLoader sl = ReadCard(_dir, "Harvest", out device);
         foRegion region = sl.Regions.Single();
         Assert.Equal("Harvesting", region.Operation);
+        Assert.Equal("64:Home~F12", region.Domain.Parent.Key);
         Assert.NotNull(sl.Summary.Machines["8-30"]);
         Assert.Equal("7", sl.DeviceProperties["LoadNumber"].Value);
         Assert.Equal(2, region.Sites.Count);
@@ -128,7 +129,7 @@ public class ReaderWriterTests : IDisposable
         foSummaryLoader sl = ReadCard(_dir, "", out device);
         foRegion region = sl.Regions.Single();
         Assert.Equal("Planting", region.Operation);
-        Assert.NotNull(sl.Summary.Products["Seed:DKC 62-08"]);
+        Assert.NotNull(sl.Summary.Products["Seed:Hybrid C108"]);
         Assert.Equal(12, region.Sites.Count);
         Assert.Equal(34000, Value(region.Sites[4], "SeedRate"));
         Assert.Equal(34000, Value(region.Sites[4], "Target_Pop"));
@@ -142,17 +143,17 @@ public class ReaderWriterTests : IDisposable
         foSummaryLoader host = new foSummaryLoader();
         host.AddDomain("256:C", "Smith", FODM_DomainTypes.fdtClient, "", "");
         host.AddDomain("128:F", "Home", FODM_DomainTypes.fdtFarm, "256:C", "");
-        foDomain field = (foDomain)host.AddDomain("64:N", "North40", FODM_DomainTypes.fdtField, "128:F", "");
+        foDomain field = (foDomain)host.AddDomain("64:N", "W. \"Quarter\"", FODM_DomainTypes.fdtField, "128:F", "");
         field.BoundaryWKT = "POLYGON((0 0,1 0,1 1,0 1,0 0))";
         field.ReportedArea.LoadValue(40, mpsUOMLib.MPS_UOM_Units.MPS_Unit_acre);
         host.AddCrop("Crop:Corn", "Corn", "Corn");
-        host.AddProductEx("Seed:A", "DKC 62-08", "", null, FODM_ProductTypes.mpsproduct_Seed, FODM_ProductForms.mpsformat_Bolus, "Crop:Corn");
+        host.AddProductEx("Seed:A", "Hybrid C108", "", null, FODM_ProductTypes.mpsproduct_Seed, FODM_ProductForms.mpsformat_Bolus, "Crop:Corn");
         fodGarvaVikWriter writer = new fodGarvaVikWriter { OutputPath = _dir };
         Assert.True(writer.Publish(host.Summary, default(FODM_PublishMasks), default(FODM_PublishFlags)));
         string cfg = File.ReadAllText(Path.Combine(_dir, "2020 SeedSense", "SeedSense_PlantCfg.cfg"));
-        Assert.Contains("North40\t1\tSmith\tHome\t40.00\tSmith_Home_North40\t", cfg);
-        Assert.Contains("Corn\tDKC 62-08\t", cfg);
-        Assert.True(File.Exists(Path.Combine(_dir, "SendTo2020", "Smith_Home_North40.shp")));
+        Assert.Contains("W. \"Quarter\"\t1\tSmith\tHome\t40.00\tSmith_Home_W. \"Quarter\"\t", cfg);
+        Assert.Contains("Corn\tHybrid C108\t", cfg);
+        Assert.True(File.Exists(Path.Combine(_dir, "SendTo2020", "Smith_Home_W. \"Quarter\".shp")));
         Assert.Contains("<Export>1 seed was written to the card</Export>", writer.ResultXML);
     }
 }

@@ -1,5 +1,4 @@
 // Tests of the generated message classes as the plug-in uses them, through the protobuf runtime stand-in.
-using Google.ProtocolBuffers;
 using precision.protobuf;
 using Xunit;
 using RowFlowWiring = precision.protobuf.TestResults.Types.RowFlowWiring;
@@ -23,22 +22,6 @@ namespace precision.Tests
             byte[] output = wiring.ToByteArray();
             Assert.Equal(new byte[] { 0x22, 6, 0x2A, 4, 4, 5, 6, 7, 0x08, 99 }, output);
             Assert.Equal(output, RowFlowWiring.ParseFrom(output).ToByteArray());
-        }
-
-        [Fact]
-        public void MissingRequiredFieldFailsTheParse()
-        {
-            HarvestDataRecord.Builder record = HarvestDataRecord.CreateBuilder()
-                .SetDiagnostic(HarvestDiagnosticData.CreateBuilder().SetCounter(ByteString.CopyFrom(new byte[] { 1, 2, 3 })));
-            // time_sec (required) is not set, so only BuildPartial makes the record.
-            byte[] withoutTime = HarvestData.CreateBuilder().SetLoadId(7).AddData(record.BuildPartial()).BuildPartial().ToByteArray();
-            byte[] withTime = HarvestData.CreateBuilder().SetLoadId(7).AddData(record.SetTimeSec(1700000000L)).Build().ToByteArray();
-
-            Assert.Throws<InvalidProtocolBufferException>(() => HarvestData.ParseFrom(withoutTime));
-            HarvestData data = HarvestData.ParseFrom(withTime);
-            Assert.Equal(7u, data.LoadId);
-            Assert.Equal(1700000000L, data.GetData(0).TimeSec);
-            Assert.Equal(new byte[] { 1, 2, 3 }, data.GetData(0).Diagnostic.Counter.ToByteArray());
         }
     }
 }

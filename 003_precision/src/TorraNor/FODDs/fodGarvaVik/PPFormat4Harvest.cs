@@ -283,7 +283,10 @@ namespace TorraNor.FODDs.fodGarvaVik
                         for ( int fl = 0; fl < farm.FieldCount; ++fl )
                         {
                             if ( farm.GetField(fl).Selected )
+                            {
                                 field = farm.GetField(fl);
+                                _farmName = farm.Name;
+                            }
                         }
                     }
                 }
@@ -295,7 +298,6 @@ namespace TorraNor.FODDs.fodGarvaVik
                 }
                 _fieldID = field.Number;
                 _fieldName = field.Name;
-                _farmName = farm.Name;
 
                 // The key is built from the same commodity, field and season passed to
                 // UpdateCalibration below.
