@@ -1094,6 +1094,7 @@ namespace Obretec.PDFOne.Controls.Web
                         context.Response.Clear();
                         context.Response.ContentType = "image/png";
 
+                        using (bmp)
                         using (MemoryStream ms = new MemoryStream())
                         {
                             bmp.Save(ms, System.Drawing.Imaging.ImageFormat.Png);
