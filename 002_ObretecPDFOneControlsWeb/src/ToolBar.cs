@@ -28,7 +28,7 @@ namespace Obretec.PDFOne.Controls.Web
         /// <summary>
         /// Gets or sets the background color of the toolbar.
         /// </summary>
-        [DefaultValue(typeof(System.Drawing.Color), "White")]
+        [DefaultValue(typeof(System.Drawing.Color), "LightSlateGray")]
         [NotifyParentProperty(true)]
         [Category("Appearance")]
         public System.Drawing.Color BackgroundColor
@@ -120,9 +120,8 @@ namespace Obretec.PDFOne.Controls.Web
         /// <param name="_visible">The Visibility</param>
         public ToolBar(int _ButtonSize, int _ButtonImageSize, bool _visible)
         {
-            // After both assignments ButtonHeight holds _ButtonSize; ButtonWidth keeps its initial
-            // 40.
-            this.ButtonHeight = _ButtonImageSize;
+            // Both ButtonWidth and ButtonHeight take _ButtonSize.
+            this.ButtonWidth = _ButtonSize;
             this.ButtonHeight = _ButtonSize;
             // The parameterless constructor passes false, so a new toolbar starts with
             // IntenalVisible set to "none".
