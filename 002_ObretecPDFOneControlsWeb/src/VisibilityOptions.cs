@@ -86,9 +86,9 @@ namespace Obretec.PDFOne.Controls.Web
             VisibilityOptions visOpt = obj as VisibilityOptions;
             if (visOpt != null)
             {
-                // Reading ShownStateOpacity on the other object may rewrite its 0 to 1 before the
-                // comparison.
-                return ((visOpt.HiddenStateOpacity == _hiddenStateOpacity) && (visOpt.ShownStateOpacity == _shownStateOpacity)
+                // Compares the raw shown opacity field, so the getter's 0-to-1 substitution does not
+                // change the other object before the comparison.
+                return ((visOpt.HiddenStateOpacity == _hiddenStateOpacity) && (visOpt._shownStateOpacity == _shownStateOpacity)
                     && (visOpt.Visibility == _visibility));
             }
             return base.Equals(obj);
