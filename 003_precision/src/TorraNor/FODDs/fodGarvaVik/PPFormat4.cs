@@ -751,6 +751,13 @@ namespace TorraNor.FODDs.fodGarvaVik
                 _varieties[_varieties.Count - 1].RowsText = "Others";
             }
 
+            if (_activeRows == null)
+            {
+                _activeRows = new int[_rowCount];
+                for (int i = 0; i < _rowCount; i++)
+                    _activeRows[i] = 1;
+            }
+
             int v = 0;
             List<int> usedRows = new List<int>();
             while (v < Varieties.Count)
@@ -820,7 +827,7 @@ namespace TorraNor.FODDs.fodGarvaVik
             {
                 // Needs ReadHeader to have run first, so that _seekToGPS points past "[Data]". Any
                 // open failure returns false and leaves _binary null.
-                _binary = new BinaryReader(File.Open(_fullPath, FileMode.Open));
+                _binary = new BinaryReader(File.Open(_fullPath, FileMode.Open, FileAccess.Read, FileShare.ReadWrite));
                 _binary.BaseStream.Seek(_seekToGPS, SeekOrigin.Begin);
                 _bytesRead = _seekToGPS;
                 return true;
@@ -1101,15 +1108,14 @@ namespace TorraNor.FODDs.fodGarvaVik
             {
                 if (fmr.RUMDatas[idx].HasDownForce)
                 {
-                    // The sum covers only blocks that report downforce, but it is divided by every
-                    // RUM block, so blocks without downforce pull the average toward 0. count is
-                    // not used.
+                    // The sum covers only blocks that report downforce, and it is divided by the
+                    // number of those blocks.
                     marginAvg += (int)fmr.RUMDatas[idx].DownForceMargin;
                     count++;
                 }
             }
-            if (fmr.RUMCount > 0)
-                return (short)(marginAvg / fmr.RUMCount);
+            if (count > 0)
+                return (short)(marginAvg / count);
             else
                 return 0;
 
