@@ -1039,7 +1039,7 @@ namespace TorraNor.FODDs.fodGarvaVik
       {
         try
         {
-			_binary = new BinaryReader(File.Open(_fullPath, FileMode.Open));
+			_binary = new BinaryReader(File.Open(_fullPath, FileMode.Open, FileAccess.Read, FileShare.ReadWrite));
 			// Reading starts right after the "[Data]" line counted by ReadHeader, so that method
 			// must run first.
 			_binary.BaseStream.Seek(_seekToGPS, 0);
