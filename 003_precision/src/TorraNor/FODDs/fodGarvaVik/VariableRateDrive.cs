@@ -40,7 +40,7 @@ namespace TorraNor.FODDs.fodGarvaVik
 
         public bool HasRows
         {
-            get { return Rows.Rows.Length != 0; }
+            get { return Rows != null && Rows.Rows.Length != 0; }
         }
 
         public void AddRow(int rowCount, double rowSpacingEffective, double rowSpacing, int row, bool dualRear, double? yOffset)
