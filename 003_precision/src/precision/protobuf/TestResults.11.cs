@@ -396,10 +396,10 @@ namespace precision.protobuf {
         private static readonly string[] _rowFlowOrientationFieldNames = new string[] { "early_start_flag_failed", "early_start_set", "initial_orientation", "starting_accel_failed", "starting_max_accel", "starting_max_accel_threshold", "stopping_accel_failed", "stopping_max_accel", "stopping_max_accel_threshold", "success", "test_date_time", "test_state", "vertical_accel_failed", "vertical_min_accel", "vertical_min_accel_threshold" };
         /// <summary>
         /// Each tag is field number &lt;&lt; 3 | wire type. early_start_flag_failed gives 15
-        /// &lt;&lt; 3 | 0 = 120, and starting_max_accel gives 5 &lt;&lt; 3 | 5 = 42, a fixed 32-bit
+        /// &lt;&lt; 3 | 0 = 120, and starting_max_accel gives 5 &lt;&lt; 3 | 5 = 45, a fixed 32-bit
         /// float.
         /// </summary>
-        private static readonly uint[] _rowFlowOrientationFieldTags = new uint[] { 120, 64, 32, 96, 42, 74, 106, 56, 82, 24, 16, 8, 112, 58, 90 };
+        private static readonly uint[] _rowFlowOrientationFieldTags = new uint[] { 120, 64, 32, 96, 45, 77, 104, 53, 85, 24, 16, 8, 112, 61, 93 };
         
         public const int TestStateFieldNumber = 1;
         private bool hasTestState;
