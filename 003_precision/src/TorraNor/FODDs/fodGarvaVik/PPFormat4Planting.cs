@@ -965,6 +965,13 @@ namespace TorraNor.FODDs.fodGarvaVik
         }
         //Fix up variety-rows end
 
+        if (_activeRows == null)
+        {
+           _activeRows = new int[_rowCount];
+           for (int i = 0; i < _rowCount; i++)
+              _activeRows[i] = 1;
+        }
+
         int idx = 0;
         List<int> allRowsLeftovers = new List<int>();
         // Each variety takes its rows in order and adds them to allRowsLeftovers for the ones that
