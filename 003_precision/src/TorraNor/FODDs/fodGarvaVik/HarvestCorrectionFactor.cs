@@ -86,7 +86,7 @@ namespace TorraNor.FODDs.fodGarvaVik
             }
             try
             {
-                FileStream fs = new FileStream(p, FileMode.Open);
+                FileStream fs = new FileStream(p, FileMode.Open, FileAccess.Read, FileShare.ReadWrite);
                 var stream = Google.ProtocolBuffers.CodedInputStream.CreateInstance(fs);
                 precision.protobuf.HarvestLoadList list = precision.protobuf.HarvestLoadList.ParseFrom(fs);
                 precision.protobuf.HarvestConfiguration configuration = list.Configuration;

@@ -204,7 +204,7 @@ namespace TorraNor.FODDs.fodGarvaVik
             }
             try
             {
-                _fin = new FileStream(_fullPath, FileMode.Open);
+                _fin = new FileStream(_fullPath, FileMode.Open, FileAccess.Read, FileShare.ReadWrite);
                 _input = CodedInputStream.CreateInstance(_fin);
                 // The whole file is parsed here just to read its configuration. The stream is
                 // closed at the end, and Open_FieldMapFile parses it again for the records.
@@ -342,7 +342,7 @@ namespace TorraNor.FODDs.fodGarvaVik
             try
             {
                 // open the file
-                _fin = new FileStream(_fullPath, FileMode.Open);
+                _fin = new FileStream(_fullPath, FileMode.Open, FileAccess.Read, FileShare.ReadWrite);
                 _input = CodedInputStream.CreateInstance(_fin);
                 _harvestData = precision.protobuf.HarvestData.ParseFrom(_input);
                 // This is the average bytes per record, used only to advance progress. A file with

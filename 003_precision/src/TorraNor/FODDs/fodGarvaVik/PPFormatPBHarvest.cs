@@ -540,7 +540,7 @@ namespace TorraNor.FODDs.fodGarvaVik
             {
                 if (_fin == null)
                 {
-                    _fin = new FileStream(_fullPath, FileMode.Open);
+                    _fin = new FileStream(_fullPath, FileMode.Open, FileAccess.Read, FileShare.ReadWrite);
                     _fin.Seek(_seekToGPS, SeekOrigin.Begin);
                     _bytesRead = _seekToGPS;
                 }
