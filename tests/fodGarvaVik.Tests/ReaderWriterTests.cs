@@ -1,6 +1,8 @@
 using System;
+using System.Collections.Generic;
 using System.IO;
 using System.Linq;
+using System.Text;
 using TorraNor.COM.FODM;
 using TorraNor.COM.FODM.Host;
 using TorraNor.FODDs.fodGarvaVik;
@@ -62,12 +64,26 @@ public class ReaderWriterTests : IDisposable
         Assert.Equal(0, device.Device.Files.Count);
     }
 
-    [Fact] // J10
-    public void ReadFiles_TextPlantingFieldMap()
+    // Drops a line from a card file's text header, keeping its binary records byte for byte.
+    static void RemoveHeaderLine(string file, string line)
     {
-        SampleCards.WriteFieldMap(Path.Combine(_dir, "2024", "North40", "field_map_2024_05_01_001.dat"), false, 12);
+        Encoding latin1 = Encoding.GetEncoding(28591);
+        File.WriteAllBytes(file, latin1.GetBytes(latin1.GetString(File.ReadAllBytes(file)).Replace(line, "")));
+    }
+
+    [Theory] // J10; also a header without the active-rows line, and a file another program holds open
+    [InlineData(false, false)]
+    [InlineData(true, false)]
+    [InlineData(false, true)]
+    public void ReadFiles_TextPlantingFieldMap(bool noActiveRowsLine, bool heldOpen)
+    {
+        string file = SampleCards.WriteFieldMap(Path.Combine(_dir, "2024", "North40", "field_map_2024_05_01_001.dat"), false, 12);
+        if (noActiveRowsLine)
+            RemoveHeaderLine(file, "planter_active_rows=All\n");
         foDeviceLoader device;
-        foSummaryLoader sl = ReadCard(_dir, "", out device);
+        foSummaryLoader sl;
+        using (heldOpen ? File.OpenRead(file) : null)
+            sl = ReadCard(_dir, "", out device);
         Assert.NotNull(sl.Summary.Machines["4-30(All)"]);
         Assert.NotNull(sl.Summary.Domains["32:Home~F12:Corn"]);
         foRegion region = sl.Regions.Single();
@@ -91,12 +107,16 @@ public class ReaderWriterTests : IDisposable
         Assert.Equal(4, region.SensorUses.Count);
     }
 
-    [Fact] // J11
-    public void ReadFiles_LegacyHarvestDat_UsesLoadListCorrectionFactor()
+    [Theory] // J11; also with the card files held open by another program
+    [InlineData(false)]
+    [InlineData(true)]
+    public void ReadFiles_LegacyHarvestDat_UsesLoadListCorrectionFactor(bool heldOpen)
     {
-        SampleCards.WriteLegacyHarvest(Path.Combine(_dir, "2024", "North40"), 10, 1.05, 0.95);
+        List<string> files = SampleCards.WriteLegacyHarvest(Path.Combine(_dir, "2024", "North40"), 10, 1.05, 0.95);
+        List<FileStream> open = heldOpen ? files.Select(File.OpenRead).ToList() : new List<FileStream>();
         foDeviceLoader device;
         foSummaryLoader sl = ReadCard(_dir, "Harvest", out device);
+        open.ForEach(f => f.Dispose());
         foRegion region = sl.Regions.Single();
         Assert.Equal("Harvesting", region.Operation);
         Assert.Equal("64:Home~F12", region.Domain.Parent.Key);
