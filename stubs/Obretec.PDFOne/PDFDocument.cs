@@ -1,4 +1,4 @@
-// Stand-in for the PDF engine that the web viewer (002_ObretecPDFOneControlsWeb) runs on: the maker's
+// Stand-in for the PDF engine that the web viewer (Obretec.PDFOne.Controls.Web) runs on: the maker's
 // library can't be had. It holds only what the viewer calls. Loading, page count, page sizes,
 // encryption and passwords are handed to PdfPig; Save writes the loaded document; drawing a page
 // is a renderer's work and is not rebuilt: RenderOnGraphics paints the page's area plainly.

@@ -17,9 +17,9 @@ public class Site : IDisposable
     public Site()
     {
         Dir = AppDomain.CurrentDomain.BaseDirectory;
-        while (!Directory.Exists(Path.Combine(Dir, "002_ObretecPDFOneControlsWeb")))
+        while (!Directory.Exists(Path.Combine(Dir, "Obretec.PDFOne.Controls.Web")))
             Dir = Path.GetDirectoryName(Dir);
-        Dir = Path.Combine(Dir, "002_ObretecPDFOneControlsWeb", "example");
+        Dir = Path.Combine(Dir, "Obretec.PDFOne.Controls.Web", "example");
         TcpListener free = new TcpListener(IPAddress.Loopback, 0);
         free.Start();
         int port = ((IPEndPoint)free.LocalEndpoint).Port;
