@@ -255,7 +255,7 @@ namespace Obretec.PDFOne.Controls.Web
 					objPgProp.PageNumber = PageNumber;
 					PagePlaceHolder objPlaceHolder = new PagePlaceHolder(objPgProp, prop);
 					objPlaceHolder.PlaceHolderDefaultImage = LoadImage;
-					objPlaceHolder.PreparePalceHolder();
+					objPlaceHolder.PreparePlaceHolder();
 					buildPages.Append(objPlaceHolder.GetPlaceHolder());
 				}
 			}
@@ -429,7 +429,7 @@ namespace Obretec.PDFOne.Controls.Web
 		private ViewerProperties propert;
 		/// <summary>
 		/// Copies the page's values at construction. It keeps a reference to the viewer properties,
-		/// because PreparePalceHolder may change CurrentPage on them.
+		/// because PreparePlaceHolder may change CurrentPage on them.
 		/// </summary>
 		public PagePlaceHolder(PageProperties properties, ViewerProperties prop)
 		{
@@ -451,7 +451,7 @@ namespace Obretec.PDFOne.Controls.Web
 				placeholderLoadImage = value;
 			}
 		}
-		public void PreparePalceHolder()
+		public void PreparePlaceHolder()
 		{
 			placeholder = new StringBuilder();
 			string CSSneedtoUpdate;

@@ -124,7 +124,7 @@ namespace Obretec.PDFOne.Controls.Web
             this.ButtonWidth = _ButtonSize;
             this.ButtonHeight = _ButtonSize;
             // The parameterless constructor passes false, so a new toolbar starts with
-            // IntenalVisible set to "none".
+            // InternalVisible set to "none".
             this.Visible = _visible;
         }
 
@@ -321,10 +321,10 @@ namespace Obretec.PDFOne.Controls.Web
         }
 
         private bool _visible = true;
-        private string _IntenalVisible = "block";
+        private string _InternalVisible = "block";
 
         /// <summary>
-        /// Setting Visible keeps IntenalVisible in step as the CSS display value, "block" or
+        /// Setting Visible keeps InternalVisible in step as the CSS display value, "block" or
         /// "none".
         /// </summary>
         private bool Visible
@@ -334,11 +334,11 @@ namespace Obretec.PDFOne.Controls.Web
             {
                 if (value)
                 {
-                    _IntenalVisible = "block";
+                    _InternalVisible = "block";
                 }
                 else
                 {
-                    _IntenalVisible = "none";
+                    _InternalVisible = "none";
                 }
                 _visible = value;
             }
@@ -347,9 +347,9 @@ namespace Obretec.PDFOne.Controls.Web
         /// <summary>
         /// Read-only outside this class; it changes only through the private Visible setter.
         /// </summary>
-        internal string IntenalVisible
+        internal string InternalVisible
         {
-            get { return _IntenalVisible; }
+            get { return _InternalVisible; }
         }
 
         /// <summary>

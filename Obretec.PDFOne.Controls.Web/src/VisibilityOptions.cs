@@ -12,7 +12,7 @@ namespace Obretec.PDFOne.Controls.Web
         /// Starts with shown opacity 0, so a new instance counts as empty until a property is set.
         /// </summary>
         public VisibilityOptions() : this(0, 0, Visibility.AlwaysOn) { }
-        private string _IntenalVisible = "block";
+        private string _InternalVisible = "block";
         private float _shownStateOpacity = 1;
         
         public VisibilityOptions(float hiddenStateOpacity, float shownStateOpacity, Visibility visisbility)
@@ -72,13 +72,13 @@ namespace Obretec.PDFOne.Controls.Web
                 // reads as shown until another mode is chosen.
                 if (_visibility == Visibility.AlwaysOff)
                 {
-                    _IntenalVisible = "none";
+                    _InternalVisible = "none";
                 }
                 else if (_visibility == Visibility.AlwaysOn)
                 {
-                    _IntenalVisible = "block";
+                    _InternalVisible = "block";
                 }
-                return _IntenalVisible;
+                return _InternalVisible;
             }
         }    
         public override bool Equals(object obj)
