@@ -426,7 +426,7 @@ namespace Obretec.PDFOne.Controls.Web
 		private string src;
 		private string placeholderLoadImage;
 		private StringBuilder placeholder;
-		private ViewerProperties propert;
+		private ViewerProperties viewerProperties;
 		/// <summary>
 		/// Copies the page's values at construction. It keeps a reference to the viewer properties,
 		/// because PreparePlaceHolder may change CurrentPage on them.
@@ -438,7 +438,7 @@ namespace Obretec.PDFOne.Controls.Web
 			pageNumber = properties.PageNumber;
 			pageID = properties.PageID;
 			src = properties.Src;
-			propert = prop;
+			viewerProperties = prop;
 		}
 		public string PlaceHolderDefaultImage
 		{
@@ -457,15 +457,15 @@ namespace Obretec.PDFOne.Controls.Web
 			string CSSneedtoUpdate;
 			// Both branches set display:block, so every page placeholder is shown whatever the
 			// current page is.
-			if (pageNumber <= propert.CurrentPage)
+			if (pageNumber <= viewerProperties.CurrentPage)
 			{
 				CSSneedtoUpdate = "display:block";
 				// Side effect on the shared ViewerProperties: when page 1 is current and fits
 				// inside the viewer height, CurrentPage becomes 2. Placeholders built later in the
 				// same loop see that new value.
-				if (propert.CurrentPage == 1 && height <= propert.Height)
+				if (viewerProperties.CurrentPage == 1 && height <= viewerProperties.Height)
 				{
-					propert.CurrentPage = 2;
+					viewerProperties.CurrentPage = 2;
 				}
 			}
 			else

@@ -121,10 +121,10 @@ namespace Obretec.PDFOne.Controls.Web
                 {
                     if (_doc != null)
                     {
-                        object test = HttpContext.Current.Cache[_doc];
+                        object cached = HttpContext.Current.Cache[_doc];
 
-                        if (test is PDFDocument)
-                            ViewState["_pagecount"] = ((CstPDFDoc)((PDFDocument)test)).GetPageCount();
+                        if (cached is PDFDocument)
+                            ViewState["_pagecount"] = ((CstPDFDoc)((PDFDocument)cached)).GetPageCount();
                         else
                             ViewState["_pagecount"]=0;
                     }
@@ -512,12 +512,12 @@ namespace Obretec.PDFOne.Controls.Web
         {
             get
             {
-                string fleid = null;
+                string uid = null;
                 if (ViewState["_doc"] != null)
                 {
-                    fleid = ViewState["_doc"].ToString();
+                    uid = ViewState["_doc"].ToString();
                 }
-                return (fleid);
+                return (uid);
             }
             set
             {
@@ -648,19 +648,19 @@ namespace Obretec.PDFOne.Controls.Web
             /*Initialize*/
 
             Utils util = new Utils();
-            int tempval = 40;
+            int buttonSize = 40;
             if(!DesignMode)
-                tempval = util.getAverageButtonHeight(ToolBar);
-            if (tempval == 0)
+                buttonSize = util.getAverageButtonHeight(ToolBar);
+            if (buttonSize == 0)
                 ToolBar.ButtonHeight = 40;
             else
-                ToolBar.ButtonHeight = tempval;
+                ToolBar.ButtonHeight = buttonSize;
             if (!DesignMode)
-                tempval = util.getAverageButtonWidth(ToolBar);
-            if (tempval == 0)
+                buttonSize = util.getAverageButtonWidth(ToolBar);
+            if (buttonSize == 0)
                 ToolBar.ButtonWidth = 40;
             else
-                ToolBar.ButtonWidth = tempval;
+                ToolBar.ButtonWidth = buttonSize;
             
             //add extra space to the Height and width
             ToolBar.ButtonHeight = ToolBar.ButtonHeight + 6;
@@ -778,38 +778,38 @@ namespace Obretec.PDFOne.Controls.Web
 
             if (!DesignMode)
             {
-                object test = null;
+                object cached = null;
                 if (_doc != null)
                 {
-                    test = HttpContext.Current.Cache[_doc];
+                    cached = HttpContext.Current.Cache[_doc];
                     path = "PDFViewer.axd?&uid=" + _doc + "&Page=";
                     
                 }
                 else
                 {
-                    test = (PDFDocument)HttpContext.Current.Cache[MyUniqueID];
+                    cached = (PDFDocument)HttpContext.Current.Cache[MyUniqueID];
                     path = "PDFViewer.axd?&uid=" + MyUniqueID + "&Page=";
                 }
-                string uid=null;
+                string pageUniqID=null;
                 Source.path = path;
-                if (test != null)
+                if (cached != null)
                 {
-                    if (test is PDFDocument)
+                    if (cached is PDFDocument)
                     {
 
-                        uid = Convert.PreparePageID(path);
+                        pageUniqID = Convert.PreparePageID(path);
 
-                        PDFDocument tempDoc = (PDFDocument)test;
+                        PDFDocument cachedDoc = (PDFDocument)cached;
 
                         ViewerProperties vp = new ViewerProperties();
                         vp.LoadImage = load;
 
                         vp.PageDefaultSrc = path;
-                        vp.PageUniqID = uid;
+                        vp.PageUniqID = pageUniqID;
                         vp.Height = Height.Value;
                         vp.CurrentPage = cp;
 
-                        PageManager manager = new PageManager(tempDoc, vp);
+                        PageManager manager = new PageManager(cachedDoc, vp);
 
                         manager.PrepareViewPagePlaceholders();
 
@@ -872,12 +872,12 @@ namespace Obretec.PDFOne.Controls.Web
 
                 if (Source.path != null)
                 {
-                    string temppath = Source.path.Replace(".", "_");
-                    temppath = temppath.Replace("=", "_");
-                    temppath = temppath.Replace("?", "_");
-                    temppath = temppath.Replace("&", "_");
+                    string pagePrefix = Source.path.Replace(".", "_");
+                    pagePrefix = pagePrefix.Replace("=", "_");
+                    pagePrefix = pagePrefix.Replace("?", "_");
+                    pagePrefix = pagePrefix.Replace("&", "_");
 
-                    writer.Write("<input type='hidden' id='hiddenfield1' name='Field' value='" + temppath + "'>");
+                    writer.Write("<input type='hidden' id='hiddenfield1' name='Field' value='" + pagePrefix + "'>");
 
                     writer.Write("<input type='hidden' id='viewpage' name='Field' value='1'>");
                 }
@@ -951,21 +951,21 @@ namespace Obretec.PDFOne.Controls.Web
             prevImgBtn.RenderControl(writer);
             writer.Write("</td>");
 
-            int _pagec = 0;
+            int startPage = 0;
             if (PageCount!=0)
-                _pagec = 1;
-            writer.Write("<td class='menuItems'><input style='text-align:center;background-color:" + ToolBar.PageNumber.CurrentPageEdit.BackgroundColor.Name +";color:" + ToolBar.PageNumber.CurrentPageEdit.FontColor.Name+ ";width:40px;display:" + Utils.Convert(ToolBar.PageNumber.CurrentPageEdit.Visible) + ";' class='PageNumber'  title='Page Number' onblur=\"gotoPage();\" onkeydown=\"return CheckForEnter(event);\" type='text' value='" + _pagec.ToString() + "' id='currentpage'></td>");
+                startPage = 1;
+            writer.Write("<td class='menuItems'><input style='text-align:center;background-color:" + ToolBar.PageNumber.CurrentPageEdit.BackgroundColor.Name +";color:" + ToolBar.PageNumber.CurrentPageEdit.FontColor.Name+ ";width:40px;display:" + Utils.Convert(ToolBar.PageNumber.CurrentPageEdit.Visible) + ";' class='PageNumber'  title='Page Number' onblur=\"gotoPage();\" onkeydown=\"return CheckForEnter(event);\" type='text' value='" + startPage.ToString() + "' id='currentpage'></td>");
 
-            string str = "";
+            string pageCountText = "";
             if (PageCount != 0)
             {
-                str = Utils.ConvertFormat(ToolBar.PageNumber.PageCountLabel.Format, PageCount);
-                writer.Write("<td><span id='pdfdocpc' style='color:"+ToolBar.PageNumber.PageCountLabel.FontColor.Name+";display:"+ Utils.Convert(ToolBar.PageNumber.PageCountLabel.Visible) + ";'>" + str + "</span></td>");
+                pageCountText = Utils.ConvertFormat(ToolBar.PageNumber.PageCountLabel.Format, PageCount);
+                writer.Write("<td><span id='pdfdocpc' style='color:"+ToolBar.PageNumber.PageCountLabel.FontColor.Name+";display:"+ Utils.Convert(ToolBar.PageNumber.PageCountLabel.Visible) + ";'>" + pageCountText + "</span></td>");
             }
             else
             {
-                str = Utils.ConvertFormat(ToolBar.PageNumber.PageCountLabel.Format, 0);
-                writer.Write("<td><span id='pdfdocpc' style='color:" + ToolBar.PageNumber.PageCountLabel.FontColor.Name + ";display:" + Utils.Convert(ToolBar.PageNumber.PageCountLabel.Visible) + ";'>" + str + "</span></td>");
+                pageCountText = Utils.ConvertFormat(ToolBar.PageNumber.PageCountLabel.Format, 0);
+                writer.Write("<td><span id='pdfdocpc' style='color:" + ToolBar.PageNumber.PageCountLabel.FontColor.Name + ";display:" + Utils.Convert(ToolBar.PageNumber.PageCountLabel.Visible) + ";'>" + pageCountText + "</span></td>");
             }
             writer.Write("<td class='menuItems'>");
             nextImgBtn.RenderControl(writer);
@@ -1028,10 +1028,10 @@ namespace Obretec.PDFOne.Controls.Web
         protected override void LoadViewState(object savedState)
         {
             base.LoadViewState(savedState);
-            ToolBar temp = (ToolBar)ViewState["_ToolBar"];
-            if (temp != null)
+            ToolBar savedToolBar = (ToolBar)ViewState["_ToolBar"];
+            if (savedToolBar != null)
             {
-                toolBars = temp;
+                toolBars = savedToolBar;
             }
         }
 
@@ -1202,19 +1202,19 @@ namespace Obretec.PDFOne.Controls.Web
                     load = new Page().ClientScript.GetWebResourceUrl(GetType(), "Obretec.PDFOne.Controls.Web.Images.Load.gif");
 
                     string createdivcontent = "";
-                    string uidid = null;
+                    string pageUniqID = null;
                     path = "PDFViewer.axd?&uid=" + uid + "&Page=";
                     if (doc != null)
                     {
                         
-                        uidid = Convert.PreparePageID(path);
+                        pageUniqID = Convert.PreparePageID(path);
 
                         ViewerProperties vp = new ViewerProperties();
                         vp.LoadImage = load;
                         vp.Height = Height.Value;
                         vp.CurrentPage = cp;
                         vp.PageDefaultSrc = path;
-                        vp.PageUniqID = uidid;
+                        vp.PageUniqID = pageUniqID;
 
                         PageManager manager = new PageManager(doc, vp);
 
@@ -1225,12 +1225,12 @@ namespace Obretec.PDFOne.Controls.Web
                         Source.pagecount = manager.GetPageCount().ToString();
                     }
 
-                    string[] montresult = new string[2];
-                    montresult[0] = createdivcontent;
-                    montresult[1] = Source.pagecount.ToString();
+                    string[] answer = new string[2];
+                    answer[0] = createdivcontent;
+                    answer[1] = Source.pagecount.ToString();
 
                     JavaScriptSerializer jss = new JavaScriptSerializer();
-                    string jsonresult = jss.Serialize(montresult);
+                    string jsonresult = jss.Serialize(answer);
 
                     context.Response.Clear();
                     context.Response.ContentType = "text/html";

@@ -139,12 +139,12 @@ namespace Obretec.PDFOne.Controls.Web
         {
             // Equality is by value over Visible, ImageURL and Tooltip; any other object falls back
             // to reference equality.
-            ToolBarButton tmp = obj as ToolBarButton;
-            if (tmp != null)
+            ToolBarButton other = obj as ToolBarButton;
+            if (other != null)
             {
-                return tmp.Visible == this.Visible &&
-                            tmp.ImageURL == this.ImageURL &&
-                            tmp.Tooltip == this.Tooltip;
+                return other.Visible == this.Visible &&
+                            other.ImageURL == this.ImageURL &&
+                            other.Tooltip == this.Tooltip;
             }
             return base.Equals(obj);
         }
