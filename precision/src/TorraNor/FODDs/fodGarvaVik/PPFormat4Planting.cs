@@ -229,9 +229,9 @@ namespace TorraNor.FODDs.fodGarvaVik
          {
             string str = "";
             string comma = "";
-            foreach (SeedVariety varity in Varieties)
+            foreach (SeedVariety variety in Varieties)
             {
-               str += comma + varity.Name;
+               str += comma + variety.Name;
                comma = ", ";
             }
             return str;
@@ -414,10 +414,10 @@ namespace TorraNor.FODDs.fodGarvaVik
             dt = System.DateTime.Parse("1/1/2008 00:00:00");
             dt = dt.AddDays(day - 1);
             dt = dt.AddYears(year - 2008);
-            DateTime foo = dt.AddMonths(month - 1);
+            DateTime fileDate = dt.AddMonths(month - 1);
 
             DateTime dtCompare = new System.DateTime(1970, 1, 1);
-            TimeSpan ts = foo - dtCompare;
+            TimeSpan ts = fileDate - dtCompare;
             _UTCfromFileName = (long)ts.TotalSeconds;
             return (long)ts.TotalSeconds;
          }
@@ -427,27 +427,27 @@ namespace TorraNor.FODDs.fodGarvaVik
       public bool ReadHeader()
       {
          string[] tokens, ids;
-         string lowerName;
-         string st, srt;
+         string key;
+         string frameType, srt;
 
         string commodityYear= "";
 
         bool returnReadHeader = false;
         StreamReader sr = new StreamReader(_fullPath);
         int season;
-        FileInfo foad = new FileInfo(_fullPath);
-        string season1 = Path.GetFileName(Path.GetDirectoryName(Path.GetDirectoryName(_fullPath)));	//Get season from folder
+        FileInfo fileInfo = new FileInfo(_fullPath);
+        string seasonFolder = Path.GetFileName(Path.GetDirectoryName(Path.GetDirectoryName(_fullPath)));	//Get season from folder
         string UTCfilename = Path.GetFileNameWithoutExtension(_fullPath).ToLower();			//Get season from UTC
         long UTCWeek = GetUTCDateFromFileName(UTCfilename, "field_map_", ref commodityYear);
 
         //As a last resort, use the files Create Times - which may not be accurate if the files were copied in bulk.
-        _season = foad.CreationTimeUtc.Year.ToString();
+        _season = fileInfo.CreationTimeUtc.Year.ToString();
         // The season is chosen in this order: the grand-parent folder name if it is numeric, else
         // the year from the file name, else the file's creation year. Note that season is 0 after
         // a failed TryParse, so the branch that follows always uses the file-name year.
-        if (int.TryParse(season1, out season))
+        if (int.TryParse(seasonFolder, out season))
         {
-          _season = season1;
+          _season = seasonFolder;
         }
         else if (season < 2008)
           _season = commodityYear;
@@ -482,8 +482,8 @@ namespace TorraNor.FODDs.fodGarvaVik
 				}
 
 				tokens = entry.Split(new char[] { '=' });
-				lowerName = tokens[0];
-				switch (lowerName)
+				key = tokens[0];
+				switch (key)
 				{
 					case "seed_hybrid_name_1": _variety1 = new SeedVariety(tokens[1]); break;
 					case "seed_hybrid_size_1": _variety1.Size = tokens[1]; break;
@@ -591,8 +591,8 @@ namespace TorraNor.FODDs.fodGarvaVik
                   }
                   else
                   {
-                     lowerName = _activeRowsString.ToUpper();
-                     switch (lowerName)
+                     key = _activeRowsString.ToUpper();
+                     switch (key)
                      {
                         case "LEFT":
                            _active_rows_left_right = true;
@@ -643,10 +643,10 @@ namespace TorraNor.FODDs.fodGarvaVik
                            // ends parsing.
                            for (int i = 0; i < _activeRowsCount; i++)
                            {
-                              int tempInt = 0;
-                              if (Int32.TryParse(ids[i].Trim(), out tempInt))
+                              int rowNumber = 0;
+                              if (Int32.TryParse(ids[i].Trim(), out rowNumber))
                               {
-                                 _activeRows[tempInt - 1] = 1;
+                                 _activeRows[rowNumber - 1] = 1;
                               }
                            }
                            // Marks the list as a left/right half only when the run of half the
@@ -691,26 +691,26 @@ namespace TorraNor.FODDs.fodGarvaVik
 					case "population_set_point_3": Double.TryParse(tokens[1], out _populationSetPoints[2]); break;
 					case "population_set_point_4": Double.TryParse(tokens[1], out _populationSetPoints[3]); break;
 					case "down_force_sensor_gain":
-						double foo;
+						double gain;
 						ids = tokens[1].Split(new char[] { ',' });
 						for (int i = 0; i < ids.Length; i++)
 						{
-							foo = 0;
-							if (Double.TryParse(ids[i].Trim(), out foo))
+							gain = 0;
+							if (Double.TryParse(ids[i].Trim(), out gain))
 							{
-								_downforceCalValues[i] = foo;
+								_downforceCalValues[i] = gain;
 							}
 						}
 						break;
 					case "down_force_sensor_zero_offset":
-						int bar;
+						int zeroOffset;
 						ids = tokens[1].Split(new char[] { ',' });
 						for (int i = 0; i < ids.Length; i++)
 						{
-							bar = 0;
-							if (int.TryParse(ids[i].Trim(), out bar))
+							zeroOffset = 0;
+							if (int.TryParse(ids[i].Trim(), out zeroOffset))
 							{
-								_downforceZeroValues[i] = bar;
+								_downforceZeroValues[i] = zeroOffset;
 							}
 						}
 						break;
@@ -723,23 +723,23 @@ namespace TorraNor.FODDs.fodGarvaVik
 
 					case "rum_count": int.TryParse(tokens[1], out _rumCount); break;
 					case "rum_rows":
-						string tempStr = tokens[1];
+						string rumRowsText = tokens[1];
 
-                  _rumRowsString = tempStr;
+                  _rumRowsString = rumRowsText;
 
                   // _rumRows is sized from _rowCount as parsed so far. Row numbers outside
                   // 1.._rowCount are dropped, and RUM indices are numbered 1, 2, 3… in the order
                   // they are listed.
                   _rumRows = new int[_rowCount];
 						int rum_count = 1;
-						string[] tokenss = tempStr.Split(new char[] { ',' });
-						for (int ii = 0; ii < tokenss.Length; ii++)
+						string[] rumRowsParts = rumRowsText.Split(new char[] { ',' });
+						for (int ii = 0; ii < rumRowsParts.Length; ii++)
 						{
 							int low, high;
-							if (tokenss[ii].Contains("-"))
+							if (rumRowsParts[ii].Contains("-"))
 							{
-								string[] barf = tokenss[ii].Split(new char[] { '-' });
-								if (int.TryParse(barf[0].Trim(), out low) && int.TryParse(barf[1].Trim(), out high))
+								string[] bounds = rumRowsParts[ii].Split(new char[] { '-' });
+								if (int.TryParse(bounds[0].Trim(), out low) && int.TryParse(bounds[1].Trim(), out high))
 								{
 									for (int R = low; R <= high; R++)
 									{
@@ -750,7 +750,7 @@ namespace TorraNor.FODDs.fodGarvaVik
 							}
 							else
 							{
-								if (int.TryParse(tokenss[ii].Trim(), out low))
+								if (int.TryParse(rumRowsParts[ii].Trim(), out low))
 								{
 									if ((low > 0) && (low <= _rumRows.Length))
 										_rumRows[low - 1] = rum_count++;
@@ -763,19 +763,19 @@ namespace TorraNor.FODDs.fodGarvaVik
 						ids = tokens[1].Split(new char[] { ',' });
 						for (int i = 0; i < ids.Length; i++)
 						{
-							int foo2 = 0;
-							if (int.TryParse(ids[i].Trim(), out foo2))
+							int section = 0;
+							if (int.TryParse(ids[i].Trim(), out section))
 							{
-								_row_control_section[i] = foo2;
+								_row_control_section[i] = section;
 								// _activeRows must already exist, so planter_active_rows has to
 								// come before this key in the header. If it does not, the
 								// exception ends header parsing through the catch.
-								if ((foo2 != -1) && (_activeRows[i] == 1))	// only do it if this is one of the rows active
+								if ((section != -1) && (_activeRows[i] == 1))	// only do it if this is one of the rows active
 								{
-									if (dlist.Contains(foo2) == false)
+									if (dlist.Contains(section) == false)
 									{
-										dlist.Add(foo2);
-										VariableRateDrives[foo2] = new VariableRateDrive(foo2);
+										dlist.Add(section);
+										VariableRateDrives[section] = new VariableRateDrive(section);
 									}
 									double? yOffset = null;
 									if (_rowYOffset != null && i < _rowYOffset.Length)
@@ -785,7 +785,7 @@ namespace TorraNor.FODDs.fodGarvaVik
 									// The drive is given the row and spacing values parsed so far.
 									// Row count, spacings, frame type and y offsets that appear
 									// later in the header are not seen here.
-									VariableRateDrives[foo2].AddRow(_activeRowsCount, _rowEffectiveSpacingInches, _rowSpacingInches, i, _dualRear, yOffset);
+									VariableRateDrives[section].AddRow(_activeRowsCount, _rowEffectiveSpacingInches, _rowSpacingInches, i, _dualRear, yOffset);
 								}
 							}
 						}
@@ -795,79 +795,79 @@ namespace TorraNor.FODDs.fodGarvaVik
 						}
 						break;
 					case "planter_frame_type":
-						st = tokens[1];
-                  if (st.Equals("Dual - Rear"))
+						frameType = tokens[1];
+                  if (frameType.Equals("Dual - Rear"))
                   {
                       _dualRear = true;
                   }
-                  else if (st.Equals("Dual - Front"))
+                  else if (frameType.Equals("Dual - Front"))
                   {
                       _dualFront = true;
                   }
 
                   break;
 					case "tractor_gps_offset":
-						double tempD;
+						double gpsOffset;
                   ids = tokens[1].Split(new char[] { ',' });
                   _tractor_gps_offset = new double[ids.Length];
                   for (int i = 0; i < ids.Length; i++)
 						{
-							tempD = 0;
-							if (Double.TryParse(ids[i].Trim(), out tempD))
+							gpsOffset = 0;
+							if (Double.TryParse(ids[i].Trim(), out gpsOffset))
 							{
-							    _tractor_gps_offset[i] = tempD;
+							    _tractor_gps_offset[i] = gpsOffset;
 							}
 						}
 						break;
 					case "tractor_hitch_offset":
-						double tempD1;
+						double hitchOffset;
 						ids = tokens[1].Split(new char[] { ',' });
 						_tractor_hitch_offset = new double[ids.Length];
 						for (int i = 0; i < ids.Length; i++)
 						{
-							tempD1 = 0;
-							if (Double.TryParse(ids[i].Trim(), out tempD1))
+							hitchOffset = 0;
+							if (Double.TryParse(ids[i].Trim(), out hitchOffset))
 							{
-								 _tractor_hitch_offset[i] = tempD1;
+								 _tractor_hitch_offset[i] = hitchOffset;
 							}
 						}
 						break;
 					case "planter_offset":
-						double tempD2;
+						double planterOffset;
 						ids = tokens[1].Split(new char[] { ',' });
 						_planter_offset = new double[ids.Length];
 						for (int i = 0; i < ids.Length; i++)
 						{
-							tempD2 = 0;
-							if (Double.TryParse(ids[i].Trim(), out tempD2))
+							planterOffset = 0;
+							if (Double.TryParse(ids[i].Trim(), out planterOffset))
 							{
-								_planter_offset[i] = tempD2;
+								_planter_offset[i] = planterOffset;
 							}
 						}
 						break;
 					case "planter_exit1_offset":
-						double tempD3;
+						double exit1Offset;
 						ids = tokens[1].Split(new char[] { ',' });
 						_planter_exit1_offset = new double[ids.Length];
 						for (int i = 0; i < ids.Length; i++)
 						{
-							tempD3 = 0;
-							if (Double.TryParse(ids[i].Trim(), out tempD3))
+							exit1Offset = 0;
+							if (Double.TryParse(ids[i].Trim(), out exit1Offset))
 							{
-								 _planter_exit1_offset[i] = tempD3;
+								 _planter_exit1_offset[i] = exit1Offset;
 							}
 						}
 						break;
 					case "planter_exit2_offset":
-						double tempD4;
+						double exit2Offset;
 						ids = tokens[1].Split(new char[] { ',' });
 						_planter_exit2_offset = new double[ids.Length];
 						for (int i = 0; i < ids.Length; i++)
 						{
-							tempD4 = 0;
-							if (Double.TryParse(ids[i].Trim(), out tempD4))
+							exit2Offset = 0;
+							if (Double.TryParse(ids[i].Trim(), out exit2Offset))
 							{
-								 _planter_exit2_offset[i] = tempD4;
+								 _planter_exit2_offset[i] = exit2Offset;
 							}
 						}
 						break;
@@ -939,9 +939,9 @@ namespace TorraNor.FODDs.fodGarvaVik
         // two or more the last one is "Others".
         if (_varieties.Count == 0)
         {
-           SeedVariety foo = new SeedVariety("Unknown");
-           foo.RowsText = "All";
-           _varieties.Add(foo);
+           SeedVariety unknown = new SeedVariety("Unknown");
+           unknown.RowsText = "All";
+           _varieties.Add(unknown);
         }
         else if (_varieties.Count == 1)
         {
@@ -955,9 +955,9 @@ namespace TorraNor.FODDs.fodGarvaVik
            {
             if (_varieties[i].RowsText.Equals("Others"))
             {
-              SeedVariety foo = _varieties[i];
+              SeedVariety others = _varieties[i];
               _varieties.RemoveAt(i);
-              _varieties.Add((SeedVariety)foo);
+              _varieties.Add((SeedVariety)others);
               break;
             }
            }
@@ -1083,8 +1083,8 @@ namespace TorraNor.FODDs.fodGarvaVik
                   // the record's whole days are removed and the file's midnight added. Example:
                   // file 1704067200 and record 1600000123 give 1600000123 - (1600000123 - 123) =
                   // 123 past that midnight.
-                  long weeks_from_45_days_ago = _UTCfromFileName - (utc_time - (utc_time % (86400)));
-                  utc_time += weeks_from_45_days_ago;
+                  long shift_to_file_date = _UTCfromFileName - (utc_time - (utc_time % (86400)));
+                  utc_time += shift_to_file_date;
                }
             }
          }
@@ -1199,15 +1199,15 @@ namespace TorraNor.FODDs.fodGarvaVik
 			for (int i = 0; i < fmr.RowCount; i++)
 					fmr.RowCalcs[i].NewSeeds = (double)_binary.ReadInt16();
 
-			int count_above5 = 0;
+			int count_above1 = 0;
 			for (int i = 0; i < fmr.RowCount; i++)
 			{
 					if (fmr.RowCalcs[i].NewSeeds > 1)
-							count_above5++;
+							count_above1++;
 			}
 			// The record counts as not engaged when fewer than a third of the rows saw more than
 			// one new seed. Example: 24 rows need at least 8.
-			if (count_above5 < (fmr.RowCount/3))
+			if (count_above1 < (fmr.RowCount/3))
 					fmr.Engaged = false;
 			
 			// Version 6 and earlier carry no engage byte, so Engaged is decided only by more than
@@ -1354,15 +1354,15 @@ namespace TorraNor.FODDs.fodGarvaVik
                 _bytesRead += (80 + 20 * fmr.RowCount + 32 * fmr.RUMCount);
             }
 				                                                
-            int total_seeds_= 0;
+            int average_seeds= 0;
             // Muted rows are left out of the average. In the next step, rows at or below a third
             // of that average are marked ignored. Example: an average of 12 gives a cutoff of 3.
             if (fmr.RowCount - fmr.IgnoredRows> 0)
-                total_seeds_ = (int)(fmr.RowCalcs.TotNewSeeds() / (fmr.RowCount - fmr.IgnoredRows));
-            int cutoff_seeds1 = (int)(total_seeds_*.33);
+                average_seeds = (int)(fmr.RowCalcs.TotNewSeeds() / (fmr.RowCount - fmr.IgnoredRows));
+            int cutoff_seeds = (int)(average_seeds*.33);
 			for (int i = 0; i < fmr.RowCount; i++)
 			{
-				if ((fmr.RowCalcs[i].NewSeeds <= cutoff_seeds1) && !(fmr.RowCalcs[i].IgnoreRow))
+				if ((fmr.RowCalcs[i].NewSeeds <= cutoff_seeds) && !(fmr.RowCalcs[i].IgnoreRow))
 				{
 					fmr.IgnoredRows++;
 					fmr.RowCalcs[i].IgnoreRow = true;
@@ -1458,14 +1458,14 @@ namespace TorraNor.FODDs.fodGarvaVik
 		{
 			try
 			{
-				byte[] msx  = reader.ReadBytes(5);
+				byte[] packed  = reader.ReadBytes(5);
 
 				// The 5 bytes hold four 10-bit counts in tenths: skips, doubles, moderate and
 				// severe.
-				rowCalc.Skips = (((msx[1] & 0x3)<<8) + msx[0]) * 0.1;
-				rowCalc.Doubles = (((msx[2] & 0xF)<<6) +((msx[1] & 0xFC) >> 2)) * 0.1;
-				rowCalc.Moderate = (((msx[3] & 0x3F)<<4) +((msx[2] & 0xF0)>>4)) *0.1;
-				rowCalc.Severe = ((msx[4]<<2) +((msx[3] & 0xC0)>>6)) * 0.1;
+				rowCalc.Skips = (((packed[1] & 0x3)<<8) + packed[0]) * 0.1;
+				rowCalc.Doubles = (((packed[2] & 0xF)<<6) +((packed[1] & 0xFC) >> 2)) * 0.1;
+				rowCalc.Moderate = (((packed[3] & 0x3F)<<4) +((packed[2] & 0xF0)>>4)) *0.1;
+				rowCalc.Severe = ((packed[4]<<2) +((packed[3] & 0xC0)>>6)) * 0.1;
 
 				// SRI resolution changed after version 12, from 0.1 to 0.5 per count.
 				if (_fileVersion <= 12)
@@ -1482,28 +1482,28 @@ namespace TorraNor.FODDs.fodGarvaVik
 
 		private void LoadNewRUMData(RUMDatas.RUMData rumData, BinaryReader reader)
 		{
-			uint[] temp = new uint[5];
-			uint[] temp1 = new uint[5];
+			uint[] minSamples = new uint[5];
+			uint[] lowSamples = new uint[5];
 			rumData.Row = reader.ReadByte();
-			temp1[0] = reader.ReadByte();
-			temp[0] = reader.ReadUInt16();
+			lowSamples[0] = reader.ReadByte();
+			minSamples[0] = reader.ReadUInt16();
 			rumData.AuxDataTypes = reader.ReadByte();
 			rumData.Resets = reader.ReadByte();
 			rumData.VelocityTooHigh = reader.ReadByte();
-			temp1[1] = reader.ReadByte();
-			temp[1] = reader.ReadUInt16();
+			lowSamples[1] = reader.ReadByte();
+			minSamples[1] = reader.ReadUInt16();
 			rumData.RUMVoltage = reader.ReadByte();
 			rumData.DownForce = reader.ReadUInt16();
-			temp1[2] = reader.ReadByte();
-			temp[2] = reader.ReadUInt16();
+			lowSamples[2] = reader.ReadByte();
+			minSamples[2] = reader.ReadUInt16();
 			reader.ReadByte();
 			rumData.DownForceStdDev = reader.ReadUInt16();
-			temp1[3] = reader.ReadByte();
-			temp[3] = reader.ReadUInt16();
+			lowSamples[3] = reader.ReadByte();
+			minSamples[3] = reader.ReadUInt16();
 			rumData.AuxData = reader.ReadByte();
 			reader.ReadBytes(2);
-			temp1[4] = reader.ReadByte();
-			temp[4] = reader.ReadUInt16();
+			lowSamples[4] = reader.ReadByte();
+			minSamples[4] = reader.ReadUInt16();
 			rumData.AccelerationX = reader.ReadByte();
 			rumData.AccelerationY = reader.ReadByte();
 			reader.ReadByte();
@@ -1511,8 +1511,8 @@ namespace TorraNor.FODDs.fodGarvaVik
 
 			// Version 15 and later RUMs carry five minimum samples. Both the low and minimum
 			// values are the integer average of those five.
-			rumData.DownForceLow = (temp1[0] + temp1[1] + temp1[2] + temp1[3] + temp1[4])/5;
-			rumData.DownForceMin = (temp[0] + temp[1] + temp[2] + temp[3] + temp[4]) / 5;
+			rumData.DownForceLow = (lowSamples[0] + lowSamples[1] + lowSamples[2] + lowSamples[3] + lowSamples[4])/5;
+			rumData.DownForceMin = (minSamples[0] + minSamples[1] + minSamples[2] + minSamples[3] + minSamples[4]) / 5;
 		}
 
 		private void LoadRUMData(RUMDatas.RUMData rumData, bool engaged, BinaryReader reader, int idx )
