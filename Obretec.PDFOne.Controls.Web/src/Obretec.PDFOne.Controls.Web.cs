@@ -313,7 +313,7 @@ namespace Obretec.PDFOne.Controls.Web
 		{
 			// Ratio of the requested dpi to 96. At 192 dpi it is 2, so an 816 pixel wide page
 			// gives a 1632 pixel wide bitmap.
-			float dpirat = (float)pagedpi / 96;
+			float dpirat = pagedpi / 96;
 			float pHeight = ((CstPDFPage)(((CstPDFDoc)(objDoc)).GetPage(pagenumber))).GetHeight(PDFMeasurementUnit.Points);
 			float pWidth = ((CstPDFPage)(((CstPDFDoc)(objDoc)).GetPage(pagenumber))).GetWidth(PDFMeasurementUnit.Points);
 			// A zero size stays zero. The scaling is skipped only for zero, and a zero-sized page
@@ -342,8 +342,7 @@ namespace Obretec.PDFOne.Controls.Web
 		/// </summary>
 		public Bitmap GetPrintPageBitmap(int pagenumber, float dpi)
 		{
-			float dpirat = 1;
-			dpirat = (float)dpi / 96;
+			float dpirat = dpi / 96;
 			float pHeight = ((CstPDFPage)(((CstPDFDoc)(objDoc)).GetPage(pagenumber))).GetHeight(PDFMeasurementUnit.Points);
 			float pWidth = ((CstPDFPage)(((CstPDFDoc)(objDoc)).GetPage(pagenumber))).GetWidth(PDFMeasurementUnit.Points);
 			if (pHeight != 0)

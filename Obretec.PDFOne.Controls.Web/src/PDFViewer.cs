@@ -609,8 +609,7 @@ namespace Obretec.PDFOne.Controls.Web
             string cssLink = "<link rel='stylesheet' text='text/css' href='{0}' />";
             string cssUrl = this.Page.ClientScript.GetWebResourceUrl(this.GetType(), "Obretec.PDFOne.Controls.Web.StyleSheet.Style.css");
 
-            LiteralControl l = new LiteralControl(string.Format(cssLink, cssUrl));
-            this.Page.Header.Controls.Add(l);
+            this.Page.Header.Controls.Add(new LiteralControl(string.Format(cssLink, cssUrl)));
         }
 
         protected override void OnPreRender(EventArgs e)           
@@ -778,7 +777,7 @@ namespace Obretec.PDFOne.Controls.Web
 
             if (!DesignMode)
             {
-                object cached = null;
+                object cached;
                 if (_doc != null)
                 {
                     cached = HttpContext.Current.Cache[_doc];
@@ -956,7 +955,7 @@ namespace Obretec.PDFOne.Controls.Web
                 startPage = 1;
             writer.Write("<td class='menuItems'><input style='text-align:center;background-color:" + ToolBar.PageNumber.CurrentPageEdit.BackgroundColor.Name +";color:" + ToolBar.PageNumber.CurrentPageEdit.FontColor.Name+ ";width:40px;display:" + Utils.Convert(ToolBar.PageNumber.CurrentPageEdit.Visible) + ";' class='PageNumber'  title='Page Number' onblur=\"gotoPage();\" onkeydown=\"return CheckForEnter(event);\" type='text' value='" + startPage.ToString() + "' id='currentpage'></td>");
 
-            string pageCountText = "";
+            string pageCountText;
             if (PageCount != 0)
             {
                 pageCountText = Utils.ConvertFormat(ToolBar.PageNumber.PageCountLabel.Format, PageCount);
@@ -1084,8 +1083,7 @@ namespace Obretec.PDFOne.Controls.Web
                         {
                             if (context.Request["dpi"] != null)
                             {
-                                float inp_dpi = int.Parse(context.Request["dpi"].ToString());
-                                bmp = manager.GetPrintPageBitmap(pagestorender,inp_dpi);
+                                bmp = manager.GetPrintPageBitmap(pagestorender, int.Parse(context.Request["dpi"].ToString()));
                             }
                             else//constant for 96dpi
                                 bmp = manager.GetPrintPageBitmap(pagestorender, 96);
@@ -1140,8 +1138,7 @@ namespace Obretec.PDFOne.Controls.Web
 
                         HtmlForm form = new HtmlForm();
                         form.ID = "theForm";
-                        Page printFrameContent = new Page();
-                        currentPage.ClientScript.RegisterClientScriptInclude("Resource", printFrameContent.ClientScript.GetWebResourceUrl(GetType(), "Obretec.PDFOne.Controls.Web.JScript.IframePrint.js"));
+                        currentPage.ClientScript.RegisterClientScriptInclude("Resource", new Page().ClientScript.GetWebResourceUrl(GetType(), "Obretec.PDFOne.Controls.Web.JScript.IframePrint.js"));
 
                         currentPage.Controls.Add(form);
 
@@ -1172,8 +1169,7 @@ namespace Obretec.PDFOne.Controls.Web
 
                         manager.PreparePrintPages(dpi);
 
-                        string HTMLContent = manager.GetPrintPages();                        
-                        context.Response.Write(HTMLContent);
+                        context.Response.Write(manager.GetPrintPages());
                         context.Response.End();
                     }
                     return;
@@ -1229,8 +1225,7 @@ namespace Obretec.PDFOne.Controls.Web
                     answer[0] = createdivcontent;
                     answer[1] = Source.pagecount.ToString();
 
-                    JavaScriptSerializer jss = new JavaScriptSerializer();
-                    string jsonresult = jss.Serialize(answer);
+                    string jsonresult = new JavaScriptSerializer().Serialize(answer);
 
                     context.Response.Clear();
                     context.Response.ContentType = "text/html";
