@@ -68,21 +68,21 @@ namespace TorraNor.FODDs.fodGarvaVik
         /// <returns></returns>
         internal double ConvertQuantity(decimal quantity, string srcUnit, string dstUnit)
         {
-            MPS_UOM_Units hold;
+            MPS_UOM_Units unit;
             ImpsUOM dstUOMUnit, srcUOMUnit;
 
             // The destination unit is resolved before the source unit. Both are looked up by their
             // text, so the strings must match the factory's unit names exactly.
-            hold = UOM.FindUnitByText(dstUnit);
+            unit = UOM.FindUnitByText(dstUnit);
             // Only the numerator of the unit found is kept. For a compound unit such as a mass per
             // area, the conversion uses just the mass part, and the denominator takes no part in
             // the result.
-            hold = UOM.GetNumerator(hold);
-            dstUOMUnit = UOM.GetUOM2(hold);
+            unit = UOM.GetNumerator(unit);
+            dstUOMUnit = UOM.GetUOM2(unit);
 
-            hold = UOM.FindUnitByText(srcUnit);
-            hold = UOM.GetNumerator(hold);
-            srcUOMUnit = UOM.GetUOM2(hold);
+            unit = UOM.FindUnitByText(srcUnit);
+            unit = UOM.GetNumerator(unit);
+            srcUOMUnit = UOM.GetUOM2(unit);
 
             // The decimal quantity is cast to double before conversion, so digits beyond double
             // precision are dropped. The result is returned as a double.

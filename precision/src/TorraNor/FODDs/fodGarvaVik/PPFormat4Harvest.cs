@@ -208,9 +208,9 @@ namespace TorraNor.FODDs.fodGarvaVik
                 _input = CodedInputStream.CreateInstance(_fin);
                 // The whole file is parsed here just to read its configuration. The stream is
                 // closed at the end, and Open_FieldMapFile parses it again for the records.
-                precision.protobuf.HarvestData test = precision.protobuf.HarvestData.ParseFrom(_input);
-                _harvestConfig = test.HarvestConfiguration;
-                _loadID = test.LoadId;
+                precision.protobuf.HarvestData harvestData = precision.protobuf.HarvestData.ParseFrom(_input);
+                _harvestConfig = harvestData.HarvestConfiguration;
+                _loadID = harvestData.LoadId;
 
                 // A header needs combine, head and client configuration. Otherwise the reader is
                 // closed and the file rejected.
@@ -368,8 +368,8 @@ namespace TorraNor.FODDs.fodGarvaVik
             // value of zero or below also falls back.
             if (gpsSpeed > 0 && acresDist > 0)
             {
-                double tmpDist = acresDist / gpsSpeed;
-                if (tmpDist > 0.80 && tmpDist < 1.20)
+                double ratio = acresDist / gpsSpeed;
+                if (ratio > 0.80 && ratio < 1.20)
                 {
                     return acresDist;
                 }

@@ -424,10 +424,10 @@ namespace TorraNor.FODDs.fodGarvaVik
             IfoDomain gr = sl.Summary.Domains["256:Grower"];
             if (gr == null)
                 gr = sl.AddDomain("256:Grower", "Grower", FODM_DomainTypes.fdtClient, "", "");
-            string grKey = "128:" + farmName;
-            IfoDomain fm = sl.Summary.Domains[grKey];
+            string fmKey = "128:" + farmName;
+            IfoDomain fm = sl.Summary.Domains[fmKey];
             if (fm == null)
-                fm = sl.AddDomain(grKey, farmName, FODM_DomainTypes.fdtFarm, gr.Key, "");
+                fm = sl.AddDomain(fmKey, farmName, FODM_DomainTypes.fdtFarm, gr.Key, "");
             string fdKey = "64:" + farmName + "~" + ((String.IsNullOrEmpty(fieldID) ? fieldName : fieldID));
             IfoDomain field = sl.Summary.Domains[fdKey];
             if (field == null)

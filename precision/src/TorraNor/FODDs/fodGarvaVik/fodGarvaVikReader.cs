@@ -127,7 +127,7 @@ namespace TorraNor.FODDs.fodGarvaVik
             try
             {
                 int iSelectedCount = 0;
-                int iSummariesFiltered = 0;
+                int iSecondsCounter = 0;
                 //determine how many files are selected so progress bar advances the correct amount
                 foreach (IfoFile file in files)
                 {
@@ -163,7 +163,7 @@ namespace TorraNor.FODDs.fodGarvaVik
                                 while (bSuccess && offset >=0)
                                 {
                                     bSuccess = ((fodGarvaVikPlantingFile)file).Read((IfoSummaryLoader3)sl, _callbackForwarder,
-                                        _context, ref iSummariesFiltered);
+                                        _context, ref iSecondsCounter);
                                     offset = ((fodGarvaVikPlantingFile)file).FileOffsetOfRemainingRecords;
                                 }
                             }
@@ -175,7 +175,7 @@ namespace TorraNor.FODDs.fodGarvaVik
                                 {
 
                                     bSuccess = ((fodGarvaVikHarvestFile)file).Read((IfoSummaryLoader3)sl,
-                                        _callbackForwarder, _context, ref iSummariesFiltered);
+                                        _callbackForwarder, _context, ref iSecondsCounter);
                                     offset = ((fodGarvaVikHarvestFile)file).FileOffsetOfRemainingRecords;
                                 }
                             }
@@ -313,19 +313,19 @@ namespace TorraNor.FODDs.fodGarvaVik
 
                         // Only .dat and .2020 files are tried. The test is case-insensitive, so
                         // ".DAT" also matches.
-                        string[] fields =
+                        string[] cardFiles =
                             (from file in Directory.GetFiles(sFolder, "*.*", SearchOption.TopDirectoryOnly)
                              where file.ToLower().EndsWith(".dat")
                                || file.ToLower().EndsWith(".2020")
                                     select file).ToArray();
 
                         if (_callback != null)
-                            _callback.StartProgress(FODM_ProgressTypes.fptFile, 0, fields.Length);
-                        foreach (string field in fields)
+                            _callback.StartProgress(FODM_ProgressTypes.fptFile, 0, cardFiles.Length);
+                        foreach (string cardFile in cardFiles)
                         {
                             if (_callback != null)
                                 _callback.Increment();
-                            if (ValidateFolder(oDeviceLoader, field, oCallBack, recurseLevel - 1))
+                            if (ValidateFolder(oDeviceLoader, cardFile, oCallBack, recurseLevel - 1))
                                 success = true;
                         }
                         if (_callback != null)

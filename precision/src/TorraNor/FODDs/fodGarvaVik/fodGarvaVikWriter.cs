@@ -209,17 +209,17 @@ namespace TorraNor.FODDs.fodGarvaVik
                             columns.Create("Farm", "", "", mpsGISLib.MPS_GIS_DataType.GEO_Str, 32, 0, mpsGISLib.MPS_GIS_DataUse.GEO_Both, mpsGISLib.MPS_GIS_DataScope.GEO_Local, mpsUOMLib.MPS_UOM_Units.MPS_Unit_none, "", true, false);
                             columns.Create("Field", "", "", mpsGISLib.MPS_GIS_DataType.GEO_Str, 32, 0, mpsGISLib.MPS_GIS_DataUse.GEO_Both, mpsGISLib.MPS_GIS_DataScope.GEO_Local, mpsUOMLib.MPS_UOM_Units.MPS_Unit_none, "", true, false);
 
-                            mpsEncoders.mpsShapeEncoderClass evilShapeEncoder = new mpsEncoders.mpsShapeEncoderClass();
-                            evilShapeEncoder.Initialize(filepath, columns, mpsGISLib.MPS_GIS_WKBTypes.GIS_PolyPolyArea);
+                            mpsEncoders.mpsShapeEncoderClass shapeEncoder = new mpsEncoders.mpsShapeEncoderClass();
+                            shapeEncoder.Initialize(filepath, columns, mpsGISLib.MPS_GIS_WKBTypes.GIS_PolyPolyArea);
                             mpsGISLib.ImpsGISFactory gisFactory = Globals.CreateObject("mpsGIS.mpsGISFactory") as mpsGISLib.ImpsGISFactory;
-                            evilShapeEncoder.SetGeometry(gisFactory.CreateFromWKT(d.BoundaryWKT));
+                            shapeEncoder.SetGeometry(gisFactory.CreateFromWKT(d.BoundaryWKT));
                             columns["Business"].Value = d.Parent.Parent.Name;
                             columns["Farm"].Value = d.Parent.Name;
                             columns["Field"].Value = d.Name;
                             
 
-                            evilShapeEncoder.Update();
-                            evilShapeEncoder.CloseFiles();
+                            shapeEncoder.Update();
+                            shapeEncoder.CloseFiles();
                             boundaryExported = true;
                         }
                         catch (Exception)
@@ -252,16 +252,16 @@ namespace TorraNor.FODDs.fodGarvaVik
                             columns.Create("Farm", "", "", mpsGISLib.MPS_GIS_DataType.GEO_Str, 32, 0, mpsGISLib.MPS_GIS_DataUse.GEO_Both, mpsGISLib.MPS_GIS_DataScope.GEO_Local, mpsUOMLib.MPS_UOM_Units.MPS_Unit_none, "", true, false);
                             columns.Create("Field", "", "", mpsGISLib.MPS_GIS_DataType.GEO_Str, 32, 0, mpsGISLib.MPS_GIS_DataUse.GEO_Both, mpsGISLib.MPS_GIS_DataScope.GEO_Local, mpsUOMLib.MPS_UOM_Units.MPS_Unit_none, "", true, false);
 
-                            mpsEncoders.mpsShapeEncoderClass evilShapeEncoder = new mpsEncoders.mpsShapeEncoderClass();
-                            evilShapeEncoder.Initialize(filepath, columns, mpsGISLib.MPS_GIS_WKBTypes.GIS_PolyPolyArea);
+                            mpsEncoders.mpsShapeEncoderClass shapeEncoder = new mpsEncoders.mpsShapeEncoderClass();
+                            shapeEncoder.Initialize(filepath, columns, mpsGISLib.MPS_GIS_WKBTypes.GIS_PolyPolyArea);
                             mpsGISLib.ImpsGISFactory gisFactory = Globals.CreateObject("mpsGIS.mpsGISFactory") as mpsGISLib.ImpsGISFactory;
-                            evilShapeEncoder.SetGeometry(gisFactory.CreateFromWKT(d.BoundaryWKT));
+                            shapeEncoder.SetGeometry(gisFactory.CreateFromWKT(d.BoundaryWKT));
                             columns["Business"].Value = d.Parent.Parent.Parent.Name;
                             columns["Farm"].Value = d.Parent.Parent.Name;
                             columns["Field"].Value = cname;
 
-                            evilShapeEncoder.Update();
-                            evilShapeEncoder.CloseFiles();
+                            shapeEncoder.Update();
+                            shapeEncoder.CloseFiles();
                             boundaryExported = true;
                         }
                         catch (Exception)
