@@ -916,7 +916,7 @@ namespace Obretec.PDFOne.Controls.Web
             string top_margin_for_first_position = "4px";
             string bottom_margin_for_second_position = "20px";
 
-            if ((int)this.ToolBar.Position == 0)
+            if (this.ToolBar.Position == Position.Top)
                 writer.Write("<div id='menuBar' style='display:" + this.ToolBar.VisibilityOptions.visibility + ";width:100%;position:absolute;top:" + top_margin_for_first_position + ";left:10px;text-align:center;z-index:1;opacity:"+toolBars.VisibilityOptions.ShownStateOpacity+";'>");
             else
                 writer.Write("<div id='menuBar' style='display:" + this.ToolBar.VisibilityOptions.visibility + ";width:100%;position:absolute;bottom:" + bottom_margin_for_second_position + ";left:10px;text-align:center;z-index:1;opacity:" + toolBars.VisibilityOptions.ShownStateOpacity + ";'>");
