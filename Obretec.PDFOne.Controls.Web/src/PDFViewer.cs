@@ -119,9 +119,9 @@ namespace Obretec.PDFOne.Controls.Web
             {
                 if (ViewState["_pagecount"] == null)
                 {
-                    if (_doc != null)
+                    if (DocumentUid != null)
                     {
-                        object cached = HttpContext.Current.Cache[_doc];
+                        object cached = HttpContext.Current.Cache[DocumentUid];
 
                         if (cached is PDFDocument)
                             ViewState["_pagecount"] = ((CstPDFDoc)((PDFDocument)cached)).GetPageCount();
@@ -308,7 +308,7 @@ namespace Obretec.PDFOne.Controls.Web
                 doc = new PDFDocument(licenseKey);
 
             String uid = MyUniqueID;
-            _doc = uid;
+            DocumentUid = uid;
              HttpContext.Current.Cache.Add(uid, doc,
                     new CacheDependency
                     (AppDomain.CurrentDomain.BaseDirectory + "//temps"),
@@ -335,7 +335,7 @@ namespace Obretec.PDFOne.Controls.Web
             try
             {
                 ((CstPDFDoc)doc).Load(InputPDFStream);
-                _doc = uid;
+                DocumentUid = uid;
 
                 HttpContext.Current.Cache.Add(uid, doc,
                    new CacheDependency
@@ -348,7 +348,7 @@ namespace Obretec.PDFOne.Controls.Web
             {
                 if (IsPasswordProtected)
                 {
-                    _doc = uid;
+                    DocumentUid = uid;
                     HttpContext.Current.Cache.Add(uid, InputPDFStream,
                    new CacheDependency
                    (AppDomain.CurrentDomain.BaseDirectory + "//temps"),
@@ -375,7 +375,7 @@ namespace Obretec.PDFOne.Controls.Web
             try
             {
                 ((CstPDFDoc)doc).Load(ByteArray);
-                _doc = uid;
+                DocumentUid = uid;
                 
 
                 HttpContext.Current.Cache.Add(uid, doc,
@@ -389,7 +389,7 @@ namespace Obretec.PDFOne.Controls.Web
             {
                 if (IsPasswordProtected)
                 {
-                    _doc = uid;
+                    DocumentUid = uid;
                     HttpContext.Current.Cache.Add(uid, ByteArray,
                    new CacheDependency
                    (AppDomain.CurrentDomain.BaseDirectory + "//temps"),
@@ -422,7 +422,7 @@ namespace Obretec.PDFOne.Controls.Web
             try
             {
                 ((CstPDFDoc)doc).Load(InputPDFStream);
-                _doc = uid;
+                DocumentUid = uid;
 
                 HttpContext.Current.Cache.Add(uid, doc,
                   new CacheDependency
@@ -435,7 +435,7 @@ namespace Obretec.PDFOne.Controls.Web
             {
                 if (IsPasswordProtected)
                 {
-                    _doc = uid;
+                    DocumentUid = uid;
                     HttpContext.Current.Cache.Add(uid, InputPDFStream,
                    new CacheDependency
                    (AppDomain.CurrentDomain.BaseDirectory + "//temps"),
@@ -468,7 +468,7 @@ namespace Obretec.PDFOne.Controls.Web
             try
             {
                 ((CstPDFDoc)doc).Load(InputPDFStream);
-                _doc = uid;
+                DocumentUid = uid;
 
                 HttpContext.Current.Cache.Add(uid, doc,
                   new CacheDependency
@@ -481,7 +481,7 @@ namespace Obretec.PDFOne.Controls.Web
             {
                 if (IsPasswordProtected)
                 {
-                    _doc = uid;
+                    DocumentUid = uid;
                     HttpContext.Current.Cache.Add(uid, InputPDFStream,
                    new CacheDependency
                    (AppDomain.CurrentDomain.BaseDirectory + "//temps"),
@@ -508,7 +508,7 @@ namespace Obretec.PDFOne.Controls.Web
             ViewState["divContent"] = null;            
         }
 
-        private string _doc
+        private string DocumentUid
         {
             get
             {
@@ -778,10 +778,10 @@ namespace Obretec.PDFOne.Controls.Web
             if (!DesignMode)
             {
                 object cached;
-                if (_doc != null)
+                if (DocumentUid != null)
                 {
-                    cached = HttpContext.Current.Cache[_doc];
-                    path = "PDFViewer.axd?&uid=" + _doc + "&Page=";
+                    cached = HttpContext.Current.Cache[DocumentUid];
+                    path = "PDFViewer.axd?&uid=" + DocumentUid + "&Page=";
                     
                 }
                 else
