@@ -145,14 +145,14 @@ namespace TorraNor.FODDs.fodGarvaVik
         {
             get
             {
-                int muted;
+                int rumBlocks;
                 if (_rumCount == 0xffff)
-                    muted = 4;
+                    rumBlocks = 4;
                 else
-                    muted = _rumCount;
+                    rumBlocks = _rumCount;
                 // Example: 16 rows and the default 4 RUM blocks gives 80 + 320 + 128 = 528 bytes
                 // per record.
-                int recordBufferLength = 80 + 20 * RowCount + 32 * muted;
+                int recordBufferLength = 80 + 20 * RowCount + 32 * rumBlocks;
                 // Must be read after ReadHeader, because both RowCount and _seekToGPS are set
                 // there.
                 return (int)((_fileLength - _seekToGPS) / recordBufferLength);
@@ -549,7 +549,7 @@ namespace TorraNor.FODDs.fodGarvaVik
                                 _spacingLimits += split[1].Substring(0, 3);
                                 break;
                             case "planter_active_rows":
-                                string tmp = split[1];
+                                string rowsText = split[1];
                                 // The array is sized before the row count is forced to at least 2.
                                 // A planter_active_rows line read before a positive
                                 // planter_num_rows leaves a zero-length array, and the loops below
@@ -559,7 +559,7 @@ namespace TorraNor.FODDs.fodGarvaVik
                                 if (_rowCount <= 0)
                                     _rowCount = 2;
 
-                                if (tmp.Equals("All"))
+                                if (rowsText.Equals("All"))
                                 {
                                     _activeRowsCount = _rowCount;
                                     for (int i = 0; i < _rowCount; i++)
@@ -572,7 +572,7 @@ namespace TorraNor.FODDs.fodGarvaVik
                                     // For LEFT, RIGHT, ODD and EVEN the count is half the row
                                     // count, rounded down. With an odd row count, ODD marks one
                                     // more row than it counts.
-                                    switch (tmp.ToUpper())
+                                    switch (rowsText.ToUpper())
                                     {
                                         case "LEFT":
                                             _activeRowsCount = _rowCount / 2;
@@ -607,7 +607,7 @@ namespace TorraNor.FODDs.fodGarvaVik
                                             // _rowCount entries are read. Entries that do not
                                             // parse are skipped but still counted. A row number
                                             // out of range throws.
-                                            string[] activeRowsStrings = tmp.Split(',');
+                                            string[] activeRowsStrings = rowsText.Split(',');
                                             if (activeRowsStrings.Length > 0)
                                             {
                                                 _activeRowsCount = activeRowsStrings.Length;
@@ -666,8 +666,8 @@ namespace TorraNor.FODDs.fodGarvaVik
                                 Int32.TryParse(split[1], out _rumCount);
                                 break;
                             case "rum_rows":
-                                tmp = split[1];
-                                _rumRowsString = tmp;
+                                rowsText = split[1];
+                                _rumRowsString = rowsText;
                                 // RUM slots are numbered 1, 2, 3... in the order rows appear in
                                 // the list. Example: "1-2,5" gives rows 1, 2 and 5 the slots 1, 2
                                 // and 3. Rows outside 1.._rowCount are dropped without using up a
@@ -676,7 +676,7 @@ namespace TorraNor.FODDs.fodGarvaVik
                                 // Sized by the row count seen so far, so rum_rows must come after
                                 // planter_num_rows.
                                 _rumRows = new int[_rowCount];
-                                string[] rumStrings = tmp.Split(',');
+                                string[] rumStrings = rowsText.Split(',');
                                 for (int idx = 0; idx < rumStrings.Length; idx++)
                                 {
                                     int low = 0;
@@ -1027,13 +1027,13 @@ namespace TorraNor.FODDs.fodGarvaVik
         {
             try
             {
-                byte[] tmp = reader.ReadBytes(5);
+                byte[] packed = reader.ReadBytes(5);
                 // Four 10-bit values packed little-endian across 5 bytes, each scaled by 0.1.
-                // Example: tmp[0]=100 and tmp[1]&3=1 give (256+100)*0.1 = 35.6 skips.
-                rowCalc.Skips = (((tmp[1] & 3) << 8) + tmp[0]) * 0.1;
-                rowCalc.Doubles = (((tmp[2] & 15) << 6) + ((tmp[1] & 252) >> 2)) * 0.1;
-                rowCalc.Moderate = (((tmp[3] & 63) << 4) + ((tmp[2] & 240) >> 4)) * 0.1;
-                rowCalc.Severe = ((tmp[4] << 2) + ((tmp[3] & 192) >> 6)) * 0.1;
+                // Example: packed[0]=100 and packed[1]&3=1 give (256+100)*0.1 = 35.6 skips.
+                rowCalc.Skips = (((packed[1] & 3) << 8) + packed[0]) * 0.1;
+                rowCalc.Doubles = (((packed[2] & 15) << 6) + ((packed[1] & 252) >> 2)) * 0.1;
+                rowCalc.Moderate = (((packed[3] & 63) << 4) + ((packed[2] & 240) >> 4)) * 0.1;
+                rowCalc.Severe = ((packed[4] << 2) + ((packed[3] & 192) >> 6)) * 0.1;
                 rowCalc.SRI = reader.ReadByte() * 0.1;
                 reader.ReadBytes(2);
             }
