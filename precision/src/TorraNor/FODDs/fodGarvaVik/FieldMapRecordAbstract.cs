@@ -185,7 +185,7 @@ namespace TorraNor.FODDs.fodGarvaVik
             f1.ActiveSections = (UInt32)(f1.ActiveSections / records);
             f1.WidthHeadActive = f1.WidthHeadActive / records;
             f1.Width = f1.Width / records;
-            f1.hdopGPS = f1.hdopGPS / (float)records;
+            f1.hdopGPS = f1.hdopGPS / records;
             f1.GPSMode = (int)(f1.GPSMode / records);
             f1.GPSSatellites = (int)(f1.GPSSatellites / records);
             f1.DisplayedSpeed = f1.DisplayedSpeed / records;

@@ -61,7 +61,7 @@ namespace TorraNor.FODDs.fodGarvaVik
             double scale;
             if(_scales.TryGetValue(key, out scale))
             {
-                return ((double)value/ (double)scale);
+                return ((double)value/ scale);
             }
             else
             {
@@ -78,7 +78,7 @@ namespace TorraNor.FODDs.fodGarvaVik
             double scale;
             if(_scales.TryGetValue(key, out scale))
             {
-                return ((double)value/ (double)scale);
+                return ((double)value/ scale);
             }
             else
             {

@@ -1057,11 +1057,11 @@ namespace TorraNor.FODDs.fodGarvaVik
             rumData.DownForceMin = reader.ReadUInt16();
             rumData.Resets = reader.ReadByte();
             rumData.DownForceStdDev = reader.ReadInt16();
-            rumData.AccelerationX = (byte)reader.ReadByte();
-            rumData.AccelerationY = (byte)reader.ReadByte();
+            rumData.AccelerationX = reader.ReadByte();
+            rumData.AccelerationY = reader.ReadByte();
             rumData.AuxData = reader.ReadByte();
             reader.ReadBytes(15);
-            rumData.CommErrPct = (byte)reader.ReadByte();
+            rumData.CommErrPct = reader.ReadByte();
             // A reading below the zero offset reports 0 instead of a negative force. Example: raw
             // 600, zero 500 and gain 0.5 give 50.
             if (rumData.DownForce >= _downforceZeroValues[rumData.Row])
@@ -1110,7 +1110,7 @@ namespace TorraNor.FODDs.fodGarvaVik
                 {
                     // The sum covers only blocks that report downforce, and it is divided by the
                     // number of those blocks.
-                    marginAvg += (int)fmr.RUMDatas[idx].DownForceMargin;
+                    marginAvg += fmr.RUMDatas[idx].DownForceMargin;
                     count++;
                 }
             }

@@ -957,7 +957,7 @@ namespace TorraNor.FODDs.fodGarvaVik
             {
               SeedVariety others = _varieties[i];
               _varieties.RemoveAt(i);
-              _varieties.Add((SeedVariety)others);
+              _varieties.Add(others);
               break;
             }
            }
@@ -1541,17 +1541,17 @@ namespace TorraNor.FODDs.fodGarvaVik
             }
 			// The raw counts are zeroed and scaled per row. Readings below the zero offset are
 			// clamped to 0. The row byte must be below 64, or an exception is thrown.
-			if (rumData.DownForce >= _downforceZeroValues[(int)rumData.Row])
+			if (rumData.DownForce >= _downforceZeroValues[rumData.Row])
 			{
-				rumData.DownForce = (rumData.DownForce - _downforceZeroValues[(int)rumData.Row]) * _downforceCalValues[(int)rumData.Row];
+				rumData.DownForce = (rumData.DownForce - _downforceZeroValues[rumData.Row]) * _downforceCalValues[rumData.Row];
 			}
 			else
 			{
 				rumData.DownForce = 0;
 			}
-			if (rumData.DownForceMin >= _downforceZeroValues[(int)rumData.Row])
+			if (rumData.DownForceMin >= _downforceZeroValues[rumData.Row])
 			{
-				rumData.DownForceMin = (rumData.DownForceMin - _downforceZeroValues[(int)rumData.Row]) * _downforceCalValues[(int)rumData.Row];
+				rumData.DownForceMin = (rumData.DownForceMin - _downforceZeroValues[rumData.Row]) * _downforceCalValues[rumData.Row];
 			}
 			else
 			{
@@ -1591,7 +1591,7 @@ namespace TorraNor.FODDs.fodGarvaVik
 			{
 				if (fmr.RUMDatas[i].HasDownForce)
 				{
-					sum += (int)fmr.RUMDatas[i].DownForceMargin;
+					sum += fmr.RUMDatas[i].DownForceMargin;
 					count++;
 				}
 			}

@@ -128,7 +128,7 @@ namespace TorraNor.FODDs.fodGarvaVik
                 sv.RowsText = "All";
                 // Rows are assigned from _rowCount as it stands before the implement below is read
                 // in this call. The variety of the latest config with an active crop replaces the earlier one.
-                sv.AssignRows((int)(_rowCount), _rowEffectiveSpacingInches);
+                sv.AssignRows(_rowCount, _rowEffectiveSpacingInches);
                 _varieties.Clear();
                 _varieties.Add(sv);
             }

@@ -155,7 +155,7 @@ namespace TorraNor.FODDs.fodGarvaVik
 
             foreach (double popSP in _formatReader.PopulationSetPoints)
             {
-                Double pop = (double)popSP;
+                Double pop = popSP;
                 // Only positive set points are listed, joined with ", " and printed with no
                 // decimals, e.g. 32000 and 34000 give "32000, 34000".
                 if (pop > 0) popTarget = popTarget + (popTarget.Length > 0 ? ", " : "") + pop.ToString("F0");

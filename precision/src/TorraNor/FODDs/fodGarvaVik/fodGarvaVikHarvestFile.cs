@@ -166,7 +166,7 @@ namespace TorraNor.FODDs.fodGarvaVik
             // Operation data objects
             IfoProductUse pu = rl.AddProductUse(p);
             // The container use is looked up by the integer value of the Other usage type.
-            IfoContainerUse cu = (IfoContainerUse)rl.Region.ContainerUses[(int)FODM_ContainerUseTypes.mpsusage_Other];
+            IfoContainerUse cu = rl.Region.ContainerUses[(int)FODM_ContainerUseTypes.mpsusage_Other];
             rl.LinkProductToContainer(pu, cu, 1.0);
         }
     }

@@ -216,7 +216,7 @@ namespace TorraNor.FODDs.fodGarvaVik
 				_sensorDelegates.Add("DF_Margin", (_rows, _pfmr, _pFormatReader) => _pfmr.Margin);
 				_sensorDelegates.Add("Ground_Contact", (_rows, _pfmr, _pFormatReader) => 100.0 - _pfmr.RUMDatas.AveGroundContact(_rows));
 				_sensorDelegates.Add("GoodRide", (_rows, _pfmr, _pFormatReader) => 100.0 - _pfmr.RUMDatas.AveVelocityTooHigh(_rows));
-				_sensorDelegates.Add("DownForce", (_rows, _pfmr, _pFormatReader) => (double)_pfmr.RUMDatas.AveDownForce(_rows));
+				_sensorDelegates.Add("DownForce", (_rows, _pfmr, _pFormatReader) => _pfmr.RUMDatas.AveDownForce(_rows));
 				_sensorDelegates.Add("Vacuum_1", (_rows, _pfmr, _pFormatReader) => _pfmr.Vacuum[0]);
 				_sensorDelegates.Add("Vacuum_2", (_rows, _pfmr, _pFormatReader) => _pfmr.Vacuum[1]);
 				_sensorDelegates.Add("Tank_Pressure", (_rows, _pfmr, _pFormatReader) => _pfmr.TankPressure);
