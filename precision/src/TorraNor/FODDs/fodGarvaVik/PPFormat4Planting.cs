@@ -428,7 +428,7 @@ namespace TorraNor.FODDs.fodGarvaVik
       {
          string[] tokens, ids;
          string key;
-         string frameType, srt;
+         string frameType;
 
         string commodityYear= "";
 
@@ -438,7 +438,7 @@ namespace TorraNor.FODDs.fodGarvaVik
         FileInfo fileInfo = new FileInfo(_fullPath);
         string seasonFolder = Path.GetFileName(Path.GetDirectoryName(Path.GetDirectoryName(_fullPath)));	//Get season from folder
         string UTCfilename = Path.GetFileNameWithoutExtension(_fullPath).ToLower();			//Get season from UTC
-        long UTCWeek = GetUTCDateFromFileName(UTCfilename, "field_map_", ref commodityYear);
+        GetUTCDateFromFileName(UTCfilename, "field_map_", ref commodityYear);
 
         //As a last resort, use the files Create Times - which may not be accurate if the files were copied in bulk.
         _season = fileInfo.CreationTimeUtc.Year.ToString();

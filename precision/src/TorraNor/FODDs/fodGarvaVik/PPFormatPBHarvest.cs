@@ -232,16 +232,14 @@ namespace TorraNor.FODDs.fodGarvaVik
         {
             CloseGPS();
             int bytesInHeader = 32768;
-            var fileHeaderBytes = GetFileByteArray(fullPath, bytesInHeader);
-            FieldMapFileHeader fmh = ParseHeaderObject(fileHeaderBytes);
+            FieldMapFileHeader fmh = ParseHeaderObject(GetFileByteArray(fullPath, bytesInHeader));
             _fileVersion = fmh.format;
             _seekToGPS = Math.Max(bytesInHeader, startingOffset);
             // Records are read from _seekToGPS. FileOffsetOfRemainingRecords starts at the given
             // offset until a later read replaces it.
             _fileOffsetOfRemainingRecords = startingOffset;
             _fullPath = fullPath;
-            FileInfo fi = new FileInfo(_fullPath);
-            _fileLength = fi.Length;
+            _fileLength = new FileInfo(_fullPath).Length;
         }
 
         public string FullPath
@@ -472,10 +470,8 @@ namespace TorraNor.FODDs.fodGarvaVik
                 Open_FieldMapFile();
                 while (_bytesRead < _fileLength && !rtnval)
                 {
-                    int oldlimit = 0;
-                    int length = 0;
-                    oldlimit = _input.PushLimit(8);
-                    length = (int)(ReadFieldMapRecordHeader(_input).size);
+                    int oldlimit = _input.PushLimit(8);
+                    int length = (int)(ReadFieldMapRecordHeader(_input).size);
                     _input.PopLimit( oldlimit );
                     _bytesRead += 8 + (long)length;
                     oldlimit = _input.PushLimit(length);
@@ -586,12 +582,10 @@ namespace TorraNor.FODDs.fodGarvaVik
                 // FileOffsetOfRemainingRecords.
                 while (rcdsCount < RECORDS_PER_SECONDS && _bytesRead < _fileLength && returnForDeviceConfigAndFieldConfigReceived == false) // should be something like 5 rcds / second
                 {
-                    int oldlimit = 0;
-                    int length = 0;
                     // Each record is an 8-byte header giving the payload size, followed by that
                     // many bytes. The limits stop either parse from reading past its own part.
-                    oldlimit = _input.PushLimit(8);
-                    length = (int)(ReadFieldMapRecordHeader(_input).size);
+                    int oldlimit = _input.PushLimit(8);
+                    int length = (int)(ReadFieldMapRecordHeader(_input).size);
                     _input.PopLimit(oldlimit);
                     oldlimit = _input.PushLimit(length);
                     var fieldMapRecord = FieldMapRecord.ParseFrom(_input);
@@ -804,8 +798,7 @@ namespace TorraNor.FODDs.fodGarvaVik
         {
             try
             {
-                int bestMatch = -1;
-                bestMatch = 0;
+                int bestMatch = 0;
                 for (; bestMatch < _delayedObjectsList.Count; bestMatch++)
                 {
                     if (bestMatch+1 < _delayedObjectsList.Count && Math.Abs((long)_delayedObjectsList[bestMatch + 1].SequenceId - (long)targetSequenceID) < Math.Abs((long)_delayedObjectsList[bestMatch].SequenceId - (long)targetSequenceID))

@@ -85,8 +85,7 @@ namespace TorraNor.FODDs.fodGarvaVik
                 {
                     // The key is built from folder name, season and file name; if that throws, "K"
                     // plus the name is used instead.
-                    string key = Path.Combine(Path.Combine(Path.GetFileName(Folder), _formatReader.Season), Name);
-                    return key;
+                    return Path.Combine(Path.Combine(Path.GetFileName(Folder), _formatReader.Season), Name);
                 }
                 catch
                 {
@@ -155,10 +154,9 @@ namespace TorraNor.FODDs.fodGarvaVik
 
             foreach (double popSP in _formatReader.PopulationSetPoints)
             {
-                Double pop = popSP;
                 // Only positive set points are listed, joined with ", " and printed with no
                 // decimals, e.g. 32000 and 34000 give "32000, 34000".
-                if (pop > 0) popTarget = popTarget + (popTarget.Length > 0 ? ", " : "") + pop.ToString("F0");
+                if (popSP > 0) popTarget = popTarget + (popTarget.Length > 0 ? ", " : "") + popSP.ToString("F0");
             }
             regionLoader.Region.UserProperties.Create("PopTarget", "Population Target Values", popTarget);
 

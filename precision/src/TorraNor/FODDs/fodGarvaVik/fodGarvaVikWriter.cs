@@ -35,9 +35,7 @@ namespace TorraNor.FODDs.fodGarvaVik
 
         public string BuildRxFilename(IfoSummary3 oSummary, string sDomainKey, string sTaskKey, TorraNor.COM.FODM.FODM_RxTypes eRxType, string sResourceKey)
         {
-            string filename = "";
-            
-            return filename;
+            return "";
         }
 
         public IfoProperty AvailableChannels
