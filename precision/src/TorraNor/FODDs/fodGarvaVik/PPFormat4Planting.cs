@@ -1049,7 +1049,7 @@ namespace TorraNor.FODDs.fodGarvaVik
 			_binary = new BinaryReader(File.Open(_fullPath, FileMode.Open, FileAccess.Read, FileShare.ReadWrite));
 			// Reading starts right after the "[Data]" line counted by ReadHeader, so that method
 			// must run first.
-			_binary.BaseStream.Seek(_seekToGPS, 0);
+			_binary.BaseStream.Seek(_seekToGPS, SeekOrigin.Begin);
 			_bytesRead = _seekToGPS;
 			return true;
 		}
@@ -1066,14 +1066,14 @@ namespace TorraNor.FODDs.fodGarvaVik
       {
          // Only records whose file name yields a date on or after Jan 1 2008 (1199145600) are
          // adjusted; otherwise _UTCfromFileName is 0 and the stamp is left as read.
-         if (_UTCfromFileName >= 1199145600)
+         if (_UTCfromFileName >= UTC_FOR_JAN_1_2008)
          {
             // Stamps within one week (604800 s) of the file-name date are kept as they are.
-            if (Math.Abs(utc_time - _UTCfromFileName) > 604800)
+            if (Math.Abs(utc_time - _UTCfromFileName) > UTC_FOR_ONE_CALENDAR_WEEK)
             {
                // A value below 2678400 is taken as seconds counted from the file's own date and is
                // added straight on.
-               if (utc_time < 2678400)
+               if (utc_time < UTC_FOR_FEB_1_1970)
                {
                   utc_time += _UTCfromFileName;
                }
@@ -1083,7 +1083,7 @@ namespace TorraNor.FODDs.fodGarvaVik
                   // the record's whole days are removed and the file's midnight added. Example:
                   // file 1704067200 and record 1600000123 give 1600000123 - (1600000123 - 123) =
                   // 123 past that midnight.
-                  long shift_to_file_date = _UTCfromFileName - (utc_time - (utc_time % (86400)));
+                  long shift_to_file_date = _UTCfromFileName - (utc_time - (utc_time % UTC_SECONDS_IN_ONE_DAY));
                   utc_time += shift_to_file_date;
                }
             }

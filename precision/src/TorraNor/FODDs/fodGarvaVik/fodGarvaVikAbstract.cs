@@ -116,7 +116,7 @@ namespace TorraNor.FODDs.fodGarvaVik
 
     public abstract class fodGarvaVikAbstractFile : IfoFile
     {
-        private const MPS_UOM_Units ElevationUnits = (MPS_UOM_Units)33;
+        private const MPS_UOM_Units ElevationUnits = MPS_UOM_Units.MPS_Unit_m;
 
         private FileInfo _fileInfo;
         protected IPPFormatReader _formatReader;
