@@ -8,7 +8,7 @@ using TorraNor.COM.FODM.Host;
 using TorraNor.FODDs.fodGarvaVik;
 using Xunit;
 
-// Each job through the reader / writer as the host calls it, on small card files written here.
+// The reader / writer as the host calls it, on small card files written here.
 public class ReaderWriterTests : IDisposable
 {
     readonly string _dir = Path.Combine(Path.GetTempPath(), "fgv" + Guid.NewGuid().ToString("N"));
@@ -31,7 +31,7 @@ public class ReaderWriterTests : IDisposable
         return double.Parse(site.SensorValues.First(v => v.StartsWith(classification + "=")).Substring(classification.Length + 1));
     }
 
-    [Fact] // J8
+    [Fact]
     public void LoadDeviceProperties_OffersHarvestColumnsOnlyForHarvestContexts()
     {
         foDeviceLoader planting = new foDeviceLoader(), any = new foDeviceLoader();
@@ -42,7 +42,7 @@ public class ReaderWriterTests : IDisposable
         Assert.Equal(new[] { "Farm", "Field", "FieldID", "Crop", "Date", "Size" }, any.FilesColumns.Select(c => c.Key));
     }
 
-    [Fact] // J9
+    [Fact]
     public void ValidateFolder_FindsCardFilesInSubFolders()
     {
         SampleCards.WriteFieldMap(Path.Combine(_dir, "2024", "North40", "field_map_2024_05_01_001.dat"), false, 3);
@@ -71,7 +71,7 @@ public class ReaderWriterTests : IDisposable
         File.WriteAllBytes(file, latin1.GetBytes(latin1.GetString(File.ReadAllBytes(file)).Replace(line, "")));
     }
 
-    [Theory] // J10; also a header without the active-rows line, and a file another program holds open
+    [Theory] // also a header without the active-rows line, and a file another program holds open
     [InlineData(false, false)]
     [InlineData(true, false)]
     [InlineData(false, true)]
@@ -95,7 +95,7 @@ public class ReaderWriterTests : IDisposable
         Assert.Equal("North Rx", region.UserProperties["Rx Name"].Value);
     }
 
-    [Fact] // J10 sidedress
+    [Fact]
     public void ReadFiles_SidedressMap()
     {
         SampleCards.WriteFieldMap(Path.Combine(_dir, "2024", "North40", "field_map_2024_06_10_002.dat"), true, 4);
@@ -107,7 +107,7 @@ public class ReaderWriterTests : IDisposable
         Assert.Equal(4, region.SensorUses.Count);
     }
 
-    [Theory] // J11; also with the card files held open by another program
+    [Theory] // also with the card files held open by another program
     [InlineData(false)]
     [InlineData(true)]
     public void ReadFiles_LegacyHarvestDat_UsesLoadListCorrectionFactor(bool heldOpen)
@@ -126,7 +126,7 @@ public class ReaderWriterTests : IDisposable
         Assert.Equal(200 * 0.95, Value(region.Sites[0], "DryYield"), 6);
     }
 
-    [Fact] // J12
+    [Fact]
     public void ReadFiles_2020Harvest_SecondConfigStartsNewSegment()
     {
         SampleCards.Write2020Harvest(Path.Combine(_dir, "2024_10_02_harvest.2020"), 10, 5);
@@ -141,7 +141,7 @@ public class ReaderWriterTests : IDisposable
         Assert.Equal(17.5, Value(sl.Regions[0].Sites[1], "GrainMoisture"), 6);
     }
 
-    [Fact] // J13
+    [Fact]
     public void ReadFiles_2020Planting()
     {
         SampleCards.Write2020Planting(Path.Combine(_dir, "2024_05_02_planting.2020"), 12);
@@ -157,7 +157,7 @@ public class ReaderWriterTests : IDisposable
         Assert.Equal(35, Value(region.Sites[11], "Organic_Matter"));
     }
 
-    [Fact] // J14
+    [Fact]
     public void Publish_WritesSetupFileBoundariesAndResult()
     {
         foSummaryLoader host = new foSummaryLoader();

@@ -3,7 +3,7 @@ using System.IO;
 using TorraNor.FODDs.fodGarvaVik;
 using Xunit;
 
-// The rules the harvest jobs rest on.
+// The rules harvest reading rests on.
 public class RuleTests : IDisposable
 {
     readonly string _dir = Path.Combine(Path.GetTempPath(), "fgv" + Guid.NewGuid().ToString("N"));
