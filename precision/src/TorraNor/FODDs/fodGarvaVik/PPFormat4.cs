@@ -774,30 +774,30 @@ namespace TorraNor.FODDs.fodGarvaVik
                 //ActiveRowsCount is recalculated based on the Seed Variety Row Assignments
                 //      EX: all rows are Active Rows, but a seed variety is programmed to limited number of rows
                 int currentSetIndex = 0;
-                int previousRow = 0;
-                int row = Varieties[v].Rows[0];
+                int currentRow = 0;
+                int lastRow = Varieties[v].Rows[0];
                 for (int i = 0; i < Varieties[v].Rows.Length; i++)
                 {
                     // Stops once the previous row number falls past the active-row array. A row
                     // number of 0 would still fail at the index below.
-                    if (previousRow >= ActiveRows.Length)
+                    if (currentRow >= ActiveRows.Length)
                         break;
 
-                    previousRow = Varieties[v].Rows[i];
-                    usedRows.Add(previousRow);
+                    currentRow = Varieties[v].Rows[i];
+                    usedRows.Add(currentRow);
 
-                    if (ActiveRows[previousRow - 1] != 0)
+                    if (ActiveRows[currentRow - 1] != 0)
                     {
                         // A gap of more than one row starts the next row set, if one exists.
                         // Otherwise the count stays in the last set.
-                        if (previousRow - row > 1)
+                        if (currentRow - lastRow > 1)
                         {
                             if (Varieties[v].RowSets.Count > currentSetIndex + 1)
                                 currentSetIndex++;
                         }
                         Varieties[v].RowSets[currentSetIndex].ActiveRowsCount++;
                     }
-                    row = previousRow;
+                    lastRow = currentRow;
                 }
                 if (Varieties[v].Rows.Length == 0)
                     Varieties.RemoveAt(v);

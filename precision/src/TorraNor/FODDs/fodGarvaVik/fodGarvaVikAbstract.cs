@@ -567,16 +567,16 @@ namespace TorraNor.FODDs.fodGarvaVik
             bool sumResult = true;
             try
             {
-                int agCount = 0;
+                int selectedCount = 0;
                 int SecondsCounter = 0;
                 
                 foreach (IfoFile file in files)
                 {
                     if (file.Selected)
-                        agCount++;
+                        selectedCount++;
                 }
 
-                callback.StartProgress(FODM_ProgressTypes.fptFile, 0, agCount * 100);
+                callback.StartProgress(FODM_ProgressTypes.fptFile, 0, selectedCount * 100);
                 foreach (IfoFile file in files)
                 {
                     if (file.Selected)
