@@ -134,7 +134,7 @@ namespace precision.config
                             // This is a reference test, not a value test. Merging the default
                             // instance is skipped outright, while an equal but separate empty
                             // message goes through the field-by-field path with the same result.
-                            if ((object) other == (object) DownForce.DefaultInstance) return this;
+                            if (other == DownForce.DefaultInstance) return this;
                             PrepareBuilder();
                             // Only fields set on the other message are copied, and they overwrite
                             // this builder's values. Unset fields leave the current values alone,

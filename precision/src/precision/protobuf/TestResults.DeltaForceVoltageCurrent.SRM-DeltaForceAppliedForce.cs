@@ -246,7 +246,7 @@ namespace precision.protobuf {
               /// next setter then copies from that default.
               /// </summary>
               public override Builder Clear() {
-                result = (global::precision.protobuf.TestResults.Types.DeltaForceVoltageCurrent.Types.SRM) global::precision.protobuf.TestResults.Types.DeltaForceVoltageCurrent.Types.SRM.DefaultInstance;
+                result = global::precision.protobuf.TestResults.Types.DeltaForceVoltageCurrent.Types.SRM.DefaultInstance;
                 resultIsReadOnly = true;
                 return this;
               }

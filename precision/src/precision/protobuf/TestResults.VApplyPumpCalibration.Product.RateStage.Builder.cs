@@ -73,38 +73,38 @@ namespace precision.protobuf {
                 /// their defaults.
                 /// </summary>
                 public static RateStage ParseFrom(pb::ByteString data) {
-                  return (RateStage) CreateBuilder().MergeFrom(data).BuildParsed();
+                  return CreateBuilder().MergeFrom(data).BuildParsed();
                 }
                 public static RateStage ParseFrom(pb::ByteString data, pb::ExtensionRegistry extensionRegistry) {
-                  return (RateStage) CreateBuilder().MergeFrom(data, extensionRegistry).BuildParsed();
+                  return CreateBuilder().MergeFrom(data, extensionRegistry).BuildParsed();
                 }
                 public static RateStage ParseFrom(byte[] data) {
-                  return (RateStage) CreateBuilder().MergeFrom(data).BuildParsed();
+                  return CreateBuilder().MergeFrom(data).BuildParsed();
                 }
                 public static RateStage ParseFrom(byte[] data, pb::ExtensionRegistry extensionRegistry) {
-                  return (RateStage) CreateBuilder().MergeFrom(data, extensionRegistry).BuildParsed();
+                  return CreateBuilder().MergeFrom(data, extensionRegistry).BuildParsed();
                 }
                 public static RateStage ParseFrom(global::System.IO.Stream input) {
-                  return (RateStage) CreateBuilder().MergeFrom(input).BuildParsed();
+                  return CreateBuilder().MergeFrom(input).BuildParsed();
                 }
                 public static RateStage ParseFrom(global::System.IO.Stream input, pb::ExtensionRegistry extensionRegistry) {
-                  return (RateStage) CreateBuilder().MergeFrom(input, extensionRegistry).BuildParsed();
+                  return CreateBuilder().MergeFrom(input, extensionRegistry).BuildParsed();
                 }
                 /// <summary>
                 /// The delimited form reads a varint length prefix first, then exactly that many
                 /// bytes. This lets several messages follow one another in one stream.
                 /// </summary>
                 public static RateStage ParseDelimitedFrom(global::System.IO.Stream input) {
-                  return (RateStage) CreateBuilder().MergeDelimitedFrom(input).BuildParsed();
+                  return CreateBuilder().MergeDelimitedFrom(input).BuildParsed();
                 }
                 public static RateStage ParseDelimitedFrom(global::System.IO.Stream input, pb::ExtensionRegistry extensionRegistry) {
-                  return (RateStage) CreateBuilder().MergeDelimitedFrom(input, extensionRegistry).BuildParsed();
+                  return CreateBuilder().MergeDelimitedFrom(input, extensionRegistry).BuildParsed();
                 }
                 public static RateStage ParseFrom(pb::ICodedInputStream input) {
-                  return (RateStage) CreateBuilder().MergeFrom(input).BuildParsed();
+                  return CreateBuilder().MergeFrom(input).BuildParsed();
                 }
                 public static RateStage ParseFrom(pb::ICodedInputStream input, pb::ExtensionRegistry extensionRegistry) {
-                  return (RateStage) CreateBuilder().MergeFrom(input, extensionRegistry).BuildParsed();
+                  return CreateBuilder().MergeFrom(input, extensionRegistry).BuildParsed();
                 }
                 private RateStage MakeReadOnly() {
                   // Freezing the repeated list stops a list handed out earlier by the builder from

@@ -474,7 +474,7 @@ namespace precision.protobuf {
           public override Builder MergeFrom(FlowCalcs other) {
             // The check is by reference, so merging the shared default instance returns at once.
             // It skips the copy that PrepareBuilder would otherwise make.
-            if ((object) other == (object) global::precision.protobuf.YsmData.Types.FlowCalcs.DefaultInstance) return this;
+            if (other == global::precision.protobuf.YsmData.Types.FlowCalcs.DefaultInstance) return this;
             PrepareBuilder();
             // Only fields marked present in other are copied. A present value replaces the current
             // one, and an absent one leaves the current value alone.
