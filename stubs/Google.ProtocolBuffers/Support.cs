@@ -3,6 +3,7 @@
 using System;
 using System.Collections.Generic;
 using System.IO;
+using GP = Google.Protobuf;
 
 namespace Google.ProtocolBuffers
 {
@@ -10,7 +11,7 @@ namespace Google.ProtocolBuffers
     {
         public static bool IsEndGroupTag(uint tag)
         {
-            return (tag & 7) == 4;
+            return GP.WireFormat.GetTagWireType(tag) == GP.WireFormat.WireType.EndGroup;
         }
     }
 
