@@ -33,27 +33,27 @@ namespace precision.config {
         
               size = 0;
               if (hasEnabled) {
-                size += pb::CodedOutputStream.ComputeBoolSize(1, Enabled);
+                size += pb::CodedOutputStream.ComputeBoolSize(EnabledFieldNumber, Enabled);
               }
               if (hasPumpControlModule) {
-                size += pb::CodedOutputStream.ComputeEnumSize(2, (int) PumpControlModule);
+                size += pb::CodedOutputStream.ComputeEnumSize(PumpControlModuleFieldNumber, (int) PumpControlModule);
               }
               if (hasRowControlModule) {
-                size += pb::CodedOutputStream.ComputeEnumSize(3, (int) RowControlModule);
+                size += pb::CodedOutputStream.ComputeEnumSize(RowControlModuleFieldNumber, (int) RowControlModule);
               }
               if (hasRowMonitorModule) {
-                size += pb::CodedOutputStream.ComputeEnumSize(4, (int) RowMonitorModule);
+                size += pb::CodedOutputStream.ComputeEnumSize(RowMonitorModuleFieldNumber, (int) RowMonitorModule);
               }
               if (hasBlendName) {
                 // A string costs its tag, a varint length and its UTF-8 bytes. For example, a
                 // 7-character ASCII name takes 1 + 1 + 7 = 9 bytes.
-                size += pb::CodedOutputStream.ComputeStringSize(5, BlendName);
+                size += pb::CodedOutputStream.ComputeStringSize(BlendNameFieldNumber, BlendName);
               }
               if (hasSwathControlStyle) {
-                size += pb::CodedOutputStream.ComputeEnumSize(7, (int) SwathControlStyle);
+                size += pb::CodedOutputStream.ComputeEnumSize(SwathControlStyleFieldNumber, (int) SwathControlStyle);
               }
               if (hasSectionCount) {
-                size += pb::CodedOutputStream.ComputeUInt32Size(8, SectionCount);
+                size += pb::CodedOutputStream.ComputeUInt32Size(SectionCountFieldNumber, SectionCount);
               }
               {
                 // row_section is repeated sint32 and is not packed, so every element carries its
@@ -68,10 +68,10 @@ namespace precision.config {
                 size += 1 * rowSection_.Count;
               }
               if (hasSwathStartApplicationOffset) {
-                size += pb::CodedOutputStream.ComputeFloatSize(10, SwathStartApplicationOffset);
+                size += pb::CodedOutputStream.ComputeFloatSize(SwathStartApplicationOffsetFieldNumber, SwathStartApplicationOffset);
               }
               if (hasSwathStopApplicationOffset) {
-                size += pb::CodedOutputStream.ComputeFloatSize(11, SwathStopApplicationOffset);
+                size += pb::CodedOutputStream.ComputeFloatSize(SwathStopApplicationOffsetFieldNumber, SwathStopApplicationOffset);
               }
               if (hasCoveragePattern) {
                 size += pb::CodedOutputStream.ComputeEnumSize(CoveragePatternFieldNumber, (int) CoveragePattern);
@@ -79,10 +79,10 @@ namespace precision.config {
               if (hasCoverageOffset) {
                 // coverage_offset is int32, not sint32. A negative value is sign-extended to 10
                 // varint bytes, so -1 costs 1 + 10 = 11 bytes.
-                size += pb::CodedOutputStream.ComputeInt32Size(13, CoverageOffset);
+                size += pb::CodedOutputStream.ComputeInt32Size(CoverageOffsetFieldNumber, CoverageOffset);
               }
               if (hasEnabledRows) {
-                size += pb::CodedOutputStream.ComputeEnumSize(14, (int) EnabledRows);
+                size += pb::CodedOutputStream.ComputeEnumSize(EnabledRowsFieldNumber, (int) EnabledRows);
               }
               {
                 // row_enabled is packed. Each bool takes exactly one byte, so the payload equals
@@ -100,13 +100,13 @@ namespace precision.config {
                 rowEnabledMemoizedSerializedSize = dataSize;
               }
               if (hasApplicationPosition) {
-                size += pb::CodedOutputStream.ComputeFloatSize(16, ApplicationPosition);
+                size += pb::CodedOutputStream.ComputeFloatSize(ApplicationPositionFieldNumber, ApplicationPosition);
               }
               if (hasTankVolume) {
-                size += pb::CodedOutputStream.ComputeFloatSize(17, TankVolume);
+                size += pb::CodedOutputStream.ComputeFloatSize(TankVolumeFieldNumber, TankVolume);
               }
               if (hasDeprecatedPumpStyle) {
-                size += pb::CodedOutputStream.ComputeEnumSize(18, (int) DeprecatedPumpStyle);
+                size += pb::CodedOutputStream.ComputeEnumSize(DeprecatedPumpStyleFieldNumber, (int) DeprecatedPumpStyle);
               }
               if (hasPumpStyle) {
                 size += pb::CodedOutputStream.ComputeEnumSize(PumpStyleFieldNumber, (int) PumpStyle);
@@ -115,31 +115,31 @@ namespace precision.config {
                 size += pb::CodedOutputStream.ComputeUInt32Size(ManualPwmPercentFieldNumber, ManualPwmPercent);
               }
               if (hasPumpPwmMinimum) {
-                size += pb::CodedOutputStream.ComputeFloatSize(19, PumpPwmMinimum);
+                size += pb::CodedOutputStream.ComputeFloatSize(PumpPwmMinimumFieldNumber, PumpPwmMinimum);
               }
               if (hasPumpPwmMaximum) {
-                size += pb::CodedOutputStream.ComputeFloatSize(20, PumpPwmMaximum);
+                size += pb::CodedOutputStream.ComputeFloatSize(PumpPwmMaximumFieldNumber, PumpPwmMaximum);
               }
               if (hasEncoderPulsesPerRev) {
-                size += pb::CodedOutputStream.ComputeUInt32Size(21, EncoderPulsesPerRev);
+                size += pb::CodedOutputStream.ComputeUInt32Size(EncoderPulsesPerRevFieldNumber, EncoderPulsesPerRev);
               }
               if (hasLiquidSwathControlEnabled) {
-                size += pb::CodedOutputStream.ComputeBoolSize(22, LiquidSwathControlEnabled);
+                size += pb::CodedOutputStream.ComputeBoolSize(LiquidSwathControlEnabledFieldNumber, LiquidSwathControlEnabled);
               }
               if (hasPressureSensorType) {
-                size += pb::CodedOutputStream.ComputeEnumSize(23, (int) PressureSensorType);
+                size += pb::CodedOutputStream.ComputeEnumSize(PressureSensorTypeFieldNumber, (int) PressureSensorType);
               }
               if (hasPressureSensorVoltageZeroPsi) {
-                size += pb::CodedOutputStream.ComputeFloatSize(24, PressureSensorVoltageZeroPsi);
+                size += pb::CodedOutputStream.ComputeFloatSize(PressureSensorVoltageZeroPsiFieldNumber, PressureSensorVoltageZeroPsi);
               }
               if (hasPressureSensorVoltageMaxPsi) {
-                size += pb::CodedOutputStream.ComputeFloatSize(25, PressureSensorVoltageMaxPsi);
+                size += pb::CodedOutputStream.ComputeFloatSize(PressureSensorVoltageMaxPsiFieldNumber, PressureSensorVoltageMaxPsi);
               }
               if (hasSystemPressureModeAutomatic) {
-                size += pb::CodedOutputStream.ComputeBoolSize(26, SystemPressureModeAutomatic);
+                size += pb::CodedOutputStream.ComputeBoolSize(SystemPressureModeAutomaticFieldNumber, SystemPressureModeAutomatic);
               }
               if (hasSystemPressureAutoMinimum) {
-                size += pb::CodedOutputStream.ComputeFloatSize(27, SystemPressureAutoMinimum);
+                size += pb::CodedOutputStream.ComputeFloatSize(SystemPressureAutoMinimumFieldNumber, SystemPressureAutoMinimum);
               }
               if (hasSystemPressureAutoMaximum) {
                 size += pb::CodedOutputStream.ComputeFloatSize(SystemPressureAutoMaximumFieldNumber, SystemPressureAutoMaximum);

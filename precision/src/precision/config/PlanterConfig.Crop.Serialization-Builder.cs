@@ -16,87 +16,87 @@ namespace precision.config {
 
           size = 0;
           if (hasAgx) {
-            size += pb::CodedOutputStream.ComputeMessageSize(1, Agx);
+            size += pb::CodedOutputStream.ComputeMessageSize(AgxFieldNumber, Agx);
           }
           if (hasActive) {
-            size += pb::CodedOutputStream.ComputeBoolSize(2, Active);
+            size += pb::CodedOutputStream.ComputeBoolSize(ActiveFieldNumber, Active);
           }
           if (hasAveragingWindowSize) {
-            size += pb::CodedOutputStream.ComputeUInt32Size(3, AveragingWindowSize);
+            size += pb::CodedOutputStream.ComputeUInt32Size(AveragingWindowSizeFieldNumber, AveragingWindowSize);
           }
           if (hasModerateMisplacementThreshold) {
-            size += pb::CodedOutputStream.ComputeFloatSize(4, ModerateMisplacementThreshold);
+            size += pb::CodedOutputStream.ComputeFloatSize(ModerateMisplacementThresholdFieldNumber, ModerateMisplacementThreshold);
           }
           if (hasSevereMisplacementThreshold) {
-            size += pb::CodedOutputStream.ComputeFloatSize(5, SevereMisplacementThreshold);
+            size += pb::CodedOutputStream.ComputeFloatSize(SevereMisplacementThresholdFieldNumber, SevereMisplacementThreshold);
           }
           if (hasPopulationAlertDeviation) {
-            size += pb::CodedOutputStream.ComputeFloatSize(6, PopulationAlertDeviation);
+            size += pb::CodedOutputStream.ComputeFloatSize(PopulationAlertDeviationFieldNumber, PopulationAlertDeviation);
           }
           if (hasPopulationAlarmLowPct) {
-            size += pb::CodedOutputStream.ComputeFloatSize(7, PopulationAlarmLowPct);
+            size += pb::CodedOutputStream.ComputeFloatSize(PopulationAlarmLowPctFieldNumber, PopulationAlarmLowPct);
           }
           if (hasSingulationAlertLimit) {
-            size += pb::CodedOutputStream.ComputeFloatSize(8, SingulationAlertLimit);
+            size += pb::CodedOutputStream.ComputeFloatSize(SingulationAlertLimitFieldNumber, SingulationAlertLimit);
           }
           if (hasSingulationAlarmLimit) {
-            size += pb::CodedOutputStream.ComputeFloatSize(9, SingulationAlarmLimit);
+            size += pb::CodedOutputStream.ComputeFloatSize(SingulationAlarmLimitFieldNumber, SingulationAlarmLimit);
           }
           if (hasSriAlertThreshold) {
-            size += pb::CodedOutputStream.ComputeFloatSize(10, SriAlertThreshold);
+            size += pb::CodedOutputStream.ComputeFloatSize(SriAlertThresholdFieldNumber, SriAlertThreshold);
           }
           if (hasSpacingAlertLimit) {
-            size += pb::CodedOutputStream.ComputeFloatSize(11, SpacingAlertLimit);
+            size += pb::CodedOutputStream.ComputeFloatSize(SpacingAlertLimitFieldNumber, SpacingAlertLimit);
           }
           if (hasRideQualityAlertLimit) {
-            size += pb::CodedOutputStream.ComputeFloatSize(12, RideQualityAlertLimit);
+            size += pb::CodedOutputStream.ComputeFloatSize(RideQualityAlertLimitFieldNumber, RideQualityAlertLimit);
           }
           if (hasGroundContactAlertLimit) {
-            size += pb::CodedOutputStream.ComputeFloatSize(13, GroundContactAlertLimit);
+            size += pb::CodedOutputStream.ComputeFloatSize(GroundContactAlertLimitFieldNumber, GroundContactAlertLimit);
           }
           if (hasEarLossPerSkip) {
-            size += pb::CodedOutputStream.ComputeFloatSize(14, EarLossPerSkip);
+            size += pb::CodedOutputStream.ComputeFloatSize(EarLossPerSkipFieldNumber, EarLossPerSkip);
           }
           if (hasEarLossPerDouble) {
-            size += pb::CodedOutputStream.ComputeFloatSize(15, EarLossPerDouble);
+            size += pb::CodedOutputStream.ComputeFloatSize(EarLossPerDoubleFieldNumber, EarLossPerDouble);
           }
           if (hasEarLossPerSevereMisplacement) {
-            size += pb::CodedOutputStream.ComputeFloatSize(16, EarLossPerSevereMisplacement);
+            size += pb::CodedOutputStream.ComputeFloatSize(EarLossPerSevereMisplacementFieldNumber, EarLossPerSevereMisplacement);
           }
           if (hasEarLossPerModerateMisplacement) {
-            size += pb::CodedOutputStream.ComputeFloatSize(17, EarLossPerModerateMisplacement);
+            size += pb::CodedOutputStream.ComputeFloatSize(EarLossPerModerateMisplacementFieldNumber, EarLossPerModerateMisplacement);
           }
           if (hasEarsPerBushel) {
-            size += pb::CodedOutputStream.ComputeFloatSize(18, EarsPerBushel);
+            size += pb::CodedOutputStream.ComputeFloatSize(EarsPerBushelFieldNumber, EarsPerBushel);
           }
           if (hasPricePerBushel) {
-            size += pb::CodedOutputStream.ComputeFloatSize(19, PricePerBushel);
+            size += pb::CodedOutputStream.ComputeFloatSize(PricePerBushelFieldNumber, PricePerBushel);
           }
           if (hasLossGoodThreshold) {
-            size += pb::CodedOutputStream.ComputeFloatSize(20, LossGoodThreshold);
+            size += pb::CodedOutputStream.ComputeFloatSize(LossGoodThresholdFieldNumber, LossGoodThreshold);
           }
           if (hasLossAlertThreshold) {
-            size += pb::CodedOutputStream.ComputeFloatSize(21, LossAlertThreshold);
+            size += pb::CodedOutputStream.ComputeFloatSize(LossAlertThresholdFieldNumber, LossAlertThreshold);
           }
           if (hasLossAlarmThreshold) {
-            size += pb::CodedOutputStream.ComputeFloatSize(22, LossAlarmThreshold);
+            size += pb::CodedOutputStream.ComputeFloatSize(LossAlarmThresholdFieldNumber, LossAlarmThreshold);
           }
           if (hasLiquidPressureThresholdMax) {
-            size += pb::CodedOutputStream.ComputeFloatSize(23, LiquidPressureThresholdMax);
+            size += pb::CodedOutputStream.ComputeFloatSize(LiquidPressureThresholdMaxFieldNumber, LiquidPressureThresholdMax);
           }
           if (hasLiquidPressureThresholdMin) {
-            size += pb::CodedOutputStream.ComputeFloatSize(24, LiquidPressureThresholdMin);
+            size += pb::CodedOutputStream.ComputeFloatSize(LiquidPressureThresholdMinFieldNumber, LiquidPressureThresholdMin);
           }
           if (hasLiquidFlowDeviationLimit) {
-            size += pb::CodedOutputStream.ComputeFloatSize(25, LiquidFlowDeviationLimit);
+            size += pb::CodedOutputStream.ComputeFloatSize(LiquidFlowDeviationLimitFieldNumber, LiquidFlowDeviationLimit);
           }
           if (hasPopulationAutoTargetEnabled) {
-            size += pb::CodedOutputStream.ComputeBoolSize(26, PopulationAutoTargetEnabled);
+            size += pb::CodedOutputStream.ComputeBoolSize(PopulationAutoTargetEnabledFieldNumber, PopulationAutoTargetEnabled);
           }
           if (hasSingulationSpacingDisplayMode) {
             // The enum is sized as its int value, so a negative value costs the full ten-byte
             // varint.
-            size += pb::CodedOutputStream.ComputeEnumSize(27, (int) SingulationSpacingDisplayMode);
+            size += pb::CodedOutputStream.ComputeEnumSize(SingulationSpacingDisplayModeFieldNumber, (int) SingulationSpacingDisplayMode);
           }
           if (hasDisplayPopulationAdjustment) {
             size += pb::CodedOutputStream.ComputeUInt32Size(DisplayPopulationAdjustmentFieldNumber, DisplayPopulationAdjustment);

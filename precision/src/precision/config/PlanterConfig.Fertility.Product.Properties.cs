@@ -476,27 +476,27 @@ namespace precision.config {
               // reordering names in that array means every index here must be rechecked.
               string[] field_names = _productFieldNames;
               if (hasEnabled) {
-                output.WriteBool(1, field_names[9], Enabled);
+                output.WriteBool(EnabledFieldNumber, field_names[9], Enabled);
               }
               if (hasPumpControlModule) {
                 // WriteEnum puts the enum's integer value on the wire. Renaming an enum member
                 // leaves the output unchanged, but renumbering one does not.
-                output.WriteEnum(2, field_names[38], (int) PumpControlModule, PumpControlModule);
+                output.WriteEnum(PumpControlModuleFieldNumber, field_names[38], (int) PumpControlModule, PumpControlModule);
               }
               if (hasRowControlModule) {
-                output.WriteEnum(3, field_names[44], (int) RowControlModule, RowControlModule);
+                output.WriteEnum(RowControlModuleFieldNumber, field_names[44], (int) RowControlModule, RowControlModule);
               }
               if (hasRowMonitorModule) {
-                output.WriteEnum(4, field_names[46], (int) RowMonitorModule, RowMonitorModule);
+                output.WriteEnum(RowMonitorModuleFieldNumber, field_names[46], (int) RowMonitorModule, RowMonitorModule);
               }
               if (hasBlendName) {
-                output.WriteString(5, field_names[2], BlendName);
+                output.WriteString(BlendNameFieldNumber, field_names[2], BlendName);
               }
               if (hasSwathControlStyle) {
-                output.WriteEnum(7, field_names[51], (int) SwathControlStyle, SwathControlStyle);
+                output.WriteEnum(SwathControlStyleFieldNumber, field_names[51], (int) SwathControlStyle, SwathControlStyle);
               }
               if (hasSectionCount) {
-                output.WriteUInt32(8, field_names[49], SectionCount);
+                output.WriteUInt32(SectionCountFieldNumber, field_names[49], SectionCount);
               }
               // Repeated fields have no has flag. An empty list writes nothing, so a reader cannot
               // tell an empty list from an absent one.
@@ -504,60 +504,60 @@ namespace precision.config {
                 // This list is written unpacked and zigzag encoded. Every element carries its own
                 // tag, and a small negative section number costs as few bytes as a small positive
                 // one.
-                output.WriteSInt32Array(9, field_names[47], rowSection_);
+                output.WriteSInt32Array(RowSectionFieldNumber, field_names[47], rowSection_);
               }
               if (hasSwathStartApplicationOffset) {
-                output.WriteFloat(10, field_names[52], SwathStartApplicationOffset);
+                output.WriteFloat(SwathStartApplicationOffsetFieldNumber, field_names[52], SwathStartApplicationOffset);
               }
               if (hasSwathStopApplicationOffset) {
-                output.WriteFloat(11, field_names[53], SwathStopApplicationOffset);
+                output.WriteFloat(SwathStopApplicationOffsetFieldNumber, field_names[53], SwathStopApplicationOffset);
               }
               if (hasCoverageOffset) {
-                output.WriteInt32(13, field_names[5], CoverageOffset);
+                output.WriteInt32(CoverageOffsetFieldNumber, field_names[5], CoverageOffset);
               }
               if (hasEnabledRows) {
-                output.WriteEnum(14, field_names[10], (int) EnabledRows, EnabledRows);
+                output.WriteEnum(EnabledRowsFieldNumber, field_names[10], (int) EnabledRows, EnabledRows);
               }
               if (rowEnabled_.Count > 0) {
                 // Packed: one tag and one length prefix cover the whole list, followed by one byte
                 // per bool.
-                output.WritePackedBoolArray(15, field_names[45], rowEnabledMemoizedSerializedSize, rowEnabled_);
+                output.WritePackedBoolArray(RowEnabledFieldNumber, field_names[45], rowEnabledMemoizedSerializedSize, rowEnabled_);
               }
               if (hasApplicationPosition) {
-                output.WriteFloat(16, field_names[0], ApplicationPosition);
+                output.WriteFloat(ApplicationPositionFieldNumber, field_names[0], ApplicationPosition);
               }
               if (hasTankVolume) {
-                output.WriteFloat(17, field_names[59], TankVolume);
+                output.WriteFloat(TankVolumeFieldNumber, field_names[59], TankVolume);
               }
               if (hasDeprecatedPumpStyle) {
-                output.WriteEnum(18, field_names[8], (int) DeprecatedPumpStyle, DeprecatedPumpStyle);
+                output.WriteEnum(DeprecatedPumpStyleFieldNumber, field_names[8], (int) DeprecatedPumpStyle, DeprecatedPumpStyle);
               }
               if (hasPumpPwmMinimum) {
-                output.WriteFloat(19, field_names[41], PumpPwmMinimum);
+                output.WriteFloat(PumpPwmMinimumFieldNumber, field_names[41], PumpPwmMinimum);
               }
               if (hasPumpPwmMaximum) {
-                output.WriteFloat(20, field_names[40], PumpPwmMaximum);
+                output.WriteFloat(PumpPwmMaximumFieldNumber, field_names[40], PumpPwmMaximum);
               }
               if (hasEncoderPulsesPerRev) {
-                output.WriteUInt32(21, field_names[11], EncoderPulsesPerRev);
+                output.WriteUInt32(EncoderPulsesPerRevFieldNumber, field_names[11], EncoderPulsesPerRev);
               }
               if (hasLiquidSwathControlEnabled) {
-                output.WriteBool(22, field_names[17], LiquidSwathControlEnabled);
+                output.WriteBool(LiquidSwathControlEnabledFieldNumber, field_names[17], LiquidSwathControlEnabled);
               }
               if (hasPressureSensorType) {
-                output.WriteEnum(23, field_names[26], (int) PressureSensorType, PressureSensorType);
+                output.WriteEnum(PressureSensorTypeFieldNumber, field_names[26], (int) PressureSensorType, PressureSensorType);
               }
               if (hasPressureSensorVoltageZeroPsi) {
-                output.WriteFloat(24, field_names[29], PressureSensorVoltageZeroPsi);
+                output.WriteFloat(PressureSensorVoltageZeroPsiFieldNumber, field_names[29], PressureSensorVoltageZeroPsi);
               }
               if (hasPressureSensorVoltageMaxPsi) {
-                output.WriteFloat(25, field_names[27], PressureSensorVoltageMaxPsi);
+                output.WriteFloat(PressureSensorVoltageMaxPsiFieldNumber, field_names[27], PressureSensorVoltageMaxPsi);
               }
               if (hasSystemPressureModeAutomatic) {
-                output.WriteBool(26, field_names[58], SystemPressureModeAutomatic);
+                output.WriteBool(SystemPressureModeAutomaticFieldNumber, field_names[58], SystemPressureModeAutomatic);
               }
               if (hasSystemPressureAutoMinimum) {
-                output.WriteFloat(27, field_names[55], SystemPressureAutoMinimum);
+                output.WriteFloat(SystemPressureAutoMinimumFieldNumber, field_names[55], SystemPressureAutoMinimum);
               }
               if (hasSystemPressureAutoMaximum) {
                 // From here on the tag comes from the ...FieldNumber constants rather than a

@@ -30,79 +30,79 @@ namespace precision.config {
           CalcSerializedSize();
           string[] field_names = _rowFlowFieldNames;
           if (expected_.Count > 0) {
-            output.WritePackedBoolArray(1, field_names[8], expectedMemoizedSerializedSize, expected_);
+            output.WritePackedBoolArray(ExpectedFieldNumber, field_names[8], expectedMemoizedSerializedSize, expected_);
           }
           if (hasOrientation) {
-            output.WriteEnum(2, field_names[14], (int) Orientation, Orientation);
+            output.WriteEnum(OrientationFieldNumber, field_names[14], (int) Orientation, Orientation);
           }
           if (hasAdjustControlByRadius) {
-            output.WriteBool(3, field_names[1], AdjustControlByRadius);
+            output.WriteBool(AdjustControlByRadiusFieldNumber, field_names[1], AdjustControlByRadius);
           }
           if (hasIgnoreRfmEvents) {
-            output.WriteBool(4, field_names[9], IgnoreRfmEvents);
+            output.WriteBool(IgnoreRfmEventsFieldNumber, field_names[9], IgnoreRfmEvents);
           }
           if (hasMinAccelToUseRadarSpeed) {
-            output.WriteFloat(5, field_names[12], MinAccelToUseRadarSpeed);
+            output.WriteFloat(MinAccelToUseRadarSpeedFieldNumber, field_names[12], MinAccelToUseRadarSpeed);
           }
           if (hasStartVrdSpeed) {
-            output.WriteFloat(6, field_names[20], StartVrdSpeed);
+            output.WriteFloat(StartVrdSpeedFieldNumber, field_names[20], StartVrdSpeed);
           }
           if (hasStopVrdSpeed) {
-            output.WriteFloat(7, field_names[23], StopVrdSpeed);
+            output.WriteFloat(StopVrdSpeedFieldNumber, field_names[23], StopVrdSpeed);
           }
           if (hasMinMotorRevPerSec) {
-            output.WriteFloat(8, field_names[13], MinMotorRevPerSec);
+            output.WriteFloat(MinMotorRevPerSecFieldNumber, field_names[13], MinMotorRevPerSec);
           }
           if (hasPwmPerRps) {
-            output.WriteFloat(9, field_names[18], PwmPerRps);
+            output.WriteFloat(PwmPerRpsFieldNumber, field_names[18], PwmPerRps);
           }
           if (hasPwmMinDutyCycle) {
-            output.WriteFloat(10, field_names[17], PwmMinDutyCycle);
+            output.WriteFloat(PwmMinDutyCycleFieldNumber, field_names[17], PwmMinDutyCycle);
           }
           if (hasPwmMaxDutyCycle) {
-            output.WriteFloat(11, field_names[16], PwmMaxDutyCycle);
+            output.WriteFloat(PwmMaxDutyCycleFieldNumber, field_names[16], PwmMaxDutyCycle);
           }
           if (hasProportionalConstant) {
-            output.WriteFloat(12, field_names[15], ProportionalConstant);
+            output.WriteFloat(ProportionalConstantFieldNumber, field_names[15], ProportionalConstant);
           }
           if (hasIntegralConstant) {
-            output.WriteFloat(13, field_names[10], IntegralConstant);
+            output.WriteFloat(IntegralConstantFieldNumber, field_names[10], IntegralConstant);
           }
           if (hasDifferentialConstant) {
-            output.WriteFloat(14, field_names[4], DifferentialConstant);
+            output.WriteFloat(DifferentialConstantFieldNumber, field_names[4], DifferentialConstant);
           }
           if (hasEarlyStartVelocity) {
-            output.WriteFloat(15, field_names[7], EarlyStartVelocity);
+            output.WriteFloat(EarlyStartVelocityFieldNumber, field_names[7], EarlyStartVelocity);
           }
           if (hasEarlyStartMinActiveTime) {
-            output.WriteFloat(16, field_names[6], EarlyStartMinActiveTime);
+            output.WriteFloat(EarlyStartMinActiveTimeFieldNumber, field_names[6], EarlyStartMinActiveTime);
           }
           if (hasDisableEarlyStartVelMinTime) {
-            output.WriteFloat(17, field_names[5], DisableEarlyStartVelMinTime);
+            output.WriteFloat(DisableEarlyStartVelMinTimeFieldNumber, field_names[5], DisableEarlyStartVelMinTime);
           }
           if (hasAtSpeedAccelThreshold) {
-            output.WriteFloat(18, field_names[2], AtSpeedAccelThreshold);
+            output.WriteFloat(AtSpeedAccelThresholdFieldNumber, field_names[2], AtSpeedAccelThreshold);
           }
           if (hasMaxStopVrdAccelSpeed) {
-            output.WriteFloat(19, field_names[11], MaxStopVrdAccelSpeed);
+            output.WriteFloat(MaxStopVrdAccelSpeedFieldNumber, field_names[11], MaxStopVrdAccelSpeed);
           }
           if (hasSeedSpikeFiltering) {
-            output.WriteFloat(20, field_names[19], SeedSpikeFiltering);
+            output.WriteFloat(SeedSpikeFilteringFieldNumber, field_names[19], SeedSpikeFiltering);
           }
           if (hasWaitForVelocityTime) {
-            output.WriteFloat(21, field_names[25], WaitForVelocityTime);
+            output.WriteFloat(WaitForVelocityTimeFieldNumber, field_names[25], WaitForVelocityTime);
           }
           if (hasVelocityOnlyStartTime) {
-            output.WriteFloat(22, field_names[24], VelocityOnlyStartTime);
+            output.WriteFloat(VelocityOnlyStartTimeFieldNumber, field_names[24], VelocityOnlyStartTime);
           }
           if (hasClutchActiveDutyCycle) {
-            output.WriteFloat(23, field_names[3], ClutchActiveDutyCycle);
+            output.WriteFloat(ClutchActiveDutyCycleFieldNumber, field_names[3], ClutchActiveDutyCycle);
           }
           if (hasAccelIntegralThreshold) {
-            output.WriteSInt32(24, field_names[0], AccelIntegralThreshold);
+            output.WriteSInt32(AccelIntegralThresholdFieldNumber, field_names[0], AccelIntegralThreshold);
           }
           if (hasStartupPwmBumpPct) {
-            output.WriteFloat(25, field_names[21], StartupPwmBumpPct);
+            output.WriteFloat(StartupPwmBumpPctFieldNumber, field_names[21], StartupPwmBumpPct);
           }
           if (hasStartupPwmHoldPct) {
             output.WriteFloat(StartupPwmHoldPctFieldNumber, field_names[22], StartupPwmHoldPct);
@@ -134,76 +134,76 @@ namespace precision.config {
             expectedMemoizedSerializedSize = dataSize;
           }
           if (hasOrientation) {
-            size += pb::CodedOutputStream.ComputeEnumSize(2, (int) Orientation);
+            size += pb::CodedOutputStream.ComputeEnumSize(OrientationFieldNumber, (int) Orientation);
           }
           if (hasAdjustControlByRadius) {
-            size += pb::CodedOutputStream.ComputeBoolSize(3, AdjustControlByRadius);
+            size += pb::CodedOutputStream.ComputeBoolSize(AdjustControlByRadiusFieldNumber, AdjustControlByRadius);
           }
           if (hasIgnoreRfmEvents) {
-            size += pb::CodedOutputStream.ComputeBoolSize(4, IgnoreRfmEvents);
+            size += pb::CodedOutputStream.ComputeBoolSize(IgnoreRfmEventsFieldNumber, IgnoreRfmEvents);
           }
           if (hasMinAccelToUseRadarSpeed) {
-            size += pb::CodedOutputStream.ComputeFloatSize(5, MinAccelToUseRadarSpeed);
+            size += pb::CodedOutputStream.ComputeFloatSize(MinAccelToUseRadarSpeedFieldNumber, MinAccelToUseRadarSpeed);
           }
           if (hasStartVrdSpeed) {
-            size += pb::CodedOutputStream.ComputeFloatSize(6, StartVrdSpeed);
+            size += pb::CodedOutputStream.ComputeFloatSize(StartVrdSpeedFieldNumber, StartVrdSpeed);
           }
           if (hasStopVrdSpeed) {
-            size += pb::CodedOutputStream.ComputeFloatSize(7, StopVrdSpeed);
+            size += pb::CodedOutputStream.ComputeFloatSize(StopVrdSpeedFieldNumber, StopVrdSpeed);
           }
           if (hasMinMotorRevPerSec) {
-            size += pb::CodedOutputStream.ComputeFloatSize(8, MinMotorRevPerSec);
+            size += pb::CodedOutputStream.ComputeFloatSize(MinMotorRevPerSecFieldNumber, MinMotorRevPerSec);
           }
           if (hasPwmPerRps) {
-            size += pb::CodedOutputStream.ComputeFloatSize(9, PwmPerRps);
+            size += pb::CodedOutputStream.ComputeFloatSize(PwmPerRpsFieldNumber, PwmPerRps);
           }
           if (hasPwmMinDutyCycle) {
-            size += pb::CodedOutputStream.ComputeFloatSize(10, PwmMinDutyCycle);
+            size += pb::CodedOutputStream.ComputeFloatSize(PwmMinDutyCycleFieldNumber, PwmMinDutyCycle);
           }
           if (hasPwmMaxDutyCycle) {
-            size += pb::CodedOutputStream.ComputeFloatSize(11, PwmMaxDutyCycle);
+            size += pb::CodedOutputStream.ComputeFloatSize(PwmMaxDutyCycleFieldNumber, PwmMaxDutyCycle);
           }
           if (hasProportionalConstant) {
-            size += pb::CodedOutputStream.ComputeFloatSize(12, ProportionalConstant);
+            size += pb::CodedOutputStream.ComputeFloatSize(ProportionalConstantFieldNumber, ProportionalConstant);
           }
           if (hasIntegralConstant) {
-            size += pb::CodedOutputStream.ComputeFloatSize(13, IntegralConstant);
+            size += pb::CodedOutputStream.ComputeFloatSize(IntegralConstantFieldNumber, IntegralConstant);
           }
           if (hasDifferentialConstant) {
-            size += pb::CodedOutputStream.ComputeFloatSize(14, DifferentialConstant);
+            size += pb::CodedOutputStream.ComputeFloatSize(DifferentialConstantFieldNumber, DifferentialConstant);
           }
           if (hasEarlyStartVelocity) {
-            size += pb::CodedOutputStream.ComputeFloatSize(15, EarlyStartVelocity);
+            size += pb::CodedOutputStream.ComputeFloatSize(EarlyStartVelocityFieldNumber, EarlyStartVelocity);
           }
           if (hasEarlyStartMinActiveTime) {
-            size += pb::CodedOutputStream.ComputeFloatSize(16, EarlyStartMinActiveTime);
+            size += pb::CodedOutputStream.ComputeFloatSize(EarlyStartMinActiveTimeFieldNumber, EarlyStartMinActiveTime);
           }
           if (hasDisableEarlyStartVelMinTime) {
-            size += pb::CodedOutputStream.ComputeFloatSize(17, DisableEarlyStartVelMinTime);
+            size += pb::CodedOutputStream.ComputeFloatSize(DisableEarlyStartVelMinTimeFieldNumber, DisableEarlyStartVelMinTime);
           }
           if (hasAtSpeedAccelThreshold) {
-            size += pb::CodedOutputStream.ComputeFloatSize(18, AtSpeedAccelThreshold);
+            size += pb::CodedOutputStream.ComputeFloatSize(AtSpeedAccelThresholdFieldNumber, AtSpeedAccelThreshold);
           }
           if (hasMaxStopVrdAccelSpeed) {
-            size += pb::CodedOutputStream.ComputeFloatSize(19, MaxStopVrdAccelSpeed);
+            size += pb::CodedOutputStream.ComputeFloatSize(MaxStopVrdAccelSpeedFieldNumber, MaxStopVrdAccelSpeed);
           }
           if (hasSeedSpikeFiltering) {
-            size += pb::CodedOutputStream.ComputeFloatSize(20, SeedSpikeFiltering);
+            size += pb::CodedOutputStream.ComputeFloatSize(SeedSpikeFilteringFieldNumber, SeedSpikeFiltering);
           }
           if (hasWaitForVelocityTime) {
-            size += pb::CodedOutputStream.ComputeFloatSize(21, WaitForVelocityTime);
+            size += pb::CodedOutputStream.ComputeFloatSize(WaitForVelocityTimeFieldNumber, WaitForVelocityTime);
           }
           if (hasVelocityOnlyStartTime) {
-            size += pb::CodedOutputStream.ComputeFloatSize(22, VelocityOnlyStartTime);
+            size += pb::CodedOutputStream.ComputeFloatSize(VelocityOnlyStartTimeFieldNumber, VelocityOnlyStartTime);
           }
           if (hasClutchActiveDutyCycle) {
-            size += pb::CodedOutputStream.ComputeFloatSize(23, ClutchActiveDutyCycle);
+            size += pb::CodedOutputStream.ComputeFloatSize(ClutchActiveDutyCycleFieldNumber, ClutchActiveDutyCycle);
           }
           if (hasAccelIntegralThreshold) {
-            size += pb::CodedOutputStream.ComputeSInt32Size(24, AccelIntegralThreshold);
+            size += pb::CodedOutputStream.ComputeSInt32Size(AccelIntegralThresholdFieldNumber, AccelIntegralThreshold);
           }
           if (hasStartupPwmBumpPct) {
-            size += pb::CodedOutputStream.ComputeFloatSize(25, StartupPwmBumpPct);
+            size += pb::CodedOutputStream.ComputeFloatSize(StartupPwmBumpPctFieldNumber, StartupPwmBumpPct);
           }
           if (hasStartupPwmHoldPct) {
             size += pb::CodedOutputStream.ComputeFloatSize(StartupPwmHoldPctFieldNumber, StartupPwmHoldPct);

@@ -316,7 +316,7 @@ namespace precision.config {
                       }
                 // Casting through int sign-extends, so a negative value is stored as the same
                 // 64-bit varint the wire carried.
-                unknownFields.MergeVarintField(2, (ulong)(int)unknown);
+                unknownFields.MergeVarintField(PumpControlModuleFieldNumber, (ulong)(int)unknown);
               }
               break;
             }
@@ -328,7 +328,7 @@ namespace precision.config {
                       if (unknownFields == null) {
                         unknownFields = Google.ProtocolBuffers.UnknownFieldSet.CreateBuilder(this.UnknownFields);
                       }
-                unknownFields.MergeVarintField(3, (ulong)(int)unknown);
+                unknownFields.MergeVarintField(RowControlModuleFieldNumber, (ulong)(int)unknown);
               }
               break;
             }
@@ -340,7 +340,7 @@ namespace precision.config {
                       if (unknownFields == null) {
                         unknownFields = Google.ProtocolBuffers.UnknownFieldSet.CreateBuilder(this.UnknownFields);
                       }
-                unknownFields.MergeVarintField(4, (ulong)(int)unknown);
+                unknownFields.MergeVarintField(RowMonitorModuleFieldNumber, (ulong)(int)unknown);
               }
               break;
             }
@@ -356,7 +356,7 @@ namespace precision.config {
                       if (unknownFields == null) {
                         unknownFields = Google.ProtocolBuffers.UnknownFieldSet.CreateBuilder(this.UnknownFields);
                       }
-                unknownFields.MergeVarintField(7, (ulong)(int)unknown);
+                unknownFields.MergeVarintField(SwathControlStyleFieldNumber, (ulong)(int)unknown);
               }
               break;
             }
@@ -395,7 +395,7 @@ namespace precision.config {
 					if(unknownFields == null) {
 						unknownFields = Google.ProtocolBuffers.UnknownFieldSet.CreateBuilder(this.UnknownFields);
 					}
-					unknownFields.MergeVarintField(14, (ulong)(int)unknown);
+					unknownFields.MergeVarintField(EnabledRowsFieldNumber, (ulong)(int)unknown);
 				}
 				break;
 			}
@@ -420,7 +420,7 @@ namespace precision.config {
 		  if (unknownFields == null) {
 		unknownFields = Google.ProtocolBuffers.UnknownFieldSet.CreateBuilder(this.UnknownFields);
 		  }
-		  unknownFields.MergeVarintField(18, (ulong)(int)unknown);
+		  unknownFields.MergeVarintField(DeprecatedPumpStyleFieldNumber, (ulong)(int)unknown);
 		}
 		break;
             }
@@ -448,7 +448,7 @@ namespace precision.config {
                       if (unknownFields == null) {
                         unknownFields = Google.ProtocolBuffers.UnknownFieldSet.CreateBuilder(this.UnknownFields);
                       }
-                unknownFields.MergeVarintField(23, (ulong)(int)unknown);
+                unknownFields.MergeVarintField(PressureSensorTypeFieldNumber, (ulong)(int)unknown);
               }
               break;
             }

@@ -25,51 +25,51 @@ namespace precision.protobuf {
 
             size = 0;
             if (hasTestState) {
-              size += pb::CodedOutputStream.ComputeEnumSize(1, (int) TestState);
+              size += pb::CodedOutputStream.ComputeEnumSize(TestStateFieldNumber, (int) TestState);
             }
             if (hasTestDateTime) {
-              size += pb::CodedOutputStream.ComputeUInt32Size(2, TestDateTime);
+              size += pb::CodedOutputStream.ComputeUInt32Size(TestDateTimeFieldNumber, TestDateTime);
             }
             if (hasMonotonicStartTimeUsec) {
-              size += pb::CodedOutputStream.ComputeUInt64Size(3, MonotonicStartTimeUsec);
+              size += pb::CodedOutputStream.ComputeUInt64Size(MonotonicStartTimeUsecFieldNumber, MonotonicStartTimeUsec);
             }
             if (hasRemainingTimeUsec) {
-              size += pb::CodedOutputStream.ComputeUInt64Size(4, RemainingTimeUsec);
+              size += pb::CodedOutputStream.ComputeUInt64Size(RemainingTimeUsecFieldNumber, RemainingTimeUsec);
             }
             if (hasExpectedTotalTimeUsec) {
-              size += pb::CodedOutputStream.ComputeUInt64Size(5, ExpectedTotalTimeUsec);
+              size += pb::CodedOutputStream.ComputeUInt64Size(ExpectedTotalTimeUsecFieldNumber, ExpectedTotalTimeUsec);
             }
             if (hasSuccess) {
-              size += pb::CodedOutputStream.ComputeBoolSize(6, Success);
+              size += pb::CodedOutputStream.ComputeBoolSize(SuccessFieldNumber, Success);
             }
             if (hasTestStage) {
-              size += pb::CodedOutputStream.ComputeEnumSize(7, (int) TestStage);
+              size += pb::CodedOutputStream.ComputeEnumSize(TestStageFieldNumber, (int) TestStage);
             }
             if (hasSwitchesSetForTest) {
-              size += pb::CodedOutputStream.ComputeBoolSize(8, SwitchesSetForTest);
+              size += pb::CodedOutputStream.ComputeBoolSize(SwitchesSetForTestFieldNumber, SwitchesSetForTest);
             }
             if (hasRowCountExpected) {
-              size += pb::CodedOutputStream.ComputeUInt32Size(9, RowCountExpected);
+              size += pb::CodedOutputStream.ComputeUInt32Size(RowCountExpectedFieldNumber, RowCountExpected);
             }
             if (hasRowCountReporting) {
-              size += pb::CodedOutputStream.ComputeUInt32Size(10, RowCountReporting);
+              size += pb::CodedOutputStream.ComputeUInt32Size(RowCountReportingFieldNumber, RowCountReporting);
             }
             if (hasOverall) {
-              size += pb::CodedOutputStream.ComputeMessageSize(11, Overall);
+              size += pb::CodedOutputStream.ComputeMessageSize(OverallFieldNumber, Overall);
             }
             // Every list element is sized separately because each carries its own tag and length
             // prefix. An empty list adds 0.
             foreach (global::precision.protobuf.TestResults.Types.SpeedTubeVoltageCurrent.Types.SubTest element in SubtestList) {
-              size += pb::CodedOutputStream.ComputeMessageSize(12, element);
+              size += pb::CodedOutputStream.ComputeMessageSize(SubtestFieldNumber, element);
             }
             foreach (global::precision.protobuf.TestResults.Types.SpeedTubeVoltageCurrent.Types.PlanterRow element in RowList) {
-              size += pb::CodedOutputStream.ComputeMessageSize(13, element);
+              size += pb::CodedOutputStream.ComputeMessageSize(RowFieldNumber, element);
             }
             if (hasWarmupGroundSpeedMph) {
-              size += pb::CodedOutputStream.ComputeFloatSize(14, WarmupGroundSpeedMph);
+              size += pb::CodedOutputStream.ComputeFloatSize(WarmupGroundSpeedMphFieldNumber, WarmupGroundSpeedMph);
             }
             if (hasWarmupBeltSpeedFps) {
-              size += pb::CodedOutputStream.ComputeFloatSize(15, WarmupBeltSpeedFps);
+              size += pb::CodedOutputStream.ComputeFloatSize(WarmupBeltSpeedFpsFieldNumber, WarmupBeltSpeedFps);
             }
             if (hasWarmupDelayTimeUsec) {
               size += pb::CodedOutputStream.ComputeUInt32Size(WarmupDelayTimeUsecFieldNumber, WarmupDelayTimeUsec);

@@ -111,25 +111,25 @@ namespace precision.protobuf {
           // An empty repeated list writes nothing, so it is indistinguishable on the wire from an
           // absent field and reads back as an empty list.
           if (smartConn_.Count > 0) {
-            output.WriteMessageArray(3, field_names[6], smartConn_);
+            output.WriteMessageArray(SmartConnFieldNumber, field_names[6], smartConn_);
           }
           if (rowFlow_.Count > 0) {
-            output.WriteMessageArray(4, field_names[5], rowFlow_);
+            output.WriteMessageArray(RowFlowFieldNumber, field_names[5], rowFlow_);
           }
           if (hasAirForceModule) {
-            output.WriteMessage(5, field_names[0], AirForceModule);
+            output.WriteMessage(AirForceModuleFieldNumber, field_names[0], AirForceModule);
           }
           if (hasMetermaxUltra) {
-            output.WriteMessage(6, field_names[3], MetermaxUltra);
+            output.WriteMessage(MetermaxUltraFieldNumber, field_names[3], MetermaxUltra);
           }
           if (hasGateway) {
-            output.WriteMessage(7, field_names[2], Gateway);
+            output.WriteMessage(GatewayFieldNumber, field_names[2], Gateway);
           }
           if (can_.Count > 0) {
-            output.WriteMessageArray(8, field_names[1], can_);
+            output.WriteMessageArray(CanFieldNumber, field_names[1], can_);
           }
           if (srm_.Count > 0) {
-            output.WriteMessageArray(9, field_names[7], srm_);
+            output.WriteMessageArray(SrmFieldNumber, field_names[7], srm_);
           }
           if (row_.Count > 0) {
             output.WriteMessageArray(RowFieldNumber, field_names[4], row_);
@@ -156,25 +156,25 @@ namespace precision.protobuf {
           
           size = 0;
           foreach (global::precision.protobuf.SystemState.Types.PeripheralCommStatus.Types.CommStatus element in SmartConnList) {
-            size += pb::CodedOutputStream.ComputeMessageSize(3, element);
+            size += pb::CodedOutputStream.ComputeMessageSize(SmartConnFieldNumber, element);
           }
           foreach (global::precision.protobuf.SystemState.Types.PeripheralCommStatus.Types.CommStatus element in RowFlowList) {
-            size += pb::CodedOutputStream.ComputeMessageSize(4, element);
+            size += pb::CodedOutputStream.ComputeMessageSize(RowFlowFieldNumber, element);
           }
           if (hasAirForceModule) {
-            size += pb::CodedOutputStream.ComputeMessageSize(5, AirForceModule);
+            size += pb::CodedOutputStream.ComputeMessageSize(AirForceModuleFieldNumber, AirForceModule);
           }
           if (hasMetermaxUltra) {
-            size += pb::CodedOutputStream.ComputeMessageSize(6, MetermaxUltra);
+            size += pb::CodedOutputStream.ComputeMessageSize(MetermaxUltraFieldNumber, MetermaxUltra);
           }
           if (hasGateway) {
-            size += pb::CodedOutputStream.ComputeMessageSize(7, Gateway);
+            size += pb::CodedOutputStream.ComputeMessageSize(GatewayFieldNumber, Gateway);
           }
           foreach (global::precision.protobuf.SystemState.Types.PeripheralCommStatus.Types.BusStatus element in CanList) {
-            size += pb::CodedOutputStream.ComputeMessageSize(8, element);
+            size += pb::CodedOutputStream.ComputeMessageSize(CanFieldNumber, element);
           }
           foreach (global::precision.protobuf.SystemState.Types.PeripheralCommStatus.Types.SrmCommStatus element in SrmList) {
-            size += pb::CodedOutputStream.ComputeMessageSize(9, element);
+            size += pb::CodedOutputStream.ComputeMessageSize(SrmFieldNumber, element);
           }
           foreach (global::precision.protobuf.SystemState.Types.PeripheralCommStatus.Types.RowCommStatus element in RowList) {
             size += pb::CodedOutputStream.ComputeMessageSize(RowFieldNumber, element);
