@@ -95,6 +95,15 @@ public class ReaderWriterTests : IDisposable
         Assert.Equal("North Rx", region.UserProperties["Rx Name"].Value);
     }
 
+    [Fact] // the per-row sensors the Diagnostic context adds
+    public void ReadFiles_DiagnosticRowSensors()
+    {
+        SampleCards.WriteFieldMap(Path.Combine(_dir, "2024", "North40", "field_map_2024_05_01_001.dat"), false, 12);
+        foDeviceLoader device;
+        foRegion region = ReadCard(_dir, "Diagnostic", out device).Regions.Single();
+        Assert.Equal(1.2, Value(region.Sites[5], "Row1_SpacingVariation"), 6);
+    }
+
     [Fact]
     public void ReadFiles_SidedressMap()
     {

@@ -81,6 +81,5 @@ namespace TorraNor.FODDs.fodGarvaVik
         public double RowSeedRate(int row) { return _rows[row].Population; }
         public double RowDoubles(int row) { return _rows[row].Doubles; }
         public double RowSkips(int row) { return _rows[row].Skips; }
-        public double RowGoodSpacing(int row) { return 100.0 - _rows[row].Moderate - _rows[row].Severe; }
     }
 }

@@ -426,9 +426,7 @@ namespace TorraNor.FODDs.fodGarvaVik
                                         sensorName = "Row" + (row + 1) + "_SpacingVariation";
                                         if (sensorUse.Sensor.Classification.Equals(sensorName))
                                         {
-                                            // The SpacingVariation row sensor is filled from
-                                            // RowGoodSpacing.
-                                            sensorUse.Value.Value = record.RowCalcs.RowGoodSpacing(row);
+                                            sensorUse.Value.Value = record.RowCalcs[row].SRI;
                                             break;
                                         }
                                         sensorName = "Row" + (row + 1) + "_DFAvg";

@@ -353,7 +353,7 @@ namespace TorraNor.FODDs.fodGarvaVik
 
 					if (sensorname.Equals("SpacingVariation"))
 					{
-						su.Value.Value = pfmr.RowCalcs.RowGoodSpacing(row);
+						su.Value.Value = pfmr.RowCalcs[row].SRI;
 						return;
 					}
 
