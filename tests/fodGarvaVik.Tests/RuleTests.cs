@@ -39,4 +39,15 @@ public class RuleTests : IDisposable
         Assert.Equal(0.4, second.Duration, 6);
         Assert.Equal(5, second.Speed, 6);
     }
+
+    [Fact] // a card name that holds the prefix but no date is no card
+    public void CardNameWithoutDate_HeaderIsRejected()
+    {
+        string dat = SampleCards.WriteLegacyHarvest(Path.Combine(_dir, "2023", "North40"), 7, 1.0, 0)[0];
+        string harvest = Path.Combine(_dir, "harvest_field001.dat");
+        File.Copy(dat, harvest);
+        Assert.False(new PPFormat4Harvest(harvest).ReadHeader());
+        string planting = SampleCards.WriteFieldMap(Path.Combine(_dir, "field_map_north.dat"), false, 3);
+        Assert.False(new PPFormat4Planting(planting, 10).ReadHeader());
+    }
 }

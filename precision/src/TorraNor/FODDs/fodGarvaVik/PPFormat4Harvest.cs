@@ -189,21 +189,21 @@ namespace TorraNor.FODDs.fodGarvaVik
             string dirname = Path.GetFileName(Path.GetDirectoryName(parentdir));
             string filename = Path.GetFileNameWithoutExtension(_fullPath).ToLower();
 
-            // Season comes from the folder two levels above the file when its name is a number.
-            // Otherwise it comes from the year in the file name, which stays empty if the name
-            // lacks "harvest_".
-            GetUTCDateFromFileName(filename, "harvest_", ref yr_ovr);
-            _season = fileInfo.CreationTimeUtc.Year.ToString();
-            if (int.TryParse(dirname, out iseason))
-            {
-                _season = dirname;
-            }
-            else
-            {
-                _season = yr_ovr;
-            }
             try
             {
+                // Season comes from the folder two levels above the file when its name is a number.
+                // Otherwise it comes from the year in the file name, which stays empty if the name
+                // lacks "harvest_".
+                GetUTCDateFromFileName(filename, "harvest_", ref yr_ovr);
+                _season = fileInfo.CreationTimeUtc.Year.ToString();
+                if (int.TryParse(dirname, out iseason))
+                {
+                    _season = dirname;
+                }
+                else
+                {
+                    _season = yr_ovr;
+                }
                 _fin = new FileStream(_fullPath, FileMode.Open, FileAccess.Read, FileShare.ReadWrite);
                 _input = CodedInputStream.CreateInstance(_fin);
                 // The whole file is parsed here just to read its configuration. The stream is

@@ -438,7 +438,16 @@ namespace TorraNor.FODDs.fodGarvaVik
         FileInfo fileInfo = new FileInfo(_fullPath);
         string seasonFolder = Path.GetFileName(Path.GetDirectoryName(Path.GetDirectoryName(_fullPath)));	//Get season from folder
         string UTCfilename = Path.GetFileNameWithoutExtension(_fullPath).ToLower();			//Get season from UTC
-        GetUTCDateFromFileName(UTCfilename, "field_map_", ref commodityYear);
+        try
+        {
+          GetUTCDateFromFileName(UTCfilename, "field_map_", ref commodityYear);
+        }
+        catch (Exception)
+        {
+          // A name with "field_map_" but no date after it is no field map.
+          sr.Close(); sr.Dispose();
+          return false;
+        }
 
         //As a last resort, use the files Create Times - which may not be accurate if the files were copied in bulk.
         _season = fileInfo.CreationTimeUtc.Year.ToString();
