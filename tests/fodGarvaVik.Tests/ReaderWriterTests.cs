@@ -148,6 +148,7 @@ public class ReaderWriterTests : IDisposable
         Assert.Single(sl.Regions[1].ProductLinks);
         Assert.Equal(200 * 1.1, Value(sl.Regions[1].Sites[0], "DryYield"), 6);
         Assert.Equal(17.5, Value(sl.Regions[0].Sites[1], "GrainMoisture"), 6);
+        Assert.Equal("12", sl.DeviceProperties["Row Count"].Value);
     }
 
     [Fact]

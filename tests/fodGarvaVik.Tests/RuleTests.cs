@@ -40,6 +40,19 @@ public class RuleTests : IDisposable
         Assert.Equal(5, second.Speed, 6);
     }
 
+    [Fact]
+    public void HarvestReaders_CountEveryHeadRowActive()
+    {
+        string dat = SampleCards.WriteLegacyHarvest(Path.Combine(_dir, "2023", "North40"), 7, 1.0, 0)[0];
+        string pb = SampleCards.Write2020Harvest(Path.Combine(_dir, "2024_10_02_harvest.2020"), 10, 5);
+        foreach (IPPFormatReader reader in new IPPFormatReader[] { new PPFormat4Harvest(dat), new PPFormatPBHarvest(pb, 0) })
+        {
+            Assert.True(reader.ReadHeader());
+            Assert.True(reader.IsRowActive(7));
+            Assert.False(reader.IsRowActive(8));
+        }
+    }
+
     [Fact] // a card name that holds the prefix but no date is no card
     public void CardNameWithoutDate_HeaderIsRejected()
     {

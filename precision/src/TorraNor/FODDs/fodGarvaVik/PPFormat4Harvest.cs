@@ -266,6 +266,11 @@ namespace TorraNor.FODDs.fodGarvaVik
                 _ImplementEffectiveWidth = headConfig.HeadNumberRows * headConfig.HeadRowSpacing / 12.0;
                 _rowEffectiveSpacingInches = _rowSpacingInches = headConfig.HeadRowSpacing;
                 _rowCount = (int)headConfig.HeadNumberRows;
+                // Every head row is active; the sections each record turns on are read with it.
+                _activeRowsCount = _rowCount;
+                _activeRows = new int[_rowCount];
+                for (int i = 0; i < _rowCount; i++)
+                    _activeRows[i] = 1;
                 _head_offset = new double[1];
                 _head_offset[0] = headConfig.HeadForwardDistance / 12.0;
 

@@ -160,6 +160,11 @@ namespace TorraNor.FODDs.fodGarvaVik
                     {
                         _rowCount = _max_row_count;
                     }
+                    // Every row of the head is active; each record's yield data marks the rows in use.
+                    _activeRowsCount = _rowCount;
+                    _activeRows = new int[_rowCount];
+                    for (int i = 0; i < _rowCount; i++)
+                        _activeRows[i] = 1;
                 }
             }
             if (deviceConfig.HasVehicle)
